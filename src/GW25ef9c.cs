@@ -1,0 +1,390 @@
+namespace ValdaVio {
+	public partial class GW25ef9c {
+
+		private sealed partial class t1AXcDyB {
+			/// 快手SDK初始化回调
+			internal void OnKwaiInit(bool success, int code, string message)
+			{
+				eBAJzGXz.DRLwe9Yc($"初始化 Kwai the Sdk the result: {success}, {code},{message}");
+				if (success)
+				{
+					// The flag is set before any unit is built, so it is true even when every
+					// configured id is empty.
+					RnS_UT0u = true;
+					for (int interIndex = 0; interIndex < SDKConfig.KwaiInterUnitId.Count; interIndex++)
+					{
+						string interUnitId = SDKConfig.KwaiInterUnitId[interIndex];
+						// Null or empty ids are skipped, but the index still advances, so later
+						// units keep their slot position.
+						if (!string.IsNullOrEmpty(interUnitId))
+						{
+							InterAdHolder interHolder = new InterAdHolder();
+							yRwYTjOY interConfig = new yRwYTjOY(){ MmPCBLIj = interUnitId };
+							// The value comes from the slot index, e.g. slot 2 gives 2 * -93 =
+							// -186; slot 0 always gives 0.
+							interHolder.Ad = new XpemhjiG(){ uhShuZvF = interIndex * -93 };
+							// The config is applied before the next call on the unit, so that call
+							// sees the unit id.
+							interHolder.Ad.aXswM2lx(interConfig);
+							interHolder.Ad.__n706a25fce3823401b9fb3f56();
+							// The check is on the slot index, not on the first unit added, so an
+							// empty id in slot 0 leaves interstitials with no hook on this event.
+							if (interIndex == 0)
+							{
+								interHolder.Ad.ySrQWPf_ += bEcHIMcz;
+							}
+							// Each holder keeps its own unit, so a status refresh reads the state
+							// of the unit that raised the event.
+							interHolder.Ad.AM9h4A8H += interHolder.UpdateStatus3;
+							OhdfX37_.Add(interHolder.Ad);
+						}
+					}
+					for (int videoIndex = 0; videoIndex < SDKConfig.KwaiVideoUnitId.Count; videoIndex++)
+					{
+						string videoUnitId = SDKConfig.KwaiVideoUnitId[videoIndex];
+						if (!string.IsNullOrEmpty(videoUnitId))
+						{
+							VideoAdHolder videoHolder = new VideoAdHolder();
+							yRwYTjOY videoConfig = new yRwYTjOY(){ cch = videoUnitId };
+							// Slot 3 gives 3 * 57 = 171.
+							videoHolder.Ad = new aTp1hG2J(){ IQY2DawQ = videoIndex * 57 };
+							videoHolder.Ad.aXswM2lx(videoConfig);
+							videoHolder.Ad.__n706a25fce3823401b9fb3f56();
+							// As with interstitials, only slot 0 gets this hook; an empty id there
+							// leaves video units without it.
+							if (videoIndex == 0)
+							{
+								videoHolder.Ad.H8stc5zB += xW_H1A2v;
+							}
+							videoHolder.Ad.fPBoUyVV += videoHolder.UpdateStatus2;
+							QSfyI0E5.Add(videoHolder.Ad);
+						}
+					}
+					// The pending callback runs at most once; clearing it keeps a later init or
+					// reinit from calling it again.
+					o8hXTwFH?.Invoke(OhdfX37_, QSfyI0E5);
+					o8hXTwFH = null;
+					// The shared lists are filled only after the one-shot callback has seen the
+					// built units.
+					zp0AA6XY.AddRange(OhdfX37_);
+					ehZia71C.AddRange(QSfyI0E5);
+				}
+			}
+
+			/// 快手SDK重新初始化回调
+			internal void OnKwaiReinit(bool success, int code, string message)
+			{
+				eBAJzGXz.DRLwe9Yc($"初始化 Kwai the Sdk reinit the result: {success}, {code},{message}");
+				if (success)
+				{
+					RnS_UT0u = true;
+					for (int interIndex = 0; interIndex < SDKConfig.KwaiInterUnitId.Count; interIndex++)
+					{
+						string interUnitId = SDKConfig.KwaiInterUnitId[interIndex];
+						if (!string.IsNullOrEmpty(interUnitId))
+						{
+							InterAdHolder interHolder = new InterAdHolder();
+							yRwYTjOY interConfig = new yRwYTjOY(){ MmPCBLIj = interUnitId };
+							// Reinit uses a different factor: slot 2 gives 2 * -98 = -196.
+							interHolder.Ad = new XpemhjiG(){ uhShuZvF = interIndex * -98 };
+							interHolder.Ad.aXswM2lx(interConfig);
+							interHolder.Ad.__n706a25fce3823401b9fb3f56();
+							if (interIndex == 0)
+							{
+								interHolder.Ad.ySrQWPf_ += bEcHIMcz;
+							}
+							interHolder.Ad.AM9h4A8H += interHolder.UpdateStatus3;
+							OhdfX37_.Add(interHolder.Ad);
+						}
+					}
+					for (int videoIndex = 0; videoIndex < SDKConfig.KwaiVideoUnitId.Count; videoIndex++)
+					{
+						string videoUnitId = SDKConfig.KwaiVideoUnitId[videoIndex];
+						if (!string.IsNullOrEmpty(videoUnitId))
+						{
+							VideoAdHolder videoHolder = new VideoAdHolder();
+							yRwYTjOY videoConfig = new yRwYTjOY(){ cch = videoUnitId };
+							// Slot 3 gives 3 * 26 = 78.
+							videoHolder.Ad = new aTp1hG2J(){ IQY2DawQ = videoIndex * 26 };
+							videoHolder.Ad.aXswM2lx(videoConfig);
+							videoHolder.Ad.__n706a25fce3823401b9fb3f56();
+							if (videoIndex == 0)
+							{
+								videoHolder.Ad.H8stc5zB += xW_H1A2v;
+							}
+							videoHolder.Ad.fPBoUyVV += videoHolder.UpdateStatus2;
+							QSfyI0E5.Add(videoHolder.Ad);
+						}
+					}
+					o8hXTwFH?.Invoke(OhdfX37_, QSfyI0E5);
+					o8hXTwFH = null;
+					zp0AA6XY.AddRange(OhdfX37_);
+					ehZia71C.AddRange(QSfyI0E5);
+				}
+			}
+		}
+
+		/// 插屏广告状态刷新
+		private sealed class InterAdHolder {
+			public XpemhjiG Ad;
+
+			internal void UpdateStatus1()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+
+			internal void UpdateStatus2()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+
+			internal void UpdateStatus3()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+		}
+
+		/// 视频广告状态刷新
+		private sealed class VideoAdHolder {
+			public aTp1hG2J Ad;
+
+			internal void UpdateStatus1()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+
+			internal void UpdateStatus2()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+
+			internal void UpdateStatus3()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+
+			internal void UpdateStatus4()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+
+			internal void UpdateStatus5()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+
+			internal void UpdateStatus6()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+
+			internal void UpdateStatus7()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+
+			internal void UpdateStatus8()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+
+			internal void UpdateStatus9()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+		}
+
+		private sealed class UnitAdHolder {
+			public UdigzHcK Ad;
+
+			internal void UpdateStatus1()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+
+			internal void UpdateStatus2()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+
+			internal void UpdateStatus3()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+
+			internal void UpdateStatus4()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+
+			internal void UpdateStatus5()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+
+			internal void UpdateStatus6()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+
+			internal void UpdateStatus7()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+		}
+
+		private sealed class SpareAdHolder {
+			public __zf6g5r Ad;
+
+			internal void UpdateStatus1()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+
+			internal void UpdateStatus2()
+			{
+				r5oebHQK(Ad.xiinF3j4());
+			}
+		}
+
+		/// 快手广告重新请求
+		private sealed class KwaiShowRequest {
+			public string adName;
+			public double value;
+
+			/// <summary>
+			/// All RetryN methods do the same thing; each one repeats the request with the stored
+			/// name and value.
+			/// </summary>
+			internal void Retry1()
+			{
+				// The pending request is cleared before the request is made again, so the repeated
+				// call does not find this same request still waiting.
+				reZXNLxA = null;
+				p5VKaH_4(adName, value);
+			}
+
+			internal void Retry2()
+			{
+				reZXNLxA = null;
+				p5VKaH_4(adName, value);
+			}
+
+			internal void Retry3()
+			{
+				reZXNLxA = null;
+				p5VKaH_4(adName, value);
+			}
+
+			internal void Retry4()
+			{
+				reZXNLxA = null;
+				p5VKaH_4(adName, value);
+			}
+
+			internal void Retry5()
+			{
+				reZXNLxA = null;
+				p5VKaH_4(adName, value);
+			}
+
+			internal void Retry6()
+			{
+				reZXNLxA = null;
+				p5VKaH_4(adName, value);
+			}
+
+			internal void Retry7()
+			{
+				reZXNLxA = null;
+				p5VKaH_4(adName, value);
+			}
+
+			internal void Retry8()
+			{
+				reZXNLxA = null;
+				p5VKaH_4(adName, value);
+			}
+
+			internal void Retry9()
+			{
+				reZXNLxA = null;
+				p5VKaH_4(adName, value);
+			}
+
+			internal void Retry10()
+			{
+				reZXNLxA = null;
+				p5VKaH_4(adName, value);
+			}
+
+			internal void Retry11()
+			{
+				reZXNLxA = null;
+				p5VKaH_4(adName, value);
+			}
+
+			internal void Retry12()
+			{
+				reZXNLxA = null;
+				p5VKaH_4(adName, value);
+			}
+
+			internal void Retry13()
+			{
+				reZXNLxA = null;
+				p5VKaH_4(adName, value);
+			}
+
+			internal void Retry14()
+			{
+				reZXNLxA = null;
+				p5VKaH_4(adName, value);
+			}
+
+			internal void Retry15()
+			{
+				reZXNLxA = null;
+				p5VKaH_4(adName, value);
+			}
+
+			internal void Retry16()
+			{
+				reZXNLxA = null;
+				p5VKaH_4(adName, value);
+			}
+
+			internal void Retry17()
+			{
+				reZXNLxA = null;
+				p5VKaH_4(adName, value);
+			}
+		}
+
+		/// Applovin广告重新请求
+		private sealed class ApplovinShowRequest {
+			public string adName;
+			public double value;
+
+			internal void Retry1()
+			{
+				// The pending request is cleared first, so the repeated call starts from an empty
+				// slot.
+				mDg3nCCn = null;
+				D05PsXDx(adName, value);
+			}
+
+			internal void Retry2()
+			{
+				mDg3nCCn = null;
+				D05PsXDx(adName, value);
+			}
+
+			internal void Retry3()
+			{
+				mDg3nCCn = null;
+				D05PsXDx(adName, value);
+			}
+		}
+	}
+}
