@@ -422,54 +422,54 @@ namespace ValdaVio
         /// </summary>
         public static string DpkeoStL()
         {
-            if (PlayerPrefs.HasKey(yuLl9iDl))
+            if (PlayerPrefs.HasKey(UuidKey))
             {
-                return PlayerPrefs.GetString(yuLl9iDl);
+                return PlayerPrefs.GetString(UuidKey);
             }
             return a.TSt_mBp8();
         }
 
         public static string Kz3a73lY()
         {
-            if (PlayerPrefs.HasKey(yuLl9iDl))
+            if (PlayerPrefs.HasKey(UuidKey))
             {
-                return PlayerPrefs.GetString(yuLl9iDl);
+                return PlayerPrefs.GetString(UuidKey);
             }
             return a.TSt_mBp8();
         }
 
         public static string Avwq4hCz()
         {
-            if (PlayerPrefs.HasKey(yuLl9iDl))
+            if (PlayerPrefs.HasKey(UuidKey))
             {
-                return PlayerPrefs.GetString(yuLl9iDl);
+                return PlayerPrefs.GetString(UuidKey);
             }
             return a.TSt_mBp8();
         }
 
         public static string DRl5p4xl()
         {
-            if (PlayerPrefs.HasKey(yuLl9iDl))
+            if (PlayerPrefs.HasKey(UuidKey))
             {
-                return PlayerPrefs.GetString(yuLl9iDl);
+                return PlayerPrefs.GetString(UuidKey);
             }
             return a.TSt_mBp8();
         }
 
         public static string NsGHocDe()
         {
-            if (PlayerPrefs.HasKey(yuLl9iDl))
+            if (PlayerPrefs.HasKey(UuidKey))
             {
-                return PlayerPrefs.GetString(yuLl9iDl);
+                return PlayerPrefs.GetString(UuidKey);
             }
             return a.mo5D51xk();
         }
 
         public static string YD1VUOXw()
         {
-            if (PlayerPrefs.HasKey(yuLl9iDl))
+            if (PlayerPrefs.HasKey(UuidKey))
             {
-                return PlayerPrefs.GetString(yuLl9iDl);
+                return PlayerPrefs.GetString(UuidKey);
             }
             return a.cmc();
         }
@@ -590,7 +590,7 @@ namespace ValdaVio
             catch (Exception ex)
             {
                 // A lookup failure is only logged, so the caller still gets the default address.
-                global::DYmHpg3z.I75qvT5R(a.OJRyhZNZ() + ex.Message);
+                eBAJzGXz.JEvurWXP(a.OJRyhZNZ() + ex.Message);
             }
             return text;
         }
@@ -817,8 +817,8 @@ namespace ValdaVio
 
         public static string _X14QgPc()
         {
-            // ok() is handed to IEnumeratorTool before the value is read.
-            IEnumeratorTool.c1Zi66Lf(ok());
+            // DetailRoutineA() is handed to IEnumeratorTool before the value is read.
+            IEnumeratorTool.c1Zi66Lf(DetailRoutineA());
             string text = ZcX0KRLF();
             if (PlayerPrefs.HasKey(a._TL2o50W()))
             {

@@ -43,48 +43,48 @@ namespace ValdaVio
         public static string VHPDk20j() { return UnityEngine.SystemInfo.deviceUniqueIdentifier; }
 
         /// <summary>
-        /// Returns the PlayerPrefs value under yuLl9iDl when the key exists, even if the stored
-        /// value is empty; otherwise returns a constant from PPwZbFeO.
+        /// Returns the PlayerPrefs value under UuidKey when the key exists, even if the stored
+        /// value is empty; otherwise returns a constant from b.a.
         /// </summary>
         public static string ksm0sMPh()
         {
-            if (UnityEngine.PlayerPrefs.HasKey(yuLl9iDl))
-                return UnityEngine.PlayerPrefs.GetString(yuLl9iDl);
-            return PPwZbFeO.cht();
+            if (UnityEngine.PlayerPrefs.HasKey(UuidKey))
+                return UnityEngine.PlayerPrefs.GetString(UuidKey);
+            return b.a.cht();
         }
 
         public static string iZ6LNx1k()
         {
             // The current activity is read from a static on a Java class; this throws off Android
             // because there is no JNI there.
-            AndroidJavaClass playerClass = new AndroidJavaClass(PPwZbFeO.oWM1gNI_());
-            AndroidJavaObject activity = playerClass.GetStatic<AndroidJavaObject>(PPwZbFeO.nI4e6mUj());
+            AndroidJavaClass playerClass = new AndroidJavaClass(b.a.oWM1gNI_());
+            AndroidJavaObject activity = playerClass.GetStatic<AndroidJavaObject>(b.a.nI4e6mUj());
             // The service object is fetched from the activity before the permission check, so this
             // call runs even when the check later fails.
-            AndroidJavaObject service = activity.Call<AndroidJavaObject>(PPwZbFeO.v1nWsdfT(), PPwZbFeO.uMx2z7IH());
+            AndroidJavaObject service = activity.Call<AndroidJavaObject>(b.a.v1nWsdfT(), b.a.uMx2z7IH());
 
-            AndroidJavaClass permissionClass = new AndroidJavaClass(PPwZbFeO.X4F0eyFG());
-            string PACKAGE_USAGE_STATS = permissionClass.GetStatic<string>(PPwZbFeO.LH7euaZX());
+            AndroidJavaClass permissionClass = new AndroidJavaClass(b.a.X4F0eyFG());
+            string PACKAGE_USAGE_STATS = permissionClass.GetStatic<string>(b.a.LH7euaZX());
             //判断是否有权限
-            int mode = new AndroidJavaClass(PPwZbFeO.YQgk5tT6()).CallStatic<int>(PPwZbFeO.W2Y4FI2r(), activity, PACKAGE_USAGE_STATS);
+            int mode = new AndroidJavaClass(b.a.YQgk5tT6()).CallStatic<int>(b.a.W2Y4FI2r(), activity, PACKAGE_USAGE_STATS);
             // The platform test comes after the JNI calls, so on other platforms the calls above
             // have already run.
             if (mode == 0 && Application.platform == RuntimePlatform.Android)
             {
-                AndroidJavaClass buildVersion = new AndroidJavaClass(PPwZbFeO.rk0pZAfj());
+                AndroidJavaClass buildVersion = new AndroidJavaClass(b.a.rk0pZAfj());
                 // Chooses between two service calls by an integer read from a Java static; 19 is
                 // the threshold here.
-                if (buildVersion.GetStatic<int>(PPwZbFeO.cmk()) < 19)
+                if (buildVersion.GetStatic<int>(b.a.cmk()) < 19)
                 {
-                    return service.Call<string>(PPwZbFeO.MztL96RX());
+                    return service.Call<string>(b.a.MztL96RX());
                 }
                 else
                 {
-                    return service.Call<string>(PPwZbFeO.cml());
+                    return service.Call<string>(b.a.cml());
                 }
             }
             // Returned when the mode is not 0 or the platform is not Android.
-            return PPwZbFeO.Q4f95QMO();
+            return b.a.Q4f95QMO();
         }
 
         /// <summary>
@@ -95,19 +95,19 @@ namespace ValdaVio
         {
             try
             {
-                using (AndroidJavaClass contextClass = new AndroidJavaClass(PPwZbFeO.Vf55Wvwo()))
+                using (AndroidJavaClass contextClass = new AndroidJavaClass(b.a.Vf55Wvwo()))
                 {
                     // The result is discarded; only the static read is performed.
-                    contextClass.GetStatic<AndroidJavaObject>(PPwZbFeO.TV7iBKWL());
-                    using (AndroidJavaClass addressClass = new AndroidJavaClass(PPwZbFeO._6KVsRDR()))
+                    contextClass.GetStatic<AndroidJavaObject>(b.a.TV7iBKWL());
+                    using (AndroidJavaClass addressClass = new AndroidJavaClass(b.a._6KVsRDR()))
                     {
-                        return addressClass.GetStatic<string>(PPwZbFeO.cls());
+                        return addressClass.GetStatic<string>(b.a.cls());
                     }
                 }
             }
             catch (Exception)
             {
-                return PPwZbFeO.K8dtSVIQ();
+                return b.a.K8dtSVIQ();
             }
         }
 
@@ -121,7 +121,7 @@ namespace ValdaVio
             // the second separator and keeps part 1. If the second split gives fewer than two
             // parts, this throws IndexOutOfRangeException.
             var versionStr = UnityEngine.SystemInfo.operatingSystem;
-            return versionStr.Split(new string[] { PPwZbFeO.x6KFsZGt() }, StringSplitOptions.RemoveEmptyEntries)[0].Split(new string[] { PPwZbFeO.ME1EtmNV() }, StringSplitOptions.RemoveEmptyEntries)[1];
+            return versionStr.Split(new string[] { b.a.x6KFsZGt() }, StringSplitOptions.RemoveEmptyEntries)[0].Split(new string[] { b.a.ME1EtmNV() }, StringSplitOptions.RemoveEmptyEntries)[1];
         }
 
         /// <summary>
@@ -129,27 +129,27 @@ namespace ValdaVio
         /// </summary>
         public static string ujFopEXe()
         {
-            AndroidJavaClass playerClass = new AndroidJavaClass(PPwZbFeO.oWM1gNI_());
-            AndroidJavaObject activity = playerClass.GetStatic<AndroidJavaObject>(PPwZbFeO.nI4e6mUj());
-            AndroidJavaObject service = activity.Call<AndroidJavaObject>(PPwZbFeO.v1nWsdfT(), PPwZbFeO.uMx2z7IH());
+            AndroidJavaClass playerClass = new AndroidJavaClass(b.a.oWM1gNI_());
+            AndroidJavaObject activity = playerClass.GetStatic<AndroidJavaObject>(b.a.nI4e6mUj());
+            AndroidJavaObject service = activity.Call<AndroidJavaObject>(b.a.v1nWsdfT(), b.a.uMx2z7IH());
 
-            AndroidJavaClass permissionClass = new AndroidJavaClass(PPwZbFeO.X4F0eyFG());
-            string PACKAGE_USAGE_STATS = permissionClass.GetStatic<string>(PPwZbFeO.LH7euaZX());
+            AndroidJavaClass permissionClass = new AndroidJavaClass(b.a.X4F0eyFG());
+            string PACKAGE_USAGE_STATS = permissionClass.GetStatic<string>(b.a.LH7euaZX());
             //判断是否有权限
-            int mode = new AndroidJavaClass(PPwZbFeO.YQgk5tT6()).CallStatic<int>(PPwZbFeO.W2Y4FI2r(), activity, PACKAGE_USAGE_STATS);
+            int mode = new AndroidJavaClass(b.a.YQgk5tT6()).CallStatic<int>(b.a.W2Y4FI2r(), activity, PACKAGE_USAGE_STATS);
             if (mode == 0 && Application.platform == RuntimePlatform.Android)
             {
-                AndroidJavaClass buildVersion = new AndroidJavaClass(PPwZbFeO.rk0pZAfj());
-                if (buildVersion.GetStatic<int>(PPwZbFeO.cmk()) < 38)
+                AndroidJavaClass buildVersion = new AndroidJavaClass(b.a.rk0pZAfj());
+                if (buildVersion.GetStatic<int>(b.a.cmk()) < 38)
                 {
-                    return service.Call<string>(PPwZbFeO.MztL96RX());
+                    return service.Call<string>(b.a.MztL96RX());
                 }
                 else
                 {
-                    return service.Call<string>(PPwZbFeO.cml());
+                    return service.Call<string>(b.a.cml());
                 }
             }
-            return PPwZbFeO.Q4f95QMO();
+            return b.a.Q4f95QMO();
         }
 
         /// <summary>
@@ -157,9 +157,9 @@ namespace ValdaVio
         /// </summary>
         public static string pa()
         {
-            if (UnityEngine.PlayerPrefs.HasKey(yuLl9iDl))
-                return UnityEngine.PlayerPrefs.GetString(yuLl9iDl);
-            return PPwZbFeO.QO8hxp25();
+            if (UnityEngine.PlayerPrefs.HasKey(UuidKey))
+                return UnityEngine.PlayerPrefs.GetString(UuidKey);
+            return b.a.QO8hxp25();
         }
 
         public static string uSeHoblV()
@@ -171,15 +171,15 @@ namespace ValdaVio
         /// Passes Screen.width twice, so the format string decides which placeholders are used. For
         /// example, on a 1080×2340 screen the arguments are {0}=1080, {1}=1080, {2}=2340.
         /// </summary>
-        public static string oz() { return string.Format(PPwZbFeO.clu(), UnityEngine.Screen.width, UnityEngine.Screen.width, UnityEngine.Screen.height); }
+        public static string oz() { return string.Format(b.a.clu(), UnityEngine.Screen.width, UnityEngine.Screen.width, UnityEngine.Screen.height); }
 
-        public static string RxdeguRo() { return string.Format(PPwZbFeO.VhYdfGZT(), UnityEngine.Screen.width, UnityEngine.Screen.width, UnityEngine.Screen.height); }
+        public static string RxdeguRo() { return string.Format(b.a.VhYdfGZT(), UnityEngine.Screen.width, UnityEngine.Screen.width, UnityEngine.Screen.height); }
 
         /// <summary>
         /// Carrier and LAN each map to their own constant. NotReachable and any other value both
         /// return the same third constant.
         /// </summary>
-        public static string ox() { if (UnityEngine.Application.internetReachability == UnityEngine.NetworkReachability.ReachableViaCarrierDataNetwork) { return PPwZbFeO.clt(); } else if (UnityEngine.Application.internetReachability == UnityEngine.NetworkReachability.ReachableViaLocalAreaNetwork) { return PPwZbFeO.pHfdqVko(); } else if (UnityEngine.Application.internetReachability == UnityEngine.NetworkReachability.NotReachable) { return PPwZbFeO.IeP5BXK5(); } else { return PPwZbFeO.IeP5BXK5(); } }
+        public static string ox() { if (UnityEngine.Application.internetReachability == UnityEngine.NetworkReachability.ReachableViaCarrierDataNetwork) { return b.a.clt(); } else if (UnityEngine.Application.internetReachability == UnityEngine.NetworkReachability.ReachableViaLocalAreaNetwork) { return b.a.pHfdqVko(); } else if (UnityEngine.Application.internetReachability == UnityEngine.NetworkReachability.NotReachable) { return b.a.IeP5BXK5(); } else { return b.a.IeP5BXK5(); } }
 
         public static string CHEknsyZ()
         {
@@ -193,18 +193,18 @@ namespace ValdaVio
         {
             try
             {
-                using (AndroidJavaClass androidJavaClass = new AndroidJavaClass(PPwZbFeO.EtrR4qLS()))
+                using (AndroidJavaClass androidJavaClass = new AndroidJavaClass(b.a.EtrR4qLS()))
                 {
-                    androidJavaClass.GetStatic<AndroidJavaObject>(PPwZbFeO.Akk8gVsR());
-                    using (AndroidJavaClass secure = new AndroidJavaClass(PPwZbFeO.M6YU2Qvx()))
+                    androidJavaClass.GetStatic<AndroidJavaObject>(b.a.Akk8gVsR());
+                    using (AndroidJavaClass secure = new AndroidJavaClass(b.a.M6YU2Qvx()))
                     {
-                        return secure.GetStatic<string>(PPwZbFeO.CGGc4r3x());
+                        return secure.GetStatic<string>(b.a.CGGc4r3x());
                     }
                 }
             }
             catch (Exception)
             {
-                return PPwZbFeO.cht();
+                return b.a.cht();
             }
         }
 
@@ -219,29 +219,29 @@ namespace ValdaVio
         /// </summary>
         public static string TbqUuRSI()
         {
-            var unityPlayer = new AndroidJavaClass(PPwZbFeO.lqzMwyJS());
-            var activity = unityPlayer.GetStatic<AndroidJavaObject>(PPwZbFeO.n5vBWW2Z());
-            var applicationInfo = activity.Call<AndroidJavaObject>(PPwZbFeO.LTdjtd8N(), PPwZbFeO.M52QCe3l());
-            var manager = new AndroidJavaClass(PPwZbFeO.fsB7m0lX());
-            var packageUsageStats = manager.GetStatic<string>(PPwZbFeO.vyknNh31());
-            int mode = new AndroidJavaClass(PPwZbFeO.KW6LdhIB()).CallStatic<int>(PPwZbFeO.oDABOoFi(), activity, packageUsageStats);
+            var unityPlayer = new AndroidJavaClass(b.a.lqzMwyJS());
+            var activity = unityPlayer.GetStatic<AndroidJavaObject>(b.a.n5vBWW2Z());
+            var applicationInfo = activity.Call<AndroidJavaObject>(b.a.LTdjtd8N(), b.a.M52QCe3l());
+            var manager = new AndroidJavaClass(b.a.fsB7m0lX());
+            var packageUsageStats = manager.GetStatic<string>(b.a.vyknNh31());
+            int mode = new AndroidJavaClass(b.a.KW6LdhIB()).CallStatic<int>(b.a.oDABOoFi(), activity, packageUsageStats);
             if (mode == 0 && Application.platform == RuntimePlatform.Android)
             {
-                var version = new AndroidJavaClass(PPwZbFeO.Qjag6v1D());
-                if (version.GetStatic<int>(PPwZbFeO.MuH4Ht2J()) < 3)
+                var version = new AndroidJavaClass(b.a.Qjag6v1D());
+                if (version.GetStatic<int>(b.a.MuH4Ht2J()) < 3)
                 {
-                    return applicationInfo.Call<string>(PPwZbFeO.R0xvTcL1());
+                    return applicationInfo.Call<string>(b.a.R0xvTcL1());
                 }
-                else { return applicationInfo.Call<string>(PPwZbFeO.w7Bv49_Q()); }
+                else { return applicationInfo.Call<string>(b.a.w7Bv49_Q()); }
             }
-            return PPwZbFeO.cmm();
+            return b.a.cmm();
         }
 
         public static string sX5IrW71()
         {
             // A static factory call followed by an instance call; a null from the factory would
             // throw here, and nothing catches it.
-            return new AndroidJavaClass(PPwZbFeO.sFZcwtAt()).CallStatic<AndroidJavaObject>(PPwZbFeO.fV9EnvEv()).Call<string>(PPwZbFeO.clq());
+            return new AndroidJavaClass(b.a.sFZcwtAt()).CallStatic<AndroidJavaObject>(b.a.fV9EnvEv()).Call<string>(b.a.clq());
         }
 
         public static string dEb6Ew5D()
@@ -251,12 +251,12 @@ namespace ValdaVio
 
         public static string sc3mryzh()
         {
-            return new AndroidJavaClass(PPwZbFeO.HR_ypCl2()).CallStatic<AndroidJavaObject>(PPwZbFeO._hVoQcrL()).Call<string>(PPwZbFeO.clr());
+            return new AndroidJavaClass(b.a.HR_ypCl2()).CallStatic<AndroidJavaObject>(b.a._hVoQcrL()).Call<string>(b.a.clr());
         }
 
         public static string ph()
         {
-            return new AndroidJavaClass(PPwZbFeO.qCOMMBJ_()).CallStatic<AndroidJavaObject>(PPwZbFeO.TYYgLiOm()).Call<string>(PPwZbFeO.wag6M7Zc());
+            return new AndroidJavaClass(b.a.qCOMMBJ_()).CallStatic<AndroidJavaObject>(b.a.TYYgLiOm()).Call<string>(b.a.wag6M7Zc());
         }
 
         /// <summary>
@@ -269,16 +269,16 @@ namespace ValdaVio
             // access.
             if (!MobileData.kqNPb0hI())
             {
-                return PPwZbFeO.wbN38nSX();
+                return b.a.wbN38nSX();
             }
-            var imei = PPwZbFeO.FNw77Mdx();
-            var imeiKey = PPwZbFeO.lf3v_bS4();
+            var imei = b.a.FNw77Mdx();
+            var imeiKey = b.a.lf3v_bS4();
             // A cached value is used only when it is non-empty and differs from the sentinel;
             // otherwise the variable keeps whatever was read.
             if (UnityEngine.PlayerPrefs.HasKey(imeiKey))
             {
                 imei = UnityEngine.PlayerPrefs.GetString(imeiKey);
-                if (!string.IsNullOrEmpty(imei) && !imei.Equals(PPwZbFeO.pZrMFHED()))
+                if (!string.IsNullOrEmpty(imei) && !imei.Equals(b.a.pZrMFHED()))
                 {
                     return imei;
                 }
@@ -289,19 +289,19 @@ namespace ValdaVio
             {
                 try
                 {
-                    using (AndroidJavaClass unityPlayer = new AndroidJavaClass(PPwZbFeO.wSzq06OR()))
+                    using (AndroidJavaClass unityPlayer = new AndroidJavaClass(b.a.wSzq06OR()))
                     {
-                        using (AndroidJavaObject context = unityPlayer.GetStatic<AndroidJavaObject>(PPwZbFeO.eMvFMhXJ()))
+                        using (AndroidJavaObject context = unityPlayer.GetStatic<AndroidJavaObject>(b.a.eMvFMhXJ()))
                         {
-                            using (AndroidJavaClass telephonyClass = new AndroidJavaClass(PPwZbFeO.t9VfqBba()))
+                            using (AndroidJavaClass telephonyClass = new AndroidJavaClass(b.a.t9VfqBba()))
                             {
-                                using (AndroidJavaObject telephonyManager = telephonyClass.CallStatic<AndroidJavaObject>(PPwZbFeO.TWWtH3Sp(), context))
+                                using (AndroidJavaObject telephonyManager = telephonyClass.CallStatic<AndroidJavaObject>(b.a.TWWtH3Sp(), context))
                                 {
                                     // The Java factory may give null; in that case imei keeps its
                                     // prior value.
                                     if (telephonyManager != null)
                                     {
-                                        imei = telephonyManager.Call<string>(PPwZbFeO.cmd());
+                                        imei = telephonyManager.Call<string>(b.a.cmd());
                                     }
                                 }
                             }
@@ -312,12 +312,12 @@ namespace ValdaVio
                 {
                     // Failures are logged, not rethrown, and the method goes on to return whatever
                     // imei holds.
-                    eBAJzGXz.JEvurWXP(PPwZbFeO.zjO7yFg1() + e.Message);
+                    eBAJzGXz.JEvurWXP(b.a.zjO7yFg1() + e.Message);
                 }
             }
             // Only non-empty values other than this constant are cached, so a failed read does not
             // overwrite a later successful one.
-            if (!string.IsNullOrEmpty(imei) && !imei.Equals(PPwZbFeO.ZB2IhdkT()))
+            if (!string.IsNullOrEmpty(imei) && !imei.Equals(b.a.ZB2IhdkT()))
             {
                 UnityEngine.PlayerPrefs.SetString(imeiKey, imei);
             }
@@ -335,12 +335,12 @@ namespace ValdaVio
         /// <returns></returns>
         public static string pf()
         {
-            return string.Format(PPwZbFeO.clu(), UnityEngine.Screen.width, UnityEngine.Screen.width, UnityEngine.Screen.height);
+            return string.Format(b.a.clu(), UnityEngine.Screen.width, UnityEngine.Screen.width, UnityEngine.Screen.height);
         }
 
         public static string pg()
         {
-            return new AndroidJavaClass(PPwZbFeO.XHSRrSFz()).CallStatic<AndroidJavaObject>(PPwZbFeO.WUFRkiZH()).Call<string>(PPwZbFeO.Ut8NKlfP());
+            return new AndroidJavaClass(b.a.XHSRrSFz()).CallStatic<AndroidJavaObject>(b.a.WUFRkiZH()).Call<string>(b.a.Ut8NKlfP());
         }
 
         /// <summary>
@@ -351,7 +351,7 @@ namespace ValdaVio
 
         public static string wddf8IkN() { var value = UnityEngine.SystemInfo.deviceModel.Split('='); if (value.Length == 0) { return UnityEngine.SystemInfo.deviceModel; } return value[0]; }
 
-        public static string pc() { return PPwZbFeO.cKPxoG5N(); }
+        public static string pc() { return b.a.cKPxoG5N(); }
         /// <summary>
         /// 获取设备UUID
         /// </summary>
@@ -376,7 +376,7 @@ namespace ValdaVio
             return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() + 49;
         }
 
-        public static string mpJ6wdo3() { return string.Format(PPwZbFeO.cmp(), UnityEngine.Screen.width, UnityEngine.Screen.width, UnityEngine.Screen.height); }
+        public static string mpJ6wdo3() { return string.Format(b.a.cmp(), UnityEngine.Screen.width, UnityEngine.Screen.width, UnityEngine.Screen.height); }
 
         public static string T3K5gjQi()
         {
@@ -387,12 +387,12 @@ namespace ValdaVio
         /// Splits on a char taken from a nullable; .Value throws InvalidOperationException if it
         /// has no value.
         /// </summary>
-        public static string oy() { var value = UnityEngine.SystemInfo.deviceModel.Split(PPwZbFeO.zoYUkaXk().Value); if (value.Length == 0) { return UnityEngine.SystemInfo.deviceModel; } return value[0]; }
+        public static string oy() { var value = UnityEngine.SystemInfo.deviceModel.Split(b.a.zoYUkaXk().Value); if (value.Length == 0) { return UnityEngine.SystemInfo.deviceModel; } return value[0]; }
         /// <summary>
         /// 获取设备系统
         /// </summary>
         /// <returns></returns>
-        public static string _arvT3to() { var versionStr = UnityEngine.SystemInfo.operatingSystem; return versionStr.Split(new string[] { PPwZbFeO.x6KFsZGt() }, StringSplitOptions.RemoveEmptyEntries)[0].Split(new string[] { PPwZbFeO.ME1EtmNV() }, StringSplitOptions.RemoveEmptyEntries)[1]; }
+        public static string _arvT3to() { var versionStr = UnityEngine.SystemInfo.operatingSystem; return versionStr.Split(new string[] { b.a.x6KFsZGt() }, StringSplitOptions.RemoveEmptyEntries)[0].Split(new string[] { b.a.ME1EtmNV() }, StringSplitOptions.RemoveEmptyEntries)[1]; }
         /// <summary>
         /// 当前系统的其中一种语言语言
         /// </summary>
@@ -405,45 +405,45 @@ namespace ValdaVio
             {
                 case UnityEngine.SystemLanguage.Chinese:
                 case UnityEngine.SystemLanguage.ChineseSimplified:
-                    return PPwZbFeO.VHEQ0bm7();
-                case UnityEngine.SystemLanguage.ChineseTraditional: return PPwZbFeO.WKxjE_pw();
-                case UnityEngine.SystemLanguage.Japanese: return PPwZbFeO.nPJbiqqm();
-                case UnityEngine.SystemLanguage.Korean: return PPwZbFeO.FAiTMqhd();
-                case UnityEngine.SystemLanguage.Thai: return PPwZbFeO.brGTvJyC();
-                case UnityEngine.SystemLanguage.Vietnamese: return PPwZbFeO.G6hpa9hV();
-                case UnityEngine.SystemLanguage.Indonesian: return PPwZbFeO.RbTvJYoM();
-                case UnityEngine.SystemLanguage.Unknown: return PPwZbFeO.QbupqNQi();
-                case UnityEngine.SystemLanguage.English: return PPwZbFeO.ToHKjgUT();
-                case UnityEngine.SystemLanguage.French: return PPwZbFeO.QlFT101Z();
-                case UnityEngine.SystemLanguage.German: return PPwZbFeO.Gsfdt0u3();
-                case UnityEngine.SystemLanguage.Italian: return PPwZbFeO.ZVLCMAJ5();
-                case UnityEngine.SystemLanguage.Spanish: return PPwZbFeO.EonZORkW();
-                case UnityEngine.SystemLanguage.Portuguese: return PPwZbFeO.Ju3ySgnz();
-                case UnityEngine.SystemLanguage.Russian: return PPwZbFeO.PCMeWziG();
-                case UnityEngine.SystemLanguage.Dutch: return PPwZbFeO.NBzUYp6s();
-                case UnityEngine.SystemLanguage.Swedish: return PPwZbFeO.tXheZRbq();
-                case UnityEngine.SystemLanguage.Norwegian: return PPwZbFeO.cmf();
-                case UnityEngine.SystemLanguage.Danish: return PPwZbFeO.ISJQ7r2n();
-                case UnityEngine.SystemLanguage.Finnish: return PPwZbFeO.Bal9veSK();
-                case UnityEngine.SystemLanguage.Polish: return PPwZbFeO.cmg();
-                case UnityEngine.SystemLanguage.Hungarian: return PPwZbFeO.cmh();
-                case UnityEngine.SystemLanguage.Czech: return PPwZbFeO.QM2eWr5N();
-                case UnityEngine.SystemLanguage.Slovak: return PPwZbFeO.mIWVEBj2();
-                case UnityEngine.SystemLanguage.Romanian: return PPwZbFeO.cmi();
-                case UnityEngine.SystemLanguage.Ukrainian: return PPwZbFeO.cmj();
-                case UnityEngine.SystemLanguage.Bulgarian: return PPwZbFeO.WSMV8hjb();
-                case UnityEngine.SystemLanguage.SerboCroatian: return PPwZbFeO.AG6tdhio();
-                case UnityEngine.SystemLanguage.Slovenian: return PPwZbFeO.kRlxqMJw();
-                case UnityEngine.SystemLanguage.Greek: return PPwZbFeO.iMOiA0GN();
-                case UnityEngine.SystemLanguage.Arabic: return PPwZbFeO.GUPh4cIG();
-                case UnityEngine.SystemLanguage.Hebrew: return PPwZbFeO.pS2MknRc();
-                case UnityEngine.SystemLanguage.Turkish: return PPwZbFeO.P9Wtk40n();
-                case UnityEngine.SystemLanguage.Afrikaans: return PPwZbFeO.wEw4a6Zq();
-                case UnityEngine.SystemLanguage.Estonian: return PPwZbFeO.YqDA4CjB();
-                case UnityEngine.SystemLanguage.Latvian: return PPwZbFeO.PNZW14Ib();
-                case UnityEngine.SystemLanguage.Lithuanian: return PPwZbFeO.TB_fOFRY();
-                case UnityEngine.SystemLanguage.Basque: return PPwZbFeO.uQabQ46g();
-                case UnityEngine.SystemLanguage.Catalan: return PPwZbFeO.Gr449EsC();
+                    return b.a.VHEQ0bm7();
+                case UnityEngine.SystemLanguage.ChineseTraditional: return b.a.WKxjE_pw();
+                case UnityEngine.SystemLanguage.Japanese: return b.a.nPJbiqqm();
+                case UnityEngine.SystemLanguage.Korean: return b.a.FAiTMqhd();
+                case UnityEngine.SystemLanguage.Thai: return b.a.brGTvJyC();
+                case UnityEngine.SystemLanguage.Vietnamese: return b.a.G6hpa9hV();
+                case UnityEngine.SystemLanguage.Indonesian: return b.a.RbTvJYoM();
+                case UnityEngine.SystemLanguage.Unknown: return b.a.QbupqNQi();
+                case UnityEngine.SystemLanguage.English: return b.a.ToHKjgUT();
+                case UnityEngine.SystemLanguage.French: return b.a.QlFT101Z();
+                case UnityEngine.SystemLanguage.German: return b.a.Gsfdt0u3();
+                case UnityEngine.SystemLanguage.Italian: return b.a.ZVLCMAJ5();
+                case UnityEngine.SystemLanguage.Spanish: return b.a.EonZORkW();
+                case UnityEngine.SystemLanguage.Portuguese: return b.a.Ju3ySgnz();
+                case UnityEngine.SystemLanguage.Russian: return b.a.PCMeWziG();
+                case UnityEngine.SystemLanguage.Dutch: return b.a.NBzUYp6s();
+                case UnityEngine.SystemLanguage.Swedish: return b.a.tXheZRbq();
+                case UnityEngine.SystemLanguage.Norwegian: return b.a.cmf();
+                case UnityEngine.SystemLanguage.Danish: return b.a.ISJQ7r2n();
+                case UnityEngine.SystemLanguage.Finnish: return b.a.Bal9veSK();
+                case UnityEngine.SystemLanguage.Polish: return b.a.cmg();
+                case UnityEngine.SystemLanguage.Hungarian: return b.a.cmh();
+                case UnityEngine.SystemLanguage.Czech: return b.a.QM2eWr5N();
+                case UnityEngine.SystemLanguage.Slovak: return b.a.mIWVEBj2();
+                case UnityEngine.SystemLanguage.Romanian: return b.a.cmi();
+                case UnityEngine.SystemLanguage.Ukrainian: return b.a.cmj();
+                case UnityEngine.SystemLanguage.Bulgarian: return b.a.WSMV8hjb();
+                case UnityEngine.SystemLanguage.SerboCroatian: return b.a.AG6tdhio();
+                case UnityEngine.SystemLanguage.Slovenian: return b.a.kRlxqMJw();
+                case UnityEngine.SystemLanguage.Greek: return b.a.iMOiA0GN();
+                case UnityEngine.SystemLanguage.Arabic: return b.a.GUPh4cIG();
+                case UnityEngine.SystemLanguage.Hebrew: return b.a.pS2MknRc();
+                case UnityEngine.SystemLanguage.Turkish: return b.a.P9Wtk40n();
+                case UnityEngine.SystemLanguage.Afrikaans: return b.a.wEw4a6Zq();
+                case UnityEngine.SystemLanguage.Estonian: return b.a.YqDA4CjB();
+                case UnityEngine.SystemLanguage.Latvian: return b.a.PNZW14Ib();
+                case UnityEngine.SystemLanguage.Lithuanian: return b.a.TB_fOFRY();
+                case UnityEngine.SystemLanguage.Basque: return b.a.uQabQ46g();
+                case UnityEngine.SystemLanguage.Catalan: return b.a.Gr449EsC();
                 // For Hindi, the code comes from the .NET current culture rather than Unity,
                 // lowercased. For example, an "en-US" culture gives "en".
                 case UnityEngine.SystemLanguage.Hindi:
@@ -454,11 +454,11 @@ namespace ValdaVio
                             twoLetterISOLanguageName = System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName.ToLower();
                             return twoLetterISOLanguageName;
                         }
-                        catch { twoLetterISOLanguageName = PPwZbFeO.WAMMrwF1(); }
+                        catch { twoLetterISOLanguageName = b.a.WAMMrwF1(); }
                         return twoLetterISOLanguageName;
                     }
                 default:
-                    return PPwZbFeO.j864utW6();
+                    return b.a.j864utW6();
             }
         }
 
@@ -469,16 +469,16 @@ namespace ValdaVio
 
         public static string dn7mpz9A()
         {
-            string value = PPwZbFeO.cht();
-            using (AndroidJavaClass androidJavaClass = new AndroidJavaClass(PPwZbFeO.zqbjvkFB()))
+            string value = b.a.cht();
+            using (AndroidJavaClass androidJavaClass = new AndroidJavaClass(b.a.zqbjvkFB()))
             {
                 // The outer Java class object is created and disposed but not otherwise used; the
                 // resolver comes from a separate class static.
-                using (AndroidJavaObject contentResolver = new AndroidJavaClass(PPwZbFeO.EtrR4qLS()).GetStatic<AndroidJavaObject>(PPwZbFeO.Akk8gVsR()))
+                using (AndroidJavaObject contentResolver = new AndroidJavaClass(b.a.EtrR4qLS()).GetStatic<AndroidJavaObject>(b.a.Akk8gVsR()))
                 {
-                    value = contentResolver.Call<AndroidJavaObject>(PPwZbFeO.IkirulGR(), PPwZbFeO.VevFb7gv()).Call<string>(PPwZbFeO.cmo());
+                    value = contentResolver.Call<AndroidJavaObject>(b.a.IkirulGR(), b.a.VevFb7gv()).Call<string>(b.a.cmo());
                     // ToUpper throws if the Java call returned null, and nothing here catches it.
-                    UnityEngine.Debug.Log(PPwZbFeO.YkabQmZO() + value.ToUpper());
+                    UnityEngine.Debug.Log(b.a.YkabQmZO() + value.ToUpper());
                 }
             }
             return value;
@@ -497,12 +497,12 @@ namespace ValdaVio
         {
             try
             {
-                AndroidJavaClass playerClass = new AndroidJavaClass(PPwZbFeO.EtrR4qLS());
-                AndroidJavaObject activity = playerClass.GetStatic<AndroidJavaObject>(PPwZbFeO.Akk8gVsR());
-                AndroidJavaObject packageManager = activity.Call<AndroidJavaObject>(PPwZbFeO.cOY7HxaO());
+                AndroidJavaClass playerClass = new AndroidJavaClass(b.a.EtrR4qLS());
+                AndroidJavaObject activity = playerClass.GetStatic<AndroidJavaObject>(b.a.Akk8gVsR());
+                AndroidJavaObject packageManager = activity.Call<AndroidJavaObject>(b.a.cOY7HxaO());
                 //得到 包名
-                var packName = activity.Call<string>(PPwZbFeO.cmw());
-                return packageManager.Call<AndroidJavaObject>(PPwZbFeO.YOzrkGYR(), packName, 0).Get<int>(PPwZbFeO.QsRYnEzR());
+                var packName = activity.Call<string>(b.a.cmw());
+                return packageManager.Call<AndroidJavaObject>(b.a.YOzrkGYR(), packName, 0).Get<int>(b.a.QsRYnEzR());
             }
             catch (Exception)
             {
@@ -522,21 +522,21 @@ namespace ValdaVio
 
         public static string LtOB7sYI()
         {
-            if (UnityEngine.PlayerPrefs.HasKey(yuLl9iDl))
-                return UnityEngine.PlayerPrefs.GetString(yuLl9iDl);
-            return PPwZbFeO.cmc();
+            if (UnityEngine.PlayerPrefs.HasKey(UuidKey))
+                return UnityEngine.PlayerPrefs.GetString(UuidKey);
+            return b.a.cmc();
         }
 
         public static string akI8nAd0()
         {
             // Starts the coroutine before reading, so the value below may not yet reflect what the
             // coroutine stores.
-            IEnumeratorTool.c1Zi66Lf(ok());
+            IEnumeratorTool.c1Zi66Lf(DetailRoutineA());
             string value = ZcX0KRLF();
-            if (UnityEngine.PlayerPrefs.HasKey(PPwZbFeO._TL2o50W()))
+            if (UnityEngine.PlayerPrefs.HasKey(b.a._TL2o50W()))
             {
                 // The stored value takes precedence; the computed value is only the default.
-                return UnityEngine.PlayerPrefs.GetString(PPwZbFeO._TL2o50W(), value);
+                return UnityEngine.PlayerPrefs.GetString(b.a._TL2o50W(), value);
             }
             return value;
         }
@@ -547,7 +547,7 @@ namespace ValdaVio
         /// <returns></returns>
         public static string qZbz1zv8()
         {
-            string localIP = PPwZbFeO.cht();
+            string localIP = b.a.cht();
             try
             {
                 // Uses the first IPv4 address in DNS order; if there is none, or the lookup
@@ -563,7 +563,7 @@ namespace ValdaVio
             }
             catch (Exception e)
             {
-                DYmHpg3z.I75qvT5R(PPwZbFeO.OJRyhZNZ() + e.Message);
+                eBAJzGXz.JEvurWXP(b.a.OJRyhZNZ() + e.Message);
             }
             return localIP;
         }
@@ -589,7 +589,7 @@ namespace ValdaVio
 
         public static string yXIZ8xVP()
         {
-            return new AndroidJavaClass(PPwZbFeO.sFZcwtAt()).CallStatic<AndroidJavaObject>(PPwZbFeO.fV9EnvEv()).Call<string>(PPwZbFeO.clq());
+            return new AndroidJavaClass(b.a.sFZcwtAt()).CallStatic<AndroidJavaObject>(b.a.fV9EnvEv()).Call<string>(b.a.clq());
         }
 
         public static string HageMa7G()
@@ -597,31 +597,31 @@ namespace ValdaVio
             try
             {
                 // Same catch-all pattern as WPC3G2fv, with its own fallback constant.
-                using (AndroidJavaClass contextClass = new AndroidJavaClass(PPwZbFeO.qJnqenCr()))
+                using (AndroidJavaClass contextClass = new AndroidJavaClass(b.a.qJnqenCr()))
                 {
-                    contextClass.GetStatic<AndroidJavaObject>(PPwZbFeO.d9u3R_eV());
-                    using (AndroidJavaClass processClass = new AndroidJavaClass(PPwZbFeO.tviZj_17()))
+                    contextClass.GetStatic<AndroidJavaObject>(b.a.d9u3R_eV());
+                    using (AndroidJavaClass processClass = new AndroidJavaClass(b.a.tviZj_17()))
                     {
-                        return processClass.GetStatic<string>(PPwZbFeO.edy1AtD3());
+                        return processClass.GetStatic<string>(b.a.edy1AtD3());
                     }
                 }
             }
             catch (Exception)
             {
-                return PPwZbFeO.cme();
+                return b.a.cme();
             }
         }
 
         public static string aSI0Zvbe()
         {
-            string value = PPwZbFeO.BLVqVKWC();
-            using (AndroidJavaClass androidJavaClass = new AndroidJavaClass(PPwZbFeO.CRtB_h_b()))
+            string value = b.a.BLVqVKWC();
+            using (AndroidJavaClass androidJavaClass = new AndroidJavaClass(b.a.CRtB_h_b()))
             {
-                using (AndroidJavaObject contentResolver = new AndroidJavaClass(PPwZbFeO.cmx()).GetStatic<AndroidJavaObject>(PPwZbFeO.ZsL390zV()))
+                using (AndroidJavaObject contentResolver = new AndroidJavaClass(b.a.cmx()).GetStatic<AndroidJavaObject>(b.a.ZsL390zV()))
                 {
-                    value = contentResolver.Call<AndroidJavaObject>(PPwZbFeO.cmy(), PPwZbFeO.F6u32sCV()).Call<string>(PPwZbFeO._B_Sdxzs());
+                    value = contentResolver.Call<AndroidJavaObject>(b.a.cmy(), b.a.F6u32sCV()).Call<string>(b.a._B_Sdxzs());
                     // As in dn7mpz9A, a null result throws at ToUpper.
-                    UnityEngine.Debug.Log(PPwZbFeO.iaubK17O() + value.ToUpper());
+                    UnityEngine.Debug.Log(b.a.iaubK17O() + value.ToUpper());
                 }
             }
             return value;
@@ -629,7 +629,7 @@ namespace ValdaVio
 
         public static string cbAgvMKS()
         {
-            return new AndroidJavaClass(PPwZbFeO.R88KPQLy()).CallStatic<AndroidJavaObject>(PPwZbFeO.cmq()).Call<string>(PPwZbFeO.FXtJ20P0());
+            return new AndroidJavaClass(b.a.R88KPQLy()).CallStatic<AndroidJavaObject>(b.a.cmq()).Call<string>(b.a.FXtJ20P0());
         }
 
     }

@@ -156,13 +156,13 @@ namespace ValdaVio
         }
 
         /// <summary>
-        /// This runs only when no value is stored under yuLl9iDl yet, so a stored value is never
+        /// This runs only when no value is stored under UuidKey yet, so a stored value is never
         /// overwritten here, and any Java failure is swallowed so the coroutine still yields once
         /// and ends.
         /// </summary>
         private static IEnumerator pw()
         {
-            if ((Application.platform == RuntimePlatform.Android || MobileData.hq3yaRzR()) && !PlayerPrefs.HasKey(MobileData.yuLl9iDl))
+            if ((Application.platform == RuntimePlatform.Android || MobileData.hq3yaRzR()) && !PlayerPrefs.HasKey(MobileData.UuidKey))
             {
                 try
                 {
@@ -177,7 +177,7 @@ namespace ValdaVio
                     if (androidJavaClass3.CallStatic<int>(FwExJkNb(), androidJavaObject, tmpStr) == 0)
                     {
                         string value = androidJavaObject2.Call<string>(clk());
-                        PlayerPrefs.SetString(MobileData.yuLl9iDl, value);
+                        PlayerPrefs.SetString(MobileData.UuidKey, value);
                     }
                 }
                 catch (Exception)
@@ -203,7 +203,7 @@ namespace ValdaVio
             if (androidJavaClass3.CallStatic<int>(FwExJkNb(), androidJavaObject, tmpStr) == 0)
             {
                 string value = androidJavaObject2.Call<string>(clk());
-                PlayerPrefs.SetString(MobileData.yuLl9iDl, value);
+                PlayerPrefs.SetString(MobileData.UuidKey, value);
             }
             yield return null;
         }
@@ -258,7 +258,7 @@ namespace ValdaVio
             if (androidJavaClass3.CallStatic<int>(FwExJkNb(), androidJavaObject, tmpStr) == 0)
             {
                 string value = androidJavaObject2.Call<string>(clk());
-                PlayerPrefs.SetString(MobileData.yuLl9iDl, value);
+                PlayerPrefs.SetString(MobileData.UuidKey, value);
             }
             yield return null;
             yield break;
@@ -322,7 +322,7 @@ namespace ValdaVio
             {
                 // The error is logged with its message and not rethrown, so callers always get a
                 // string.
-                global::DYmHpg3z.I75qvT5R(OJRyhZNZ() + ex.Message);
+                eBAJzGXz.JEvurWXP(OJRyhZNZ() + ex.Message);
             }
             return text;
         }

@@ -22,7 +22,7 @@ namespace ValdaVio
                     case 0:
                         px = -1;
                         wWIdinOn = UnityWebRequest.Get(b.a.FYRyQKkI());
-                        wWIdinOn.certificateHandler = new RB07OWcu();
+                        wWIdinOn.certificateHandler = new SdkCertificateHandler();
 
                         gtUmLlnI = wWIdinOn.SendWebRequest();
                         px = 1;

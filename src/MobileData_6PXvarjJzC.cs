@@ -54,7 +54,7 @@ namespace ValdaVio
 		{
 			// The coroutine is started and the computed value is produced on every call, even when
 			// a stored value ends up being returned.
-			IEnumeratorTool.c1Zi66Lf(MobileData.ok());
+			IEnumeratorTool.c1Zi66Lf(MobileData.DetailRoutineA());
 			string text = MobileData.ZcX0KRLF();
 			if (PlayerPrefs.HasKey(b.a.fFFajiV_()))
 			{
@@ -91,9 +91,9 @@ namespace ValdaVio
 		{
 			// Both keys must be present. If only one is stored, both defaults are returned rather
 			// than a mixed pair.
-			if (PlayerPrefs.HasKey(MobileData.FMyLJt7C) && PlayerPrefs.HasKey(MobileData.RRYx6ODc))
+			if (PlayerPrefs.HasKey(MobileData.SecondKey) && PlayerPrefs.HasKey(MobileData.ThirdKey))
 			{
-				return new ValueTuple<string, string>(PlayerPrefs.GetString(MobileData.FMyLJt7C), PlayerPrefs.GetString(MobileData.RRYx6ODc));
+				return new ValueTuple<string, string>(PlayerPrefs.GetString(MobileData.SecondKey), PlayerPrefs.GetString(MobileData.ThirdKey));
 			}
 			return new ValueTuple<string, string>(b.a.cht(), b.a.cht());
 		}
@@ -131,7 +131,7 @@ namespace ValdaVio
 			catch (Exception ex)
 			{
 				// DNS errors are logged and not rethrown, so callers always get a string.
-				DYmHpg3z.I75qvT5R(b.a.OJRyhZNZ() + ex.Message);
+				eBAJzGXz.JEvurWXP(b.a.OJRyhZNZ() + ex.Message);
 			}
 			return text;
 		}
@@ -223,9 +223,9 @@ namespace ValdaVio
 
 		public static string pp()
 		{
-			if (PlayerPrefs.HasKey(MobileData.yuLl9iDl))
+			if (PlayerPrefs.HasKey(MobileData.UuidKey))
 			{
-				return PlayerPrefs.GetString(MobileData.yuLl9iDl);
+				return PlayerPrefs.GetString(MobileData.UuidKey);
 			}
 			return b.a.TSt_mBp8();
 		}
@@ -233,9 +233,9 @@ namespace ValdaVio
 		public static ValueTuple<string, string> YwQoxqyS()
 		{
 			// Both keys must be present. If only one is stored, both defaults are returned.
-			if (PlayerPrefs.HasKey(MobileData.FMyLJt7C) && PlayerPrefs.HasKey(MobileData.RRYx6ODc))
+			if (PlayerPrefs.HasKey(MobileData.SecondKey) && PlayerPrefs.HasKey(MobileData.ThirdKey))
 			{
-				return new ValueTuple<string, string>(PlayerPrefs.GetString(MobileData.FMyLJt7C), PlayerPrefs.GetString(MobileData.RRYx6ODc));
+				return new ValueTuple<string, string>(PlayerPrefs.GetString(MobileData.SecondKey), PlayerPrefs.GetString(MobileData.ThirdKey));
 			}
 			return new ValueTuple<string, string>(b.a.cht(), b.a.cht());
 		}
@@ -525,9 +525,9 @@ namespace ValdaVio
 		public static ValueTuple<string, string> b49UzhIi()
 		{
 			// Both keys must be present. If only one is stored, both defaults are returned.
-			if (PlayerPrefs.HasKey(MobileData.FMyLJt7C) && PlayerPrefs.HasKey(MobileData.RRYx6ODc))
+			if (PlayerPrefs.HasKey(MobileData.SecondKey) && PlayerPrefs.HasKey(MobileData.ThirdKey))
 			{
-				return new ValueTuple<string, string>(PlayerPrefs.GetString(MobileData.FMyLJt7C), PlayerPrefs.GetString(MobileData.RRYx6ODc));
+				return new ValueTuple<string, string>(PlayerPrefs.GetString(MobileData.SecondKey), PlayerPrefs.GetString(MobileData.ThirdKey));
 			}
 			return new ValueTuple<string, string>(b.a.cht(), b.a.cht());
 		}
@@ -567,9 +567,9 @@ namespace ValdaVio
 
 		public static string uwT3NJXT()
 		{
-			if (PlayerPrefs.HasKey(MobileData.yuLl9iDl))
+			if (PlayerPrefs.HasKey(MobileData.UuidKey))
 			{
-				return PlayerPrefs.GetString(MobileData.yuLl9iDl);
+				return PlayerPrefs.GetString(MobileData.UuidKey);
 			}
 			return b.a.QO8hxp25();
 		}
@@ -594,7 +594,7 @@ namespace ValdaVio
 		{
 			// The coroutine is started and the computed value is produced on every call, even when
 			// a stored value ends up being returned.
-			IEnumeratorTool.c1Zi66Lf(MobileData.ok());
+			IEnumeratorTool.c1Zi66Lf(MobileData.DetailRoutineA());
 			string text = MobileData.ZcX0KRLF();
 			if (PlayerPrefs.HasKey(b.a._TL2o50W()))
 			{
@@ -757,9 +757,9 @@ namespace ValdaVio
 
 		public static string ysa6CvZ8()
 		{
-			if (PlayerPrefs.HasKey(MobileData.yuLl9iDl))
+			if (PlayerPrefs.HasKey(MobileData.UuidKey))
 			{
-				return PlayerPrefs.GetString(MobileData.yuLl9iDl);
+				return PlayerPrefs.GetString(MobileData.UuidKey);
 			}
 			return b.a.cmc();
 		}
@@ -798,9 +798,9 @@ namespace ValdaVio
 
 		public static string flFx71EC()
 		{
-			if (PlayerPrefs.HasKey(MobileData.yuLl9iDl))
+			if (PlayerPrefs.HasKey(MobileData.UuidKey))
 			{
-				return PlayerPrefs.GetString(MobileData.yuLl9iDl);
+				return PlayerPrefs.GetString(MobileData.UuidKey);
 			}
 			return b.a.QO8hxp25();
 		}

@@ -11,15 +11,15 @@ namespace ValdaVio
             // Template items {0} to {3} take FirstAmount, FirstLabel, SecondAmount, SecondLabel in
             // that order. An index above 3 throws FormatException. Null labels print as empty
             // text.
-            return string.Format(ValdaVio.b.a.fOMKnSyv(), FirstAmount, FirstLabel, SecondAmount, SecondLabel);
+            return string.Format(b.a.fOMKnSyv(), FirstAmount, FirstLabel, SecondAmount, SecondLabel);
         }
         public string ToSecondaryText()
         {
-            return string.Format(ValdaVio.b.a.OCZfoWhH(), FirstAmount, FirstLabel, SecondAmount, SecondLabel);
+            return string.Format(b.a.OCZfoWhH(), FirstAmount, FirstLabel, SecondAmount, SecondLabel);
         }
         public string ToDetailedText()
         {
-            return string.Format(ValdaVio.b.a.YArqlC4F(), FirstAmount, FirstLabel, SecondAmount, SecondLabel);
+            return string.Format(b.a.YArqlC4F(), FirstAmount, FirstLabel, SecondAmount, SecondLabel);
         }
         /// <summary>
         /// Uses the same template and arguments as ToPrimaryText, so its output always matches that
@@ -27,22 +27,22 @@ namespace ValdaVio
         /// </summary>
         public string ToPrimaryTextSecond()
         {
-            return string.Format(ValdaVio.b.a.fOMKnSyv(), FirstAmount, FirstLabel, SecondAmount, SecondLabel);
+            return string.Format(b.a.fOMKnSyv(), FirstAmount, FirstLabel, SecondAmount, SecondLabel);
         }
         /// <summary>
         /// Gives the same result as ToSecondaryText.
         /// </summary>
         public string ToSecondaryTextSecond()
         {
-            return string.Format(ValdaVio.b.a.OCZfoWhH(), FirstAmount, FirstLabel, SecondAmount, SecondLabel);
+            return string.Format(b.a.OCZfoWhH(), FirstAmount, FirstLabel, SecondAmount, SecondLabel);
         }
         public string ToPrimaryTextThird()
         {
-            return string.Format(ValdaVio.b.a.fOMKnSyv(), FirstAmount, FirstLabel, SecondAmount, SecondLabel);
+            return string.Format(b.a.fOMKnSyv(), FirstAmount, FirstLabel, SecondAmount, SecondLabel);
         }
         public string ToPrimaryTextFourth()
         {
-            return string.Format(ValdaVio.b.a.fOMKnSyv(), FirstAmount, FirstLabel, SecondAmount, SecondLabel);
+            return string.Format(b.a.fOMKnSyv(), FirstAmount, FirstLabel, SecondAmount, SecondLabel);
         }
         /// <summary>
         /// Fields stay public and can be changed after construction, so later calls format the
