@@ -1,6 +1,10 @@
 // The host's part: boots the engine stand-in with the SDK's assembly, runs frames, then makes the call a game
 // would make for the job named on the command line.
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Xml;
+using Newtonsoft.Json;
 using UnityEngine;
 using ValdaVio;
 
@@ -15,8 +19,12 @@ internal static class Program
         switch (job)
         {
             case "boot":
+                // What the SDK's start-up does first: the runtime helpers.
+                SYQLwUCO.T_qIR2BX();
                 Engine.Run(0.5f);
                 Console.WriteLine("advertising id (pq): " + MobileData.pq());
+                new GameObject("crash-test").AddComponent<CrashlyticsTester>();
+                Engine.RunFrames(125);
                 break;
             case "daily-limit":
             {
@@ -25,6 +33,86 @@ internal static class Program
                 Console.WriteLine("shown: " + KeyedDailyDisplayLimit.TryRecordDisplay(key));
                 Console.WriteLine("CanDisplay: " + KeyedDailyDisplayLimit.CanDisplay(key));
                 Console.WriteLine("GetRemainingDisplays: " + KeyedDailyDisplayLimit.GetRemainingDisplays(key));
+                break;
+            }
+            case "http":
+            {
+                var type = args[1].ToUpperInvariant() switch
+                {
+                    "POST" => HttpRequestTool.RequestType.POST_JSON,
+                    "PUT" => HttpRequestTool.RequestType.PUT,
+                    "DELETE" => HttpRequestTool.RequestType.DELETE,
+                    _ => HttpRequestTool.RequestType.GET
+                };
+                bool done = false;
+                string id = HttpRequestTool.Instance.SendRequestString(args[2], type, args.Length > 3 ? args[3] : null,
+                    (ok, text) => { Console.WriteLine("ok: " + ok + "\nresponse: " + text); done = true; }, 3f);
+                Console.WriteLine("request id: " + id);
+                if (args.Length > 4 && args[4] == "cancel")
+                {
+                    Engine.RunFrames(1);
+                    HttpRequestTool.Instance.CancelRequestByID(id);
+                    Console.WriteLine("cancelled");
+                }
+                Engine.RunUntil(() => done, 15f);
+                break;
+            }
+            case "check-code":
+            {
+                string coded = p.AddCheckCode(args[1]);
+                Console.WriteLine("with check code: " + coded);
+                Console.WriteLine("valid: " + p.HasValidCheckCode(coded));
+                Console.WriteLine("tampered valid: " + p.HasValidCheckCode(coded + "x"));
+                Console.WriteLine("stripped: " + p.StripCheckCode4(coded));
+                if (args.Length > 2)
+                {
+                    Console.WriteLine("SignFile: " + p.SignFile(args[2]));
+                    Console.WriteLine("IsFileSigned: " + p.IsFileSigned(args[2]));
+                }
+                break;
+            }
+            case "ab-config":
+            {
+                var config = JsonConvert.DeserializeObject<ABConfigData>(File.ReadAllText(args[1]));
+                config.AssignGroupIdsToVariables();
+                foreach (VariableData variable in config.variableDatas ?? new VariableData[0])
+                {
+                    Console.WriteLine(variable.Key + " GetValue: " + JsonConvert.SerializeObject(variable.GetValue()));
+                    Console.WriteLine(variable.Key + " GetValues: " + JsonConvert.SerializeObject(variable.GetValues()));
+                }
+                break;
+            }
+            case "xml":
+            {
+                var doc = new XmlDocument();
+                doc.Load(args[1]);
+                foreach (XmlNode node in doc.DocumentElement.ChildNodes)
+                {
+                    var config = new XmlNodeConfig(node);
+                    var list = new NamedValueList(node);
+                    Console.WriteLine(node.Name + ": text=" + config.Text + " attribute1=" + config.Attribute1 +
+                        " name=" + list.Name + " values=" + string.Join(",", list.Values ?? new string[0]));
+                }
+                break;
+            }
+            case "download":
+            {
+                var downloader = new kEhB71Bb();
+                downloader.__n868c4d6943f0ac6e7ddc9f19(args[1], (ok, body, status) =>
+                    Console.WriteLine("GET: ok=" + ok + " status=" + status + " bytes=" + body.Length));
+                bool finished = false;
+                var mode = File.Exists(args[2]) ? egMyww2Q.lErUJlAj : egMyww2Q.hdvPICfL;
+                Console.WriteLine(mode == egMyww2Q.lErUJlAj ? "resuming from " + new FileInfo(args[2]).Length + " bytes" : "downloading");
+                downloader.vL6MADua(args[1], args[2], mode, () => Console.WriteLine("started"), null,
+                    () => { Console.WriteLine("complete"); finished = true; },
+                    error => { Console.WriteLine("error: " + error); finished = true; });
+                float last = -1f;
+                Engine.RunUntil(() =>
+                {
+                    if (downloader.DIRB0oMD != last) Console.WriteLine("progress: " + (last = downloader.DIRB0oMD).ToString("0.00"));
+                    return finished;
+                }, 30f);
+                Console.WriteLine("file: " + new FileInfo(args[2]).Length + " bytes");
                 break;
             }
             default:

@@ -27,6 +27,7 @@ namespace ValdaVio
         private int _currentRequestCount = 0;
         private readonly Queue<RequestData> _requestQueue = new Queue<RequestData>(16);
         private readonly Dictionary<string, UnityWebRequest> _requestIDMap = new Dictionary<string, UnityWebRequest>();
+        private readonly Dictionary<string, CancellationTokenSource> _cancelSources = new Dictionary<string, CancellationTokenSource>();
 
         public enum RequestType
         {
@@ -105,7 +106,7 @@ namespace ValdaVio
                 timeout = timeout ?? DefaultTimeout,
                 maxRetry = MaxRetryCount,
                 headers = headers,
-                modifiedCancellationToken = CancellationToken.None
+                modifiedCancellationToken = NewCancellationToken(requestID)
             };
 
             lock (_requestQueue)
@@ -146,7 +147,7 @@ namespace ValdaVio
                 timeout = timeout ?? DefaultTimeout,
                 maxRetry = MaxRetryCount,
                 headers = headers,
-                modifiedCancellationToken = CancellationToken.None
+                modifiedCancellationToken = NewCancellationToken(requestID)
             };
 
             lock (_requestQueue)
@@ -182,13 +183,27 @@ namespace ValdaVio
         {
             lock (_requestIDMap)
             {
+                // The token ends the request, queued or running, so no retry follows. Unknown or
+                // finished ids are ignored.
+                if (_cancelSources.TryGetValue(requestId, out var source))
+                {
+                    source.Cancel();
+                }
                 if (_requestIDMap.TryGetValue(requestId, out var webRequest))
                 {
-                    // Aborting only stops the current attempt of a running request. Unknown or
-                    // finished ids are ignored.
                     webRequest.Abort();
                     _requestIDMap.Remove(requestId);
                 }
+            }
+        }
+
+        private CancellationToken NewCancellationToken(string requestId)
+        {
+            lock (_requestIDMap)
+            {
+                var source = new CancellationTokenSource();
+                _cancelSources[requestId] = source;
+                return source.Token;
             }
         }
 
@@ -255,8 +270,7 @@ namespace ValdaVio
             byte[] receivedData = null;
 
             // Runs at most maxRetry + 1 attempts; with the default MaxRetryCount of 2 that is
-            // three tries. The token is always CancellationToken.None here, so only the retry
-            // count ends the loop.
+            // three tries. CancelRequestByID ends the loop through the token.
             while (retryCount <= data.maxRetry && !data.modifiedCancellationToken.IsCancellationRequested)
             {
                 using (UnityWebRequest webRequest = CreateWebRequest(data))
@@ -295,6 +309,8 @@ namespace ValdaVio
 
                     if (data.modifiedCancellationToken.IsCancellationRequested)
                     {
+                        // A cancelled request gets no callback, but its slot is freed.
+                        ReleaseRequestSlot(data.requestId);
                         yield break;
                     }
 
@@ -353,11 +369,15 @@ namespace ValdaVio
 
             // Runs after the callbacks. Their exceptions are caught above, so a throwing callback
             // still frees the slot.
-            ReleaseRequestSlot();
+            ReleaseRequestSlot(data.requestId);
         }
 
-        private void ReleaseRequestSlot()
+        private void ReleaseRequestSlot(string requestId)
         {
+            lock (_requestIDMap)
+            {
+                _cancelSources.Remove(requestId);
+            }
             lock (_requestQueue)
             {
                 _currentRequestCount--;

@@ -24,31 +24,31 @@ namespace  ValdaVio {
         /// must not expect its effects when this returns.
         /// </summary>
         protected void EnqueueOnMainThread(System.Action action) {
-            UnityMainThreadDispatcher.Instance.Enqueue(action);
+            UnityMainThreadDispatcher.vMSRlnAv.ZInKbNUk(action);
         }
         protected void PostToMainThread(System.Action action) {
-            UnityMainThreadDispatcher.Instance.Enqueue(action);
+            UnityMainThreadDispatcher.vMSRlnAv.ZInKbNUk(action);
         }
         protected void InvokeOnMainThread(System.Action action) { 
-            UnityMainThreadDispatcher.Instance.Enqueue(action);
+            UnityMainThreadDispatcher.vMSRlnAv.ZInKbNUk(action);
         }
         protected void RunOnMainThread(System.Action action) {
-            UnityMainThreadDispatcher.Instance.Enqueue(action);
+            UnityMainThreadDispatcher.vMSRlnAv.ZInKbNUk(action);
         }
 
         protected void DispatchToMainThread(System.Action action) {
-            UnityMainThreadDispatcher.Instance.Enqueue(action);
+            UnityMainThreadDispatcher.vMSRlnAv.ZInKbNUk(action);
         }
 
         protected void QueueOnMainThread(System.Action action) {
-            UnityMainThreadDispatcher.Instance.Enqueue(action);
+            UnityMainThreadDispatcher.vMSRlnAv.ZInKbNUk(action);
         }
 
         protected void ScheduleOnMainThread(System.Action action) {
-            UnityMainThreadDispatcher.Instance.Enqueue(action);
+            UnityMainThreadDispatcher.vMSRlnAv.ZInKbNUk(action);
         }
         protected void ExecuteOnMainThread(System.Action action) {
-            UnityMainThreadDispatcher.Instance.Enqueue(action);
+            UnityMainThreadDispatcher.vMSRlnAv.ZInKbNUk(action);
         }
     }
     #endregion

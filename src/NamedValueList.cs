@@ -15,7 +15,7 @@ public class NamedValueList {
     /// </summary>
     public NamedValueList(XmlNode node) {
         Name = jKIPCSUz.rRo_Ti7D(node.SelectSingleNode(b.a.dgj()));
-        DYmHpg3z.mZQYElkt(b.a.yINr9RRo() + Name);
+        eBAJzGXz.DRLwe9Yc(b.a.yINr9RRo() + Name);
         XmlNodeList valueNodes = node.SelectNodes(b.a.gkjUpION());
         if (valueNodes != null) {
             Values = new string[valueNodes.Count];
@@ -24,7 +24,7 @@ public class NamedValueList {
                 // InnerText joins all nested text, and an empty value element yields an empty
                 // string.
                 Values[index] = valueNode.InnerText;
-                DYmHpg3z.mZQYElkt(string.Format(b.a.SzuxDAmA(), index, Values[index]));
+                eBAJzGXz.DRLwe9Yc(string.Format(b.a.SzuxDAmA(), index, Values[index]));
                 index++;
             }
         }

@@ -26,7 +26,7 @@ namespace ValdaVio
         [JsonConstructor]
         public VariableData()
         {
-            SDKManager.LogNormal("VariableData Created!");
+            eBAJzGXz.DRLwe9Yc("VariableData Created!");
         }
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace ValdaVio
             }
             catch (Exception e)
             {
-                SDKManager.LogException(string.Format(SdkStrings.ParseErrorFormat(), e));
+                eBAJzGXz.JEvurWXP(string.Format(b.a.ParseErrorFormat(), e));
             }
             return new Dictionary<string, object>();
         }
@@ -66,13 +66,13 @@ namespace ValdaVio
                 {
                     Dictionary<string, object> dict = obj.ToObject<Dictionary<string, object>>();
                     dictList.Add(dict);
-                    SDKManager.LogNormal(SdkStrings.ValueLogPrefix() + obj.ToString());
+                    eBAJzGXz.DRLwe9Yc(b.a.ValueLogPrefix() + obj.ToString());
                 }
                 return dictList;
             }
             catch (Exception e)
             {
-                SDKManager.LogException(string.Format(SdkStrings.ParseErrorFormat(), e));
+                eBAJzGXz.JEvurWXP(string.Format(b.a.ParseErrorFormat(), e));
             }
             return new List<Dictionary<string, object>>();
         }

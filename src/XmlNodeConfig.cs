@@ -144,7 +144,7 @@ namespace ValdaVio
 			}
 			// Logs even when no child was found. In that case each null value joins the string as
 			// empty text, so only the separator labels show.
-			global::DYmHpg3z.KzwE30ht(b.a.NWv6dhMX() + Attribute1 + b.a.KC_si4N8() + Attribute2 + b.a.tCsguvlc() + Attribute3 + b.a.MmWpPY3M() + Attribute4 + b.a.Meibu2DP() + Attribute5 + b.a.lWiOiw8t() + Attribute6 + b.a.lgX7IKvs() + Attribute7 + b.a.eHoh7Kxb() + Text);
+			eBAJzGXz.DRLwe9Yc(b.a.NWv6dhMX() + Attribute1 + b.a.KC_si4N8() + Attribute2 + b.a.tCsguvlc() + Attribute3 + b.a.MmWpPY3M() + Attribute4 + b.a.Meibu2DP() + Attribute5 + b.a.lWiOiw8t() + Attribute6 + b.a.lgX7IKvs() + Attribute7 + b.a.eHoh7Kxb() + Text);
 		}
 	}
 }

@@ -811,7 +811,7 @@ namespace ValdaVio
 			bool flag5 = this.downloadThread != null;
 			if (flag5)
 			{
-				this.downloadThread.Abort();
+				// The download thread ends by itself: this runs on it, in its finally block.
 				this.downloadThread = null;
 			}
 		}

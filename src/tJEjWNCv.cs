@@ -60,7 +60,7 @@ public class tJEjWNCv
 			string fetched = P9HJamSZ();
 			// The fetched value is logged before it is checked, so placeholder and empty results
 			// are logged too.
-			global::DYmHpg3z.eQe5uf8M(V6apzR4B() + fetched);
+			eBAJzGXz.DRLwe9Yc(V6apzR4B() + fetched);
 			// The placeholder and empty values are never persisted. A failed lookup is therefore
 			// retried on the next call instead of being cached for good.
 			if (!string.IsNullOrEmpty(fetched) && !fetched.Equals(rv_cc_5o()))
@@ -98,7 +98,7 @@ public class tJEjWNCv
 		{
 			// Only the exception message is logged. The caller still gets the starting value, so a
 			// DNS failure is never surfaced to the caller.
-			global::DYmHpg3z.I75qvT5R(RxpXPflj() + ex.Message);
+			eBAJzGXz.JEvurWXP(RxpXPflj() + ex.Message);
 		}
 		return result;
 	}
@@ -161,7 +161,7 @@ public class tJEjWNCv
 			}
 		}
 		string fetched = P9HJamSZ();
-		global::DYmHpg3z.eQe5uf8M(V6apzR4B() + fetched);
+		eBAJzGXz.DRLwe9Yc(V6apzR4B() + fetched);
 		if (!string.IsNullOrEmpty(fetched) && !fetched.Equals(rv_cc_5o()))
 		{
 			PlayerPrefs.SetString(w5h2KGHM(), fetched);
@@ -299,7 +299,7 @@ public class tJEjWNCv
 		}
 		catch (Exception ex)
 		{
-			global::DYmHpg3z.I75qvT5R(dhj() + ex.Message);
+			eBAJzGXz.JEvurWXP(dhj() + ex.Message);
 		}
 		return result;
 	}
@@ -425,7 +425,7 @@ public class tJEjWNCv
 		}
 		catch (Exception ex)
 		{
-			global::DYmHpg3z.I75qvT5R(pBqqBMzZ() + ex.Message);
+			eBAJzGXz.JEvurWXP(pBqqBMzZ() + ex.Message);
 		}
 		return result;
 	}
@@ -456,7 +456,7 @@ public class tJEjWNCv
 		}
 		catch (Exception ex)
 		{
-			global::DYmHpg3z.I75qvT5R(Q6FAxkQB() + ex.Message);
+			eBAJzGXz.JEvurWXP(Q6FAxkQB() + ex.Message);
 		}
 		return result;
 	}
@@ -526,7 +526,7 @@ public class tJEjWNCv
 			}
 		}
 		string fetched = P9HJamSZ();
-		global::DYmHpg3z.eQe5uf8M(V6apzR4B() + fetched);
+		eBAJzGXz.DRLwe9Yc(V6apzR4B() + fetched);
 		if (!string.IsNullOrEmpty(fetched) && !fetched.Equals(rv_cc_5o()))
 		{
 			PlayerPrefs.SetString(w5h2KGHM(), fetched);
@@ -563,7 +563,7 @@ public class tJEjWNCv
 		}
 		catch (Exception ex)
 		{
-			global::DYmHpg3z.I75qvT5R(dhm() + ex.Message);
+			eBAJzGXz.JEvurWXP(dhm() + ex.Message);
 		}
 		return result;
 	}
@@ -585,7 +585,7 @@ public class tJEjWNCv
 		}
 		catch (Exception ex)
 		{
-			global::DYmHpg3z.I75qvT5R(Q6FAxkQB() + ex.Message);
+			eBAJzGXz.JEvurWXP(Q6FAxkQB() + ex.Message);
 		}
 		return result;
 	}
@@ -625,7 +625,7 @@ public class tJEjWNCv
 	private static IEnumerator RefreshRemoteValue()
 	{
 		UnityWebRequest request = UnityWebRequest.Get(FYRyQKkI());
-		request.certificateHandler = new RB07OWcu();
+		request.certificateHandler = new SdkCertificateHandler();
 		yield return request.SendWebRequest();
 		if (request.result == UnityWebRequest.Result.Success)
 		{
@@ -849,7 +849,7 @@ public class tJEjWNCv
 		}
 		catch (Exception ex)
 		{
-			global::DYmHpg3z.I75qvT5R(dhm() + ex.Message);
+			eBAJzGXz.JEvurWXP(dhm() + ex.Message);
 		}
 		return result;
 	}
@@ -899,7 +899,7 @@ public class tJEjWNCv
 		}
 		catch (Exception ex)
 		{
-			global::DYmHpg3z.I75qvT5R(sD5b0tLI() + ex.Message);
+			eBAJzGXz.JEvurWXP(sD5b0tLI() + ex.Message);
 		}
 		return result;
 	}
@@ -951,7 +951,7 @@ public class tJEjWNCv
 		}
 		catch (Exception ex)
 		{
-			global::DYmHpg3z.I75qvT5R(RxpXPflj() + ex.Message);
+			eBAJzGXz.JEvurWXP(RxpXPflj() + ex.Message);
 		}
 		return result;
 	}
@@ -973,7 +973,7 @@ public class tJEjWNCv
 		}
 		catch (Exception ex)
 		{
-			global::DYmHpg3z.I75qvT5R(Q6FAxkQB() + ex.Message);
+			eBAJzGXz.JEvurWXP(Q6FAxkQB() + ex.Message);
 		}
 		return result;
 	}
@@ -1108,7 +1108,7 @@ public class tJEjWNCv
 		}
 		catch (Exception ex)
 		{
-			global::DYmHpg3z.I75qvT5R(RxpXPflj() + ex.Message);
+			eBAJzGXz.JEvurWXP(RxpXPflj() + ex.Message);
 		}
 		return result;
 	}
@@ -1164,7 +1164,7 @@ public class tJEjWNCv
 		}
 		catch (Exception ex)
 		{
-			global::DYmHpg3z.I75qvT5R(dhj() + ex.Message);
+			eBAJzGXz.JEvurWXP(dhj() + ex.Message);
 		}
 		return result;
 	}
@@ -1192,7 +1192,7 @@ public class tJEjWNCv
 		}
 		catch (Exception ex)
 		{
-			global::DYmHpg3z.I75qvT5R(pBqqBMzZ() + ex.Message);
+			eBAJzGXz.JEvurWXP(pBqqBMzZ() + ex.Message);
 		}
 		return result;
 	}
@@ -1223,7 +1223,7 @@ public class tJEjWNCv
 		}
 		catch (Exception ex)
 		{
-			global::DYmHpg3z.I75qvT5R(dhj() + ex.Message);
+			eBAJzGXz.JEvurWXP(dhj() + ex.Message);
 		}
 		return result;
 	}
@@ -1284,7 +1284,7 @@ public class tJEjWNCv
 		}
 		catch (Exception ex)
 		{
-			global::DYmHpg3z.I75qvT5R(dhj() + ex.Message);
+			eBAJzGXz.JEvurWXP(dhj() + ex.Message);
 		}
 		return result;
 	}
@@ -1374,7 +1374,7 @@ public class tJEjWNCv
 		}
 		catch (Exception ex)
 		{
-			global::DYmHpg3z.I75qvT5R(OJRyhZNZ() + ex.Message);
+			eBAJzGXz.JEvurWXP(OJRyhZNZ() + ex.Message);
 		}
 		return result;
 	}

@@ -23,6 +23,7 @@ namespace b
         public static string ALMnyk78() => nameof(ALMnyk78);
         public static string AS3MKQ2D() => nameof(AS3MKQ2D);
         public static string ASGM680k() => nameof(ASGM680k);
+        public static string ATUIHiFI() => nameof(ATUIHiFI);
         public static string AZoqKekc() => nameof(AZoqKekc);
         public static string Ab2Ao447() => nameof(Ab2Ao447);
         public static string AhPCFHvJ() => nameof(AhPCFHvJ);
@@ -47,6 +48,7 @@ namespace b
         public static string BTCSl1_A() => nameof(BTCSl1_A);
         public static string BUIVTScW() => nameof(BUIVTScW);
         public static string BVEa7mdc() => nameof(BVEa7mdc);
+        public static string BWLo4hWT() => nameof(BWLo4hWT);
         public static string BXLiaSla() => nameof(BXLiaSla);
         public static string BYHkD85r() => nameof(BYHkD85r);
         public static string BYxdLxx8() => nameof(BYxdLxx8);
@@ -96,6 +98,7 @@ namespace b
         public static string DSruPg_g() => nameof(DSruPg_g);
         public static string DTdwbliX() => nameof(DTdwbliX);
         public static string DW079Hx5() => nameof(DW079Hx5);
+        public static string DWgdCyRA() => nameof(DWgdCyRA);
         public static string DWvzQ6oT() => nameof(DWvzQ6oT);
         public static string DXOWb2Ok() => nameof(DXOWb2Ok);
         public static string DYuH4HcZ() => nameof(DYuH4HcZ);
@@ -110,6 +113,8 @@ namespace b
         public static string DkwGLJWn() => nameof(DkwGLJWn);
         public static string Dlk660cD() => nameof(Dlk660cD);
         public static string Dp_9MSXb() => nameof(Dp_9MSXb);
+        public static string DsL28ohF() => nameof(DsL28ohF);
+        public static string Dtsn2I2C() => nameof(Dtsn2I2C);
         public static string DvxZxWxf() => nameof(DvxZxWxf);
         public static string DzTba8Vi() => nameof(DzTba8Vi);
         public static string E1z3fLeZ() => nameof(E1z3fLeZ);
@@ -118,6 +123,7 @@ namespace b
         public static string E581qJ1i() => nameof(E581qJ1i);
         public static string E5iiJuEu() => nameof(E5iiJuEu);
         public static string E7NuTDDZ() => nameof(E7NuTDDZ);
+        public static string E9O3zHKW() => nameof(E9O3zHKW);
         public static string EAxJkVrI() => nameof(EAxJkVrI);
         public static string EExtMi6q() => nameof(EExtMi6q);
         public static string EHbeknao() => nameof(EHbeknao);
@@ -159,6 +165,7 @@ namespace b
         public static string FObAJdtE() => nameof(FObAJdtE);
         public static string FQ0GmAO6() => nameof(FQ0GmAO6);
         public static string FR6y1PzR() => nameof(FR6y1PzR);
+        public static string FUre4une() => nameof(FUre4une);
         public static string FXtJ20P0() => nameof(FXtJ20P0);
         public static string FYRyQKkI() => nameof(FYRyQKkI);
         public static string F_Moc8Q0() => nameof(F_Moc8Q0);
@@ -194,6 +201,7 @@ namespace b
         public static string GKiDyfUt() => nameof(GKiDyfUt);
         public static string GLD1cois() => nameof(GLD1cois);
         public static string GMatzYr2() => nameof(GMatzYr2);
+        public static string GPaAXUme() => nameof(GPaAXUme);
         public static string GRyok2Sp() => nameof(GRyok2Sp);
         public static string GT0ZwC02() => nameof(GT0ZwC02);
         public static string GUPh4cIG() => nameof(GUPh4cIG);
@@ -205,6 +213,7 @@ namespace b
         public static string GfAjd3dW() => nameof(GfAjd3dW);
         public static string Gg3zGnRE() => nameof(Gg3zGnRE);
         public static string Gh7NUaOw() => nameof(Gh7NUaOw);
+        public static string GhJPDKOx() => nameof(GhJPDKOx);
         public static string GhfxJIjP() => nameof(GhfxJIjP);
         public static string GiXy0nxR() => nameof(GiXy0nxR);
         public static string Gjd0deh5() => nameof(Gjd0deh5);
@@ -218,9 +227,11 @@ namespace b
         public static string H07HqBmW() => nameof(H07HqBmW);
         public static string H3qHhtgY() => nameof(H3qHhtgY);
         public static string H7HqYmfC() => nameof(H7HqYmfC);
+        public static string H7KxCdsE() => nameof(H7KxCdsE);
         public static string HEEeOgYh() => nameof(HEEeOgYh);
         public static string HGxg8rVh() => nameof(HGxg8rVh);
         public static string HL9EIqn9() => nameof(HL9EIqn9);
+        public static string HLClTJOp() => nameof(HLClTJOp);
         public static string HO7y9Kla() => nameof(HO7y9Kla);
         public static string HQP98OqE() => nameof(HQP98OqE);
         public static string HRWBQ0_W() => nameof(HRWBQ0_W);
@@ -240,6 +251,7 @@ namespace b
         public static string HzdGR0oT() => nameof(HzdGR0oT);
         public static string I0Ij7SuM() => nameof(I0Ij7SuM);
         public static string I3TgB9qo() => nameof(I3TgB9qo);
+        public static string I7_V3_V0() => nameof(I7_V3_V0);
         public static string I80FaSJG() => nameof(I80FaSJG);
         public static string IG3QZXwP() => nameof(IG3QZXwP);
         public static string IGaKD7dc() => nameof(IGaKD7dc);
@@ -303,6 +315,7 @@ namespace b
         public static string JreUZTYv() => nameof(JreUZTYv);
         public static string JtjeCuBh() => nameof(JtjeCuBh);
         public static string Ju3ySgnz() => nameof(Ju3ySgnz);
+        public static string JvjHMWkL() => nameof(JvjHMWkL);
         public static string JyEEZkRb() => nameof(JyEEZkRb);
         public static string K40aDZxS() => nameof(K40aDZxS);
         public static string K6UqLOpZ() => nameof(K6UqLOpZ);
@@ -320,7 +333,10 @@ namespace b
         public static string KKbpX9qX() => nameof(KKbpX9qX);
         public static string KRUBJkGY() => nameof(KRUBJkGY);
         public static string KW6LdhIB() => nameof(KW6LdhIB);
+        public static string KWCFpuVJ() => nameof(KWCFpuVJ);
         public static string KZbKzK0u() => nameof(KZbKzK0u);
+        public static string K_GmDJ8l() => nameof(K_GmDJ8l);
+        public static string Kdso7VyO() => nameof(Kdso7VyO);
         public static string KgEGPS2r() => nameof(KgEGPS2r);
         public static string Kj7wrdol() => nameof(Kj7wrdol);
         public static string KlXlRcaf() => nameof(KlXlRcaf);
@@ -328,6 +344,7 @@ namespace b
         public static string Kmqhho5W() => nameof(Kmqhho5W);
         public static string KnlQYixb() => nameof(KnlQYixb);
         public static string KoVyc2nJ() => nameof(KoVyc2nJ);
+        public static string KrbxoAVQ() => nameof(KrbxoAVQ);
         public static string KuIxl2zC() => "0.######";
         public static string Kuw0rg9H() => nameof(Kuw0rg9H);
         public static string KwLXTjzR() => nameof(KwLXTjzR);
@@ -378,8 +395,10 @@ namespace b
         public static string McFU6LED() => nameof(McFU6LED);
         public static string Meibu2DP() => nameof(Meibu2DP);
         public static string MfUkhf9h() => nameof(MfUkhf9h);
+        public static string MhbIabEV() => nameof(MhbIabEV);
         public static string MmWpPY3M() => nameof(MmWpPY3M);
         public static string Mo87f4Do() => nameof(Mo87f4Do);
+        public static string MoWB4Lnh() => nameof(MoWB4Lnh);
         public static string Mq2M2HDE() => "x2";
         public static string MsN4CvZv() => nameof(MsN4CvZv);
         public static string MuH4Ht2J() => nameof(MuH4Ht2J);
@@ -433,6 +452,7 @@ namespace b
         public static string OYvKuHLT() => nameof(OYvKuHLT);
         public static string Ob7hx7L8() => nameof(Ob7hx7L8);
         public static string ObCPkAqw() => nameof(ObCPkAqw);
+        public static string OotLvTRE() => nameof(OotLvTRE);
         public static string OrbvyFI7() => nameof(OrbvyFI7);
         public static string Ot4EDZLe() => nameof(Ot4EDZLe);
         public static string OtGP20pM() => nameof(OtGP20pM);
@@ -452,6 +472,7 @@ namespace b
         public static string PJeV5bEm() => nameof(PJeV5bEm);
         public static string PNZW14Ib() => nameof(PNZW14Ib);
         public static string PZLrzwad() => nameof(PZLrzwad);
+        public static string ParseErrorFormat() => nameof(ParseErrorFormat);
         public static string Pbji9cG3() => nameof(Pbji9cG3);
         public static string Pc0vx9PZ() => nameof(Pc0vx9PZ);
         public static string PcYkRM0B() => nameof(PcYkRM0B);
@@ -465,6 +486,7 @@ namespace b
         public static string Pwqk2LR0() => nameof(Pwqk2LR0);
         public static string Q4PDY4rC() => nameof(Q4PDY4rC);
         public static string Q4f95QMO() => nameof(Q4f95QMO);
+        public static string Q6FAxkQB() => nameof(Q6FAxkQB);
         public static string Q6FZuGAR() => nameof(Q6FZuGAR);
         public static string Q7R7_55N() => nameof(Q7R7_55N);
         public static string Q9rJopoJ() => nameof(Q9rJopoJ);
@@ -501,6 +523,7 @@ namespace b
         public static string R75gioSU() => nameof(R75gioSU);
         public static string R88KPQLy() => nameof(R88KPQLy);
         public static string R8Qp05ft() => nameof(R8Qp05ft);
+        public static string RARcq_Du() => nameof(RARcq_Du);
         public static string REKPHLRT() => nameof(REKPHLRT);
         public static string RH3yOTTr() => nameof(RH3yOTTr);
         public static string RIBYrSHk() => nameof(RIBYrSHk);
@@ -509,6 +532,7 @@ namespace b
         public static string ROmgPDKV() => nameof(ROmgPDKV);
         public static string RQcjk4NM() => nameof(RQcjk4NM);
         public static string RTd0xQ2o() => nameof(RTd0xQ2o);
+        public static string RUV1adNP() => nameof(RUV1adNP);
         public static string RXnIXuKC() => nameof(RXnIXuKC);
         public static string RbTvJYoM() => nameof(RbTvJYoM);
         public static string RcaEAEt6() => nameof(RcaEAEt6);
@@ -520,6 +544,7 @@ namespace b
         public static string RlMoabwY() => nameof(RlMoabwY);
         public static string RopzIbMQ() => nameof(RopzIbMQ);
         public static string RvFnwKOA() => nameof(RvFnwKOA);
+        public static string RxpXPflj() => nameof(RxpXPflj);
         public static string RxzayCT_() => nameof(RxzayCT_);
         public static string S7tEdV2l() => nameof(S7tEdV2l);
         public static string SAvhAeNT() => nameof(SAvhAeNT);
@@ -538,6 +563,7 @@ namespace b
         public static string Sej5qPUo() => nameof(Sej5qPUo);
         public static string SevSjZAR() => nameof(SevSjZAR);
         public static string SgENMZdl() => nameof(SgENMZdl);
+        public static string SpKmlb0b() => nameof(SpKmlb0b);
         public static string SrfJFG7y() => nameof(SrfJFG7y);
         public static string SsJh7A5F() => nameof(SsJh7A5F);
         public static string SsnWUTBY() => nameof(SsnWUTBY);
@@ -558,6 +584,7 @@ namespace b
         public static string T5ekRra0() => nameof(T5ekRra0);
         public static string T638RtjX() => nameof(T638RtjX);
         public static string TB_fOFRY() => nameof(TB_fOFRY);
+        public static string TBcSFGYn() => nameof(TBcSFGYn);
         public static string TCVMY6sz() => nameof(TCVMY6sz);
         public static string TFbd5bYW() => nameof(TFbd5bYW);
         public static string TK_ZU98_() => nameof(TK_ZU98_);
@@ -566,6 +593,7 @@ namespace b
         public static string TPUEryr0() => nameof(TPUEryr0);
         public static string TRzGL3KG() => nameof(TRzGL3KG);
         public static string TSt_mBp8() => nameof(TSt_mBp8);
+        public static string TU9ZAfOa() => nameof(TU9ZAfOa);
         public static string TV7iBKWL() => nameof(TV7iBKWL);
         public static string TWWtH3Sp() => nameof(TWWtH3Sp);
         public static string TX1YymRu() => nameof(TX1YymRu);
@@ -607,20 +635,27 @@ namespace b
         public static string Ui3jiAUr() => nameof(Ui3jiAUr);
         public static string UqMJRkTo() => nameof(UqMJRkTo);
         public static string Ut8NKlfP() => nameof(Ut8NKlfP);
+        public static string UvOqW61_() => nameof(UvOqW61_);
         public static string UvPbjxh4() => nameof(UvPbjxh4);
+        public static string UyPL8_R8() => nameof(UyPL8_R8);
+        public static string Uzrijwd1() => nameof(Uzrijwd1);
         public static string V0Do_nCs() => nameof(V0Do_nCs);
         public static string V0_gvq5J() => nameof(V0_gvq5J);
         public static string V1rnz6lL() => nameof(V1rnz6lL);
         public static string V3LpGoGG() => nameof(V3LpGoGG);
         public static string V5eXqiAE() => nameof(V5eXqiAE);
+        public static string V6apzR4B() => nameof(V6apzR4B);
+        public static string V95Ka3ur() => nameof(V95Ka3ur);
         public static string VDb8hnJK() => nameof(VDb8hnJK);
         public static string VHEQ0bm7() => nameof(VHEQ0bm7);
         public static string VKxCTakT() => nameof(VKxCTakT);
+        public static string VMhSC1Ot() => nameof(VMhSC1Ot);
         public static string VTxDWuXo() => nameof(VTxDWuXo);
         public static string VUUm1qBK() => nameof(VUUm1qBK);
         public static string VVUSc2n8() => nameof(VVUSc2n8);
         public static string VVmS4MA4() => nameof(VVmS4MA4);
         public static string VXf9eyRr() => nameof(VXf9eyRr);
+        public static string ValueLogPrefix() => nameof(ValueLogPrefix);
         public static string Vc1TGOF_() => nameof(Vc1TGOF_);
         public static string VeJ_W1PQ() => nameof(VeJ_W1PQ);
         public static string VevFb7gv() => nameof(VevFb7gv);
@@ -630,6 +665,7 @@ namespace b
         public static string VizrYOMw() => nameof(VizrYOMw);
         public static string VlUkl1MJ() => nameof(VlUkl1MJ);
         public static string VmFhNDU7() => nameof(VmFhNDU7);
+        public static string Vmo7bgtZ() => nameof(Vmo7bgtZ);
         public static string VnD4zyhu() => nameof(VnD4zyhu);
         public static string Vncf9KNS() => nameof(Vncf9KNS);
         public static string VpwK3RT6() => nameof(VpwK3RT6);
@@ -637,9 +673,12 @@ namespace b
         public static string Vtxko_mg() => nameof(Vtxko_mg);
         public static string Vv7Q8Hji() => nameof(Vv7Q8Hji);
         public static string VxQQBwUo() => "x2";
+        public static string W28uXL5S() => nameof(W28uXL5S);
         public static string W2Y4FI2r() => nameof(W2Y4FI2r);
         public static string W37LBD0U() => nameof(W37LBD0U);
         public static string W550MjS7() => nameof(W550MjS7);
+        public static string W5Ws9MqM() => nameof(W5Ws9MqM);
+        public static string W5wxTVP7() => nameof(W5wxTVP7);
         public static string W6Jis3xK() => nameof(W6Jis3xK);
         public static string W6K1xrNe() => nameof(W6K1xrNe);
         public static string WAMMrwF1() => nameof(WAMMrwF1);
@@ -653,6 +692,7 @@ namespace b
         public static string WSMV8hjb() => nameof(WSMV8hjb);
         public static string WUFRkiZH() => nameof(WUFRkiZH);
         public static string WaPK7Agg() => nameof(WaPK7Agg);
+        public static string WbNa_DHS() => nameof(WbNa_DHS);
         public static string WdkkwOHB() => nameof(WdkkwOHB);
         public static string We15buGv() => nameof(We15buGv);
         public static string WiPQddri() => nameof(WiPQddri);
@@ -694,6 +734,7 @@ namespace b
         public static string Y1efXgpA() => nameof(Y1efXgpA);
         public static string Y22UJ9nL() => nameof(Y22UJ9nL);
         public static string Y4TR2uZS() => nameof(Y4TR2uZS);
+        public static string Y5cpG294() => nameof(Y5cpG294);
         public static string YArqlC4F() => nameof(YArqlC4F);
         public static string YEQduUz5() => nameof(YEQduUz5);
         public static string YEeDBjyk() => nameof(YEeDBjyk);
@@ -712,10 +753,12 @@ namespace b
         public static string YkabQmZO() => nameof(YkabQmZO);
         public static string YopQRdnF() => nameof(YopQRdnF);
         public static string YqDA4CjB() => nameof(YqDA4CjB);
+        public static string Ysz8iZHc() => nameof(Ysz8iZHc);
         public static string Yxsf_9FI() => nameof(Yxsf_9FI);
         public static string YxzcemHW() => nameof(YxzcemHW);
         public static string YyYlkOry() => nameof(YyYlkOry);
         public static string YzKd4OFL() => nameof(YzKd4OFL);
+        public static string YzgqFwRf() => nameof(YzgqFwRf);
         public static string Z0fGo4yz() => nameof(Z0fGo4yz);
         public static string Z0ul75Li() => nameof(Z0ul75Li);
         public static string Z25gSspr() => nameof(Z25gSspr);
@@ -767,8 +810,10 @@ namespace b
         public static string _bDNLm0y() => nameof(_bDNLm0y);
         public static string _cEWhPAm() => nameof(_cEWhPAm);
         public static string _cvauPjP() => nameof(_cvauPjP);
+        public static string _eaoKWub() => nameof(_eaoKWub);
         public static string _gZ5GGRt() => nameof(_gZ5GGRt);
         public static string _hDkpd4s() => nameof(_hDkpd4s);
+        public static string _hMJTvMj() => nameof(_hMJTvMj);
         public static string _hVoQcrL() => nameof(_hVoQcrL);
         public static string _iVQlQrZ() => nameof(_iVQlQrZ);
         public static string _mz0Y0kL() => nameof(_mz0Y0kL);
@@ -777,6 +822,7 @@ namespace b
         public static string a2ojUAc8() => nameof(a2ojUAc8);
         public static string a3zUlcsn() => nameof(a3zUlcsn);
         public static string a8lPgwMw() => nameof(a8lPgwMw);
+        public static string aAPaeO44() => nameof(aAPaeO44);
         public static string aC7sW3FS() => nameof(aC7sW3FS);
         public static string aDS8QY0z() => nameof(aDS8QY0z);
         public static string aEq4T06w() => nameof(aEq4T06w);
@@ -819,16 +865,19 @@ namespace b
         public static string bQb04GiY() => nameof(bQb04GiY);
         public static string bVTqWWWa() => nameof(bVTqWWWa);
         public static string bVUx6sKJ() => nameof(bVUx6sKJ);
+        public static string bVjcc10T() => nameof(bVjcc10T);
         public static string bWgLTNit() => nameof(bWgLTNit);
         public static string bZVQiJav() => nameof(bZVQiJav);
         public static string basG3UP5() => nameof(basG3UP5);
         public static string bfgUhCFL() => nameof(bfgUhCFL);
         public static string bfnunNMw() => nameof(bfnunNMw);
         public static string bgEfGkoc() => nameof(bgEfGkoc);
+        public static string biUqvOzu() => nameof(biUqvOzu);
         public static string bpaCx02E() => nameof(bpaCx02E);
         public static string bqgELl5p() => nameof(bqgELl5p);
         public static string brGTvJyC() => nameof(brGTvJyC);
         public static string brUK9hC3() => nameof(brUK9hC3);
+        public static string bsXBvvg5() => nameof(bsXBvvg5);
         public static string c0HpBr28() => nameof(c0HpBr28);
         public static string c2GWj7Qa() => nameof(c2GWj7Qa);
         public static string c3HLmsMW() => nameof(c3HLmsMW);
@@ -836,6 +885,7 @@ namespace b
         public static string c5WBik_h() => nameof(c5WBik_h);
         public static string c6JRe80z() => nameof(c6JRe80z);
         public static string c6_n15qD() => nameof(c6_n15qD);
+        public static string c6eko0BP() => nameof(c6eko0BP);
         public static string c7I15dZ5() => nameof(c7I15dZ5);
         public static string c9FMGAc9() => nameof(c9FMGAc9);
         public static string cE_IrLkI() => nameof(cE_IrLkI);
@@ -857,6 +907,7 @@ namespace b
         public static string cfe4b91H() => nameof(cfe4b91H);
         public static string cgJuswch() => nameof(cgJuswch);
         public static string cgcrBJCo() => nameof(cgcrBJCo);
+        public static string chL9iv3l() => nameof(chL9iv3l);
         public static string chYsnS5q() => nameof(chYsnS5q);
         public static string chhSyroVikPA() => nameof(chhSyroVikPA);
         public static string chhVFaPA() => nameof(chhVFaPA);
@@ -1044,6 +1095,7 @@ namespace b
         public static string d9u3R_eV() => nameof(d9u3R_eV);
         public static string dAdiSgMM() => nameof(dAdiSgMM);
         public static string dAyvZjN9() => nameof(dAyvZjN9);
+        public static string dCoenuoM() => nameof(dCoenuoM);
         public static string dH4DoYWb() => nameof(dH4DoYWb);
         public static string dMX9oJBq() => nameof(dMX9oJBq);
         public static string dNTcVWEp() => nameof(dNTcVWEp);
@@ -1085,6 +1137,22 @@ namespace b
         public static string de639ub0() => nameof(de639ub0);
         public static string dea8R0tr() => nameof(dea8R0tr);
         public static string dgj() => nameof(dgj);
+        public static string dhd() => nameof(dhd);
+        public static string dhe() => nameof(dhe);
+        public static string dhf() => nameof(dhf);
+        public static string dhg() => nameof(dhg);
+        public static string dhh() => nameof(dhh);
+        public static string dhi() => nameof(dhi);
+        public static string dhj() => nameof(dhj);
+        public static string dhk() => nameof(dhk);
+        public static string dhl() => nameof(dhl);
+        public static string dhm() => nameof(dhm);
+        public static string dhn() => nameof(dhn);
+        public static string dho() => nameof(dho);
+        public static string dhp() => nameof(dhp);
+        public static string dhq() => nameof(dhq);
+        public static string dhr() => nameof(dhr);
+        public static string dhs() => nameof(dhs);
         public static string diRXbFrq() => nameof(diRXbFrq);
         public static string div() => nameof(div);
         public static string djf() => nameof(djf);
@@ -1257,6 +1325,7 @@ namespace b
         public static string gTETwU4s() => nameof(gTETwU4s);
         public static string gUx7fzZg() => nameof(gUx7fzZg);
         public static string gdepoykP() => nameof(gdepoykP);
+        public static string geTxJpJs() => nameof(geTxJpJs);
         public static string gfI6aJah() => nameof(gfI6aJah);
         public static string ghNYFzLK() => nameof(ghNYFzLK);
         public static string giHyJW0y() => nameof(giHyJW0y);
@@ -1278,6 +1347,7 @@ namespace b
         public static string hExAAT9N() => nameof(hExAAT9N);
         public static string hF1VfjOp() => nameof(hF1VfjOp);
         public static string hKCccj7t() => nameof(hKCccj7t);
+        public static string hNdbL1N5() => nameof(hNdbL1N5);
         public static string hPBJ7MFx() => nameof(hPBJ7MFx);
         public static string hPR3fl3u() => nameof(hPR3fl3u);
         public static string hQxPJv0L() => nameof(hQxPJv0L);
@@ -1301,11 +1371,13 @@ namespace b
         public static string iK8WTjWr() => nameof(iK8WTjWr);
         public static string iKu6rHlh() => nameof(iKu6rHlh);
         public static string iMOiA0GN() => nameof(iMOiA0GN);
+        public static string iPUqFanU() => nameof(iPUqFanU);
         public static string iPhARYZK() => nameof(iPhARYZK);
         public static string iPuOejH1() => nameof(iPuOejH1);
         public static string iQTbhaRo() => nameof(iQTbhaRo);
         public static string iScIzbv3() => nameof(iScIzbv3);
         public static string iY5Lc5cX() => nameof(iY5Lc5cX);
+        public static string ia63iQUf() => nameof(ia63iQUf);
         public static string ia7dtRRn() => nameof(ia7dtRRn);
         public static string iaubK17O() => nameof(iaubK17O);
         public static string ichgVKQj() => nameof(ichgVKQj);
@@ -1317,6 +1389,7 @@ namespace b
         public static string iy0i1pei() => nameof(iy0i1pei);
         public static string iy5HjYBo() => nameof(iy5HjYBo);
         public static string iyVBQUkK() => nameof(iyVBQUkK);
+        public static string j2nA61tv() => nameof(j2nA61tv);
         public static string j34GziD6() => nameof(j34GziD6);
         public static string j36twxVQ() => nameof(j36twxVQ);
         public static string j3aTKEJ0() => nameof(j3aTKEJ0);
@@ -1350,6 +1423,7 @@ namespace b
         public static string jvICAfG4() => nameof(jvICAfG4);
         public static string jvnf_W3e() => nameof(jvnf_W3e);
         public static string jwAVejvl() => nameof(jwAVejvl);
+        public static string jwNG3Zg6() => nameof(jwNG3Zg6);
         public static string jxaqAoto() => nameof(jxaqAoto);
         public static string jy7ke7vK() => nameof(jy7ke7vK);
         public static string jyFnTLXr() => nameof(jyFnTLXr);
@@ -1361,11 +1435,13 @@ namespace b
         public static string kDAwvf3k() => nameof(kDAwvf3k);
         public static string kDfRtjIj() => nameof(kDfRtjIj);
         public static string kHkojea5() => nameof(kHkojea5);
+        public static string kK9enV51() => nameof(kK9enV51);
         public static string kN8RWxcN() => nameof(kN8RWxcN);
         public static string kOdSMW3i() => nameof(kOdSMW3i);
         public static string kOwProGb() => nameof(kOwProGb);
         public static string kRZm41yG() => nameof(kRZm41yG);
         public static string kRlxqMJw() => nameof(kRlxqMJw);
+        public static string kS4vLE2m() => nameof(kS4vLE2m);
         public static string kTNKzQKC() => nameof(kTNKzQKC);
         public static string kTRhsHHx() => nameof(kTRhsHHx);
         public static string kWP6Dxyv() => nameof(kWP6Dxyv);
@@ -1422,6 +1498,7 @@ namespace b
         public static string mSs3Yrao() => nameof(mSs3Yrao);
         public static string mX4M6Fnr() => nameof(mX4M6Fnr);
         public static string mXwJYvgq() => nameof(mXwJYvgq);
+        public static string m_1AoebQ() => nameof(m_1AoebQ);
         public static string m_U6P2dZ() => nameof(m_U6P2dZ);
         public static string mbwGUen7() => nameof(mbwGUen7);
         public static string mcrx2S9L() => nameof(mcrx2S9L);
@@ -1455,6 +1532,7 @@ namespace b
         public static string natRMM10() => nameof(natRMM10);
         public static string ncxJBRcX() => nameof(ncxJBRcX);
         public static string neTWgPk4() => nameof(neTWgPk4);
+        public static string nfJfjx2Z() => nameof(nfJfjx2Z);
         public static string nfi77Bxc() => nameof(nfi77Bxc);
         public static string nhjznvws() => nameof(nhjznvws);
         public static string ni3ZDYxG() => nameof(ni3ZDYxG);
@@ -1473,6 +1551,8 @@ namespace b
         public static string oEt1J5h5() => nameof(oEt1J5h5);
         public static string oIDdSRhQ() => nameof(oIDdSRhQ);
         public static string oJv4vCOC() => nameof(oJv4vCOC);
+        public static string oKQZxxUy() => nameof(oKQZxxUy);
+        public static string oLFmgdP1() => nameof(oLFmgdP1);
         public static string oNC9_txJ() => nameof(oNC9_txJ);
         public static string oPe0pqEw() => nameof(oPe0pqEw);
         public static string oQFkjqYS() => nameof(oQFkjqYS);
@@ -1496,6 +1576,8 @@ namespace b
         public static string p2sDE4qo() => nameof(p2sDE4qo);
         public static string p6hFOgW2() => nameof(p6hFOgW2);
         public static string p9SV6rZG() => nameof(p9SV6rZG);
+        public static string pBqqBMzZ() => nameof(pBqqBMzZ);
+        public static string pEnYmueg() => nameof(pEnYmueg);
         public static string pHfdqVko() => nameof(pHfdqVko);
         public static string pJ4UFUgQ() => nameof(pJ4UFUgQ);
         public static string pK2Sw_8k() => nameof(pK2Sw_8k);
@@ -1541,6 +1623,7 @@ namespace b
         public static string qUrNpq3k() => nameof(qUrNpq3k);
         public static string q_neIJN3() => nameof(q_neIJN3);
         public static string qc54PgOU() => nameof(qc54PgOU);
+        public static string qcD55x44() => nameof(qcD55x44);
         public static string qcHKFnCC() => nameof(qcHKFnCC);
         public static string qgiqkisQ() => nameof(qgiqkisQ);
         public static string qhFFb2eX() => nameof(qhFFb2eX);
@@ -1550,6 +1633,7 @@ namespace b
         public static string qjuVNDJq() => nameof(qjuVNDJq);
         public static string qkU6sB5D() => nameof(qkU6sB5D);
         public static string qlPw9c58() => nameof(qlPw9c58);
+        public static string qpFACOZx() => nameof(qpFACOZx);
         public static string qri9QkPa() => nameof(qri9QkPa);
         public static string qsUNinSs() => nameof(qsUNinSs);
         public static string quGm1DXJ() => nameof(quGm1DXJ);
@@ -1557,6 +1641,7 @@ namespace b
         public static string r2WwmBML() => nameof(r2WwmBML);
         public static string r7N1AyC5() => nameof(r7N1AyC5);
         public static string r8C5cBfE() => nameof(r8C5cBfE);
+        public static string r9IAmvca() => nameof(r9IAmvca);
         public static string rDGLdq8C() => nameof(rDGLdq8C);
         public static string rFUzPlrI() => nameof(rFUzPlrI);
         public static string rIfZMfj9() => nameof(rIfZMfj9);
@@ -1599,6 +1684,7 @@ namespace b
         public static string sA9jS2ex() => nameof(sA9jS2ex);
         public static string sBUpjGC_() => nameof(sBUpjGC_);
         public static string sC8NJmjd() => nameof(sC8NJmjd);
+        public static string sD5b0tLI() => nameof(sD5b0tLI);
         public static string sFZcwtAt() => nameof(sFZcwtAt);
         public static string sGXz6PC1() => nameof(sGXz6PC1);
         public static string sGiAvLy9() => nameof(sGiAvLy9);
@@ -1611,8 +1697,10 @@ namespace b
         public static string sVDVoqIQ() => nameof(sVDVoqIQ);
         public static string sVU_t_eo() => nameof(sVU_t_eo);
         public static string sXZEV0X1() => nameof(sXZEV0X1);
+        public static string sXyV3fNx() => nameof(sXyV3fNx);
         public static string sY0taQMo() => nameof(sY0taQMo);
         public static string sc0mcvEU() => nameof(sc0mcvEU);
+        public static string sf5XnQMV() => nameof(sf5XnQMV);
         public static string sgS5wDdG() => nameof(sgS5wDdG);
         public static string she43tia() => nameof(she43tia);
         public static string siOR8BpA() => nameof(siOR8BpA);
@@ -1651,6 +1739,7 @@ namespace b
         public static string tjrpCh3y() => nameof(tjrpCh3y);
         public static string tmJmaSsj() => nameof(tmJmaSsj);
         public static string toMg7d5r() => nameof(toMg7d5r);
+        public static string tpuHtSbG() => nameof(tpuHtSbG);
         public static string tqqw64P6() => nameof(tqqw64P6);
         public static string trXvrvff() => nameof(trXvrvff);
         public static string ts6xUZ5K() => nameof(ts6xUZ5K);
@@ -1677,6 +1766,7 @@ namespace b
         public static string uUaC1QVp() => nameof(uUaC1QVp);
         public static string uY8ziQCO() => nameof(uY8ziQCO);
         public static string ucXAhYcf() => nameof(ucXAhYcf);
+        public static string uctvNVOk() => nameof(uctvNVOk);
         public static string udqUFN86() => nameof(udqUFN86);
         public static string uj2NayM4() => nameof(uj2NayM4);
         public static string ujdM4lrK() => nameof(ujdM4lrK);
@@ -1685,11 +1775,13 @@ namespace b
         public static string umnl1AVl() => nameof(umnl1AVl);
         public static string uoHku8xM() => nameof(uoHku8xM);
         public static string up5yJXLw() => nameof(up5yJXLw);
+        public static string us2SkJGW() => nameof(us2SkJGW);
         public static string uyvIzwqt() => nameof(uyvIzwqt);
         public static string v12nsufA() => nameof(v12nsufA);
         public static string v1nWsdfT() => nameof(v1nWsdfT);
         public static string v5opW_KV() => nameof(v5opW_KV);
         public static string v7Wc7XqM() => nameof(v7Wc7XqM);
+        public static string vBdIyLb1() => nameof(vBdIyLb1);
         public static string vBtjmlRr() => nameof(vBtjmlRr);
         public static string vCFZ0BtJ() => nameof(vCFZ0BtJ);
         public static string vDir1T_D() => nameof(vDir1T_D);
@@ -1725,6 +1817,7 @@ namespace b
         public static string vyknNh31() => nameof(vyknNh31);
         public static string w0NXmbpU() => nameof(w0NXmbpU);
         public static string w5h2KGHM() => nameof(w5h2KGHM);
+        public static string w75cqsv5() => nameof(w75cqsv5);
         public static string w7Bv49_Q() => nameof(w7Bv49_Q);
         public static string w7kt76_t() => nameof(w7kt76_t);
         public static string w9L8TXca() => nameof(w9L8TXca);
@@ -1774,6 +1867,7 @@ namespace b
         public static string xd8xffs3() => nameof(xd8xffs3);
         public static string xex13RFo() => nameof(xex13RFo);
         public static string xg8rl8AC() => nameof(xg8rl8AC);
+        public static string xmLabBWC() => nameof(xmLabBWC);
         public static string xnUUcIPm() => nameof(xnUUcIPm);
         public static string xs3YY8Zb() => nameof(xs3YY8Zb);
         public static string xvAEfqIy() => nameof(xvAEfqIy);
@@ -1793,6 +1887,7 @@ namespace b
         public static string yLW9eHtp() => nameof(yLW9eHtp);
         public static string yRHg_5qT() => nameof(yRHg_5qT);
         public static string ySZAyQ3U() => nameof(ySZAyQ3U);
+        public static string yUga8M5m() => nameof(yUga8M5m);
         public static string yVic65cN() => nameof(yVic65cN);
         public static string yY4kZzG8() => nameof(yY4kZzG8);
         public static string yYzGDDC2() => nameof(yYzGDDC2);
@@ -1807,6 +1902,7 @@ namespace b
         public static string yq8nvrvf() => nameof(yq8nvrvf);
         public static string ytJtdr4I() => nameof(ytJtdr4I);
         public static string ytgnlIBc() => nameof(ytgnlIBc);
+        public static string yzD4jUNe() => nameof(yzD4jUNe);
         public static string z44vVPM8() => nameof(z44vVPM8);
         public static string z71AEkz4() => nameof(z71AEkz4);
         public static string z74emDiR() => nameof(z74emDiR);
@@ -1829,5 +1925,6 @@ namespace b
         public static string zsvHp48a() => nameof(zsvHp48a);
         public static string ztS9Z46l() => nameof(ztS9Z46l);
         public static string zvEMwTWh() => nameof(zvEMwTWh);
+        public static string zzaApiZy() => nameof(zzaApiZy);
     }
 }

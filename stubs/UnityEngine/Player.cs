@@ -161,7 +161,28 @@ namespace UnityEngine
         public static string deviceModel => "PC";
         public static string deviceName => Environment.MachineName;
         public static string operatingSystem => System.Runtime.InteropServices.RuntimeInformation.OSDescription;
+        public static DeviceType deviceType => DeviceType.Desktop;
+        // No graphics device here: the values a player reports when it runs with the null renderer.
+        public static int graphicsDeviceID => 0;
+        public static string graphicsDeviceName => "Null Device";
+        public static Rendering.GraphicsDeviceType graphicsDeviceType => Rendering.GraphicsDeviceType.Null;
+        public static string graphicsDeviceVendor => "Unity Technologies";
+        public static int graphicsDeviceVendorID => 0;
+        public static string graphicsDeviceVersion => "NULL 1.0 [1.0]";
+        public static int graphicsMemorySize => 0;
+        public static bool graphicsMultiThreaded => false;
+        public static int graphicsShaderLevel => 0;
+        public static int maxTextureSize => 0;
+        public static NPOTSupport npotSupport => NPOTSupport.None;
+        public static int processorCount => Environment.ProcessorCount;
+        public static int processorFrequency => 0;
+        public static string processorType => System.Runtime.InteropServices.RuntimeInformation.ProcessArchitecture.ToString();
+        public static int systemMemorySize => (int)(GC.GetGCMemoryInfo().TotalAvailableMemoryBytes / (1024 * 1024));
     }
+
+    public enum DeviceType { Unknown, Handheld, Console, Desktop }
+
+    public enum NPOTSupport { None, Restricted, Full }
 
     public static class Screen
     {
@@ -176,4 +197,9 @@ namespace UnityEngine
     {
         public static int Min(int a, int b) => Math.Min(a, b);
     }
+}
+
+namespace UnityEngine.Rendering
+{
+    public enum GraphicsDeviceType { Null = 4, Vulkan = 21, OpenGLES3 = 11 }
 }
