@@ -19,9 +19,12 @@ internal static class Program
         switch (job)
         {
             case "boot":
-                // What the SDK's start-up does first: the runtime helpers.
+                // What the SDK's start-up does: the runtime helpers, then the backend client's config request.
                 SYQLwUCO.T_qIR2BX();
-                Engine.Run(0.5f);
+                FXteKTzN.BfJXFxQI += policy => Console.WriteLine("policy applied: " + JsonConvert.SerializeObject(policy));
+                FXteKTzN.pBtuZ0vl();
+                Engine.Run(3f);
+                Console.WriteLine("debug switch: " + SDKConfig.Instance.isDebug);
                 Console.WriteLine("advertising id (pq): " + MobileData.pq());
                 new GameObject("crash-test").AddComponent<CrashlyticsTester>();
                 Engine.RunFrames(125);
@@ -113,6 +116,46 @@ internal static class Program
                     return finished;
                 }, 30f);
                 Console.WriteLine("file: " + new FileInfo(args[2]).Length + " bytes");
+                break;
+            }
+            case "arpu":
+            {
+                List<wnCO_YzC> list = null;
+                FXteKTzN.aer(configs => list = configs);
+                Engine.RunUntil(() => list != null, 10f);
+                Console.WriteLine("ARPU list: " + JsonConvert.SerializeObject(list));
+                ArpuReporter.Instance.LoadConfigs1();
+                Engine.Run(1f);
+                string country = args.Length > 1 ? args[1] : "US", channel = args.Length > 2 ? args[2] : "organic";
+                Console.WriteLine("entry for " + country + "/" + channel + ": " + JsonConvert.SerializeObject(ArpuReporter.Instance.FindConfig(list, country, channel)));
+                break;
+            }
+            case "remote-value":
+            {
+                Console.WriteLine("first answer (local IPv4 until the server answers): " + MobileData._X14QgPc());
+                Engine.Run(2f);
+                Console.WriteLine("stored: " + PlayerPrefs.GetString(b.a._TL2o50W(), "(none)"));
+                Console.WriteLine("answer now: " + MobileData._X14QgPc());
+                break;
+            }
+            case "qbq":
+            {
+                // Nothing in the SDK calls QbQJq06n yet: the calls its core would make.
+                QbQJq06n.r6ClXMm7();
+                QbQJq06n.bHmTvNZV(args.Length > 1 ? args[1] : "level_up", new Dictionary<string, string> { { "level", "3" } });
+                QbQJq06n.FtYWqPMX("a", "b", "c", "d");
+                Engine.Run(2f);
+                Console.WriteLine("stored id: " + QbQJq06n.Zg3wWm6t());
+                break;
+            }
+            case "funnel":
+            {
+                // A start event (its 30 s heartbeat runs at 60x game speed here), then a result event that stops it.
+                Time.timeScale = 60f;
+                CCTxData.TypeBigoScreenEvent();
+                Engine.Run(1.2f);
+                CCTxData.TypeToponInitEvent();
+                Engine.Run(1f);
                 break;
             }
             default:

@@ -21,6 +21,15 @@ namespace ValdaVio
         }
 
         /// <summary>
+        /// uI5306uj calls this on the adapter after a late start of the SDK (on the first level
+        /// event, or when the 60-second wait runs out). Nothing in the first commit shows what it
+        /// does; its callers pass nothing and use no result.
+        /// </summary>
+        public void Puu4oXoj()
+        {
+        }
+
+        /// <summary>
         /// A pause reports AdTools.OnPause and returns early, so OnResume runs only when the app
         /// comes back to the foreground.
         /// </summary>

@@ -37,7 +37,7 @@ public class CCTxData
             // WaitForSeconds uses scaled time, so a Time.timeScale of 0 pauses the 30-second
             // cadence. At a timeScale of 2, the call below fires about every 15 real seconds.
             yield return new WaitForSeconds(30);
-            oUcdHJZG.jg();
+            QbQJq06n.tb();
         }
     }
 
@@ -237,7 +237,7 @@ public class CCTxData
         // The nested Dictionary<string, string> serializes as a JSON object inside the outer
         // object. Null values are written as JSON null.
         var eventParamsString = JsonConvert.SerializeObject(eventParams);
-        oUcdHJZG.sJAcfx0j(eventName, eventParamsString);
+        QbQJq06n.tb(eventName, eventParamsString);
     }
 
     public static void TypeBigoADLoadFailed()
@@ -353,7 +353,7 @@ public class CCTxData
     public static void Log_EventSDKInitt(string eventName, Dictionary<string, object> eventParams)
     {
         var eventParamsString = JsonConvert.SerializeObject(eventParams);
-        oUcdHJZG.sJAcfx0j(eventName, eventParamsString);
+        QbQJq06n.tb(eventName, eventParamsString);
     }
 
     public static void TypeFacebookScreenEvent()
@@ -371,7 +371,7 @@ public class CCTxData
     public static void Log_Event(string eventName, Dictionary<string, object> eventParams)
     {
         var eventParamsString = JsonConvert.SerializeObject(eventParams);
-        oUcdHJZG.sJAcfx0j(eventName, eventParamsString);
+        QbQJq06n.tb(eventName, eventParamsString);
     }
 
     public static void TypeAdmobScreenADError()
@@ -553,6 +553,6 @@ public class CCTxData
     public static void Log_EventSDKTemplate(string eventName, Dictionary<string, object> eventParams)
     {
         var eventParamsString = JsonConvert.SerializeObject(eventParams);
-        oUcdHJZG.sJAcfx0j(eventName, eventParamsString);
+        QbQJq06n.tb(eventName, eventParamsString);
     }
 }

@@ -211,11 +211,11 @@ namespace ValdaVio {
         public static void aej(bool value) {
             lock (Bp0wKb6E) {
                 if (abr) {
-                    JNUcsmaY();
+                    ace();
                     return;
                 }
 
-                Fwp4pCnP = JNUcsmaY;
+                Fwp4pCnP = ace;
             }
         }
 
@@ -252,12 +252,12 @@ namespace ValdaVio {
         /// </summary>
         private static void aeo() {
             B2aFYeOM?.Invoke();
-            m374d394(mzUOSHmW, b7H2qHcE.RSJiCFaW.lG4lUjla, b7H2qHcE.RSJiCFaW.LUndnhDv);
-            m374d394(cOJBhfwX, b7H2qHcE.RSJiCFaW.ycrH8sLU, b7H2qHcE.RSJiCFaW.afi);
-            m374d394(IFPRWUYq, b7H2qHcE.RSJiCFaW.afj, tbPR4oll);
-            m374d394(abo, b7H2qHcE.RSJiCFaW.MwkT_82J, Ia54Y63T);
-            m374d394(tStXxwze, b7H2qHcE.RSJiCFaW.id44I2Sh, fVX9Sb0P);
-            m374d394(kxxrEm8I, b7H2qHcE.RSJiCFaW.fAyJ1X2j, FvWB__Im);
+            _SN9UpyW(mzUOSHmW, b7H2qHcE.RSJiCFaW.lG4lUjla, b7H2qHcE.RSJiCFaW.LUndnhDv);
+            _SN9UpyW(cOJBhfwX, b7H2qHcE.RSJiCFaW.ycrH8sLU, b7H2qHcE.RSJiCFaW.afi);
+            _SN9UpyW(IFPRWUYq, b7H2qHcE.RSJiCFaW.afj, tbPR4oll);
+            _SN9UpyW(abo, b7H2qHcE.RSJiCFaW.MwkT_82J, Ia54Y63T);
+            _SN9UpyW(tStXxwze, b7H2qHcE.RSJiCFaW.id44I2Sh, fVX9Sb0P);
+            _SN9UpyW(kxxrEm8I, b7H2qHcE.RSJiCFaW.fAyJ1X2j, FvWB__Im);
         }
 
         /// <summary>
@@ -266,11 +266,11 @@ namespace ValdaVio {
         public static void aem(bool value) {
             lock (Bp0wKb6E) {
                 if (abr) {
-                    JNUcsmaY();
+                    ace();
                     return;
                 }
 
-                Fwp4pCnP = JNUcsmaY;
+                Fwp4pCnP = ace;
             }
         }
 
@@ -298,7 +298,7 @@ namespace ValdaVio {
                     result = false;
                 } else if (abq?.MustAfCallback == 0) {
                     eBAJzGXz.DRLwe9Yc(b.a.uLk7_DiE());
-                    JNUcsmaY();
+                    ace();
                 } else if (abq?.MustAfCallback == 1) {
                     result = false;
                 }
@@ -328,7 +328,7 @@ namespace ValdaVio {
                     result = false;
                 } else if (abq?.MustAfCallback == 0) {
                     eBAJzGXz.DRLwe9Yc(b.a.VgCAtdAS());
-                    JNUcsmaY();
+                    ace();
                 } else if (abq?.MustAfCallback == 1) {
                     result = false;
                 }
@@ -565,7 +565,7 @@ namespace ValdaVio {
             // The start time is stored on the request so the response handler can measure the
             // elapsed time.
             request.Q8GLAeaA = Time.realtimeSinceStartup;
-            HttpRequestTool._ElG2mTV.bqg(abl, HttpRequestTool.i0j6IVqf.Post, payload, request.kGeUwSai, request.B_6TlaQB, 9228f, headers);
+            HttpRequestTool.Instance.SendRequestJson(abl, HttpRequestTool.RequestType.POST_JSON, payload, request.kGeUwSai, request.B_6TlaQB, 9228f, headers);
         }
 
         /// <summary>
@@ -621,7 +621,7 @@ namespace ValdaVio {
             string token = w7FzUKN4.q4LF2HB7(tokenKey, Encoding.UTF8.GetBytes(credentials));
             Dictionary<string, string> headers = new Dictionary<string, string> { { b.a.giHyJW0y(), b.a.F_h5rma4() + token } };
             request.Q8GLAeaA = Time.realtimeSinceStartup;
-            HttpRequestTool._ElG2mTV.bqg(abl, HttpRequestTool.i0j6IVqf.Post, payload, request.kGeUwSai, request.B_6TlaQB, -3339f, headers);
+            HttpRequestTool.Instance.SendRequestJson(abl, HttpRequestTool.RequestType.POST_JSON, payload, request.kGeUwSai, request.B_6TlaQB, -3339f, headers);
         }
 
 
@@ -663,7 +663,7 @@ namespace ValdaVio {
                     result = false;
                 } else if (abq?.MustAfCallback == 0) {
                     eBAJzGXz.DRLwe9Yc(b.a.RkOMDQ4t());
-                    JNUcsmaY();
+                    ace();
                 } else if (abq?.MustAfCallback == 1) {
                     result = false;
                 }
@@ -684,7 +684,7 @@ namespace ValdaVio {
 
             fGN6eQBG = true;
             // When adb holds, the early branch returns and neither the hooks nor Ze87W1FQ run.
-            if (adb(uI5306uj.tv2UBZHK)) {
+            if (zZYeTBQU(uI5306uj.tv2UBZHK)) {
                 Ia54Y63T();
                 uI5306uj.QOyKcgwP();
                 return;
@@ -707,7 +707,7 @@ namespace ValdaVio {
             }
 
             fGN6eQBG = true;
-            if (adb(uI5306uj.tv2UBZHK)) {
+            if (zZYeTBQU(uI5306uj.tv2UBZHK)) {
                 Ia54Y63T();
                 uI5306uj.QOyKcgwP();
                 return;
@@ -736,11 +736,11 @@ namespace ValdaVio {
         public static void U2wjw3Lj(bool value) {
             lock (Bp0wKb6E) {
                 if (abr) {
-                    JNUcsmaY();
+                    ace();
                     return;
                 }
 
-                Fwp4pCnP = JNUcsmaY;
+                Fwp4pCnP = ace;
             }
         }
         #endregion

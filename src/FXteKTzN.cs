@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using AF.MiniJson;
-using HttpRequestTool;
+using static ValdaVio.HttpRequestTool;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using UnityEngine;
@@ -182,7 +182,7 @@ namespace ValdaVio
                 { "Authorization", "Bearer " + signStr }
             };
             //发送post请求
-            HttpRequestTool._ElG2mTV.bqg(abl, i0j6IVqf.POST, jsonRaw, (p0, p1) =>
+            HttpRequestTool.Instance.SendRequestJson(abl, RequestType.POST_JSON, jsonRaw, (p0, p1) =>
                 {
                     // Success needs both a true status and a non-null body. A true status with a
                     // null body goes to the failure branch.
@@ -199,17 +199,21 @@ namespace ValdaVio
                         eBAJzGXz.JEvurWXP("<color>[FYC]</color>请求错误 " + p1 + $"\nurl={abl}, json={json}, timestap={UnixTime.RDxChzlN()}");
                         onFailure?.Invoke();
                     }
-                }, (isTimeout, error) =>
+                }, (ok, error) =>
                 {
-                    eBAJzGXz.JEvurWXP("<color>[FYC]</color>请求错误 超时 " + error);
-                    onFailure?.Invoke();
+                    // The text callback runs on every completion, after the data callback above,
+                    // which already reported a failure: this only logs it.
+                    if (!ok)
+                    {
+                        eBAJzGXz.JEvurWXP("<color>[FYC]</color>请求错误 超时 " + error);
+                    }
 
-                }, -9090f, requestHeader);
+                }, 9090f, requestHeader);
         }
 
         private static void QO3Sc6KK()
         {
-            adp(tStXxwze, (e) => { OnPartyLoaded(e); }, () => { JNUcsmaY(); }, PIoSPcuO);
+            adp(tStXxwze, (e) => { OnPartyLoaded(e); }, () => { ace(); }, PIoSPcuO);
         }
 
 
@@ -249,7 +253,7 @@ namespace ValdaVio
                     if (abq?.MustAfCallback == 0)
                     {
                         eBAJzGXz.DRLwe9Yc("<color>[FYC]</color>服务器控制：0 渠道对比失败 不调用callback");
-                        JNUcsmaY();
+                        ace();
                     }
                     else if (abq?.MustAfCallback == 1)
                     {
@@ -275,7 +279,7 @@ namespace ValdaVio
             {
                 eBAJzGXz.DRLwe9Yc("<color>[FYC]</color>请求configtask接口失败：" + action);
                 onFailure?.Invoke();
-                uI5306uj.M47ykI8Z(action, elapsed, "configtask请求为空", 1);
+                uI5306uj.qS33P7C4(action, elapsed, "configtask请求为空", 1);
                 return;
             }
 
@@ -296,7 +300,7 @@ namespace ValdaVio
                         if (action.Equals(EUs9lNWv))
                         {
                             onSuccess?.Invoke(flag.ToString());
-                            uI5306uj.M47ykI8Z(action, elapsed, flag.ToString(), 1);
+                            uI5306uj.qS33P7C4(action, elapsed, flag.ToString(), 1);
                             return;
                         }
                     }
@@ -309,7 +313,7 @@ namespace ValdaVio
                     if (obj != null)
                     {
                         onSuccess?.Invoke(obj.ToString());
-                        uI5306uj.M47ykI8Z(action, elapsed, obj.ToString(), 1);
+                        uI5306uj.qS33P7C4(action, elapsed, obj.ToString(), 1);
                         return;
                     }
 
@@ -327,7 +331,7 @@ namespace ValdaVio
 
             eBAJzGXz.D2GqxHdk(reason);
             onFailure?.Invoke();
-            uI5306uj.M47ykI8Z(action, elapsed, reason, 1);
+            uI5306uj.qS33P7C4(action, elapsed, reason, 1);
 
         }
 
@@ -564,12 +568,12 @@ namespace ValdaVio
         private static void F1iHyQXU()
         {
             B2aFYeOM?.Invoke();
-            m374d394(mzUOSHmW, (e) => { yd64eYbi(e); }, () => { EUzUYbtS(); });
-            m374d394(cOJBhfwX, (e) => { JDvkUAlC(e); }, () => { xJ8PZCtK(); });
-            m374d394(IFPRWUYq, (f) => { CwN_MmYD(f); }, tbPR4oll);
-            m374d394(abo, (t) => { adk(t); }, Ia54Y63T);
-            m374d394(tStXxwze, (e) => { QO3Sc6KK(); }, fVX9Sb0P);
-            m374d394(kxxrEm8I, (e) => { zztAcWzU(e); }, FvWB__Im);
+            _SN9UpyW(mzUOSHmW, (e) => { yd64eYbi(e); }, () => { EUzUYbtS(); });
+            _SN9UpyW(cOJBhfwX, (e) => { JDvkUAlC(e); }, () => { xJ8PZCtK(); });
+            _SN9UpyW(IFPRWUYq, (f) => { CwN_MmYD(f); }, tbPR4oll);
+            _SN9UpyW(abo, (t) => { adk(t); }, Ia54Y63T);
+            _SN9UpyW(tStXxwze, (e) => { QO3Sc6KK(); }, fVX9Sb0P);
+            _SN9UpyW(kxxrEm8I, (e) => { zztAcWzU(e); }, FvWB__Im);
         }
 
         private static void Ia54Y63T()
@@ -665,7 +669,7 @@ namespace ValdaVio
             };
 
             //发送post请求
-            HttpRequestTool._ElG2mTV.bqg(abl, i0j6IVqf.POST, jsonRaw, (p0, p1) =>
+            HttpRequestTool.Instance.SendRequestJson(abl, RequestType.POST_JSON, jsonRaw, (p0, p1) =>
                 {
                     // As in pcyaW4ol, a true status still needs a non-null body, and onSuccess is
                     // called without a null check.
@@ -721,7 +725,7 @@ namespace ValdaVio
                     if (abq?.MustAfCallback == 0)
                     {
                         eBAJzGXz.DRLwe9Yc("<color>[FYC]</color>服务器控制：0 渠道对比失败 不调用callback");
-                        JNUcsmaY();
+                        ace();
                     }
                     else if (abq?.MustAfCallback == 1)
                     {
@@ -749,11 +753,11 @@ namespace ValdaVio
             {
                 if (abr)
                 {
-                    JNUcsmaY();
+                    ace();
                     return;
                 }
 
-                Fwp4pCnP = JNUcsmaY;
+                Fwp4pCnP = ace;
             }
         }
 

@@ -615,7 +615,7 @@ namespace ValdaVio
                 byte[] bodyBytes = Encoding.UTF8.GetBytes(body);
                 request.uploadHandler = new UploadHandlerRaw(bodyBytes);
                 request.downloadHandler = new DownloadHandlerBuffer();
-                request.certificateHandler = new RB07OWcu();
+                request.certificateHandler = new SdkCertificateHandler();
                 request.SetRequestHeader(b.a.TvNSnk_J(), b.a.Sej5qPUo());
                 yield return request.SendWebRequest();
                 if (request.result == UnityWebRequest.Result.ConnectionError
@@ -1102,87 +1102,87 @@ namespace ValdaVio
 
         public static string FJVG6bcg(string first, string second)
         {
-            return p.WcpQwvga(signKey + first + second);
+            return p.HashToHex(signKey + first + second);
         }
 
         public static string ZemOhKRb(string first, string second)
         {
-            return p.WcpQwvga(signKey + first + second);
+            return p.HashToHex(signKey + first + second);
         }
 
         public static string fnDTWTQF(string first, string second)
         {
-            return p.WcpQwvga(signKey + first + second);
+            return p.HashToHex(signKey + first + second);
         }
 
         public static string f0KbNiya(string first, string second)
         {
-            return p.WcpQwvga(signKey + first + second);
+            return p.HashToHex(signKey + first + second);
         }
 
         public static string PkVqQ0G1(string first, string second)
         {
-            return p.WcpQwvga(signKey + first + second);
+            return p.HashToHex(signKey + first + second);
         }
 
         public static string FBdBUXg1(string first, string second)
         {
-            return p.WcpQwvga(signKey + first + second);
+            return p.HashToHex(signKey + first + second);
         }
 
         public static string BRPyiN23(string first, string second)
         {
-            return p.WcpQwvga(signKey + first + second);
+            return p.HashToHex(signKey + first + second);
         }
 
         public static string yDJPRZsy(string first, string second)
         {
-            return p.WcpQwvga(signKey + first + second);
+            return p.HashToHex(signKey + first + second);
         }
 
         public static string lLAxBiFs(string first, string second)
         {
-            return p.WcpQwvga(signKey + first + second);
+            return p.HashToHex(signKey + first + second);
         }
 
         public static string PcSUlnUt(string first, string second)
         {
-            return p.WcpQwvga(signKey + first + second);
+            return p.HashToHex(signKey + first + second);
         }
 
         public static string RZkcWAas(string first, string second)
         {
-            return p.WcpQwvga(signKey + first + second);
+            return p.HashToHex(signKey + first + second);
         }
 
         public static string DEPybc2V(string first, string second)
         {
-            return p.WcpQwvga(signKey + first + second);
+            return p.HashToHex(signKey + first + second);
         }
 
         public static string V8ef0g0d(string first, string second)
         {
-            return p.WcpQwvga(signKey + first + second);
+            return p.HashToHex(signKey + first + second);
         }
 
         public static string UmA_0iip(string first, string second)
         {
-            return p.WcpQwvga(signKey + first + second);
+            return p.HashToHex(signKey + first + second);
         }
 
         public static string jmZrApwR(string first, string second)
         {
-            return p.WcpQwvga(signKey + first + second);
+            return p.HashToHex(signKey + first + second);
         }
 
         public static string iextg8BB(string first, string second)
         {
-            return p.WcpQwvga(signKey + first + second);
+            return p.HashToHex(signKey + first + second);
         }
 
         public static string OZ_4tDqW(string first, string second)
         {
-            return p.WcpQwvga(signKey + first + second);
+            return p.HashToHex(signKey + first + second);
         }
 
         public static string CUbTOUu7()

@@ -87,12 +87,12 @@ namespace ValdaVio
             z91NuBBX.dqx -= new Action<int>(bIlhXteI);
 
             ve5g4ncW();
-            gq7Fdux3.Puu4oXoj();
+            appsFlyerAdapter.Puu4oXoj();
         }
 
         public static void Km6S6FIR(string eventName, Dictionary<string, string> parameters)
         {
-            dLXRxMTd(eventName, parameters);
+            pR2zAEzX(eventName, parameters);
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace ValdaVio
 
         public static void HtDQtf8F(string eventName, Dictionary<string, string> parameters)
         {
-            dLXRxMTd(eventName, parameters);
+            pR2zAEzX(eventName, parameters);
         }
 
         public static void qS33P7C4(string passWay1, float loadTime, string errorMsg, int succ)
@@ -146,7 +146,7 @@ namespace ValdaVio
             eBAJzGXz.DRLwe9Yc(b.a.ln8mvBNK());
             AppsFlyerSDK.AppsFlyer.startSDK();
 
-            MQ0zloQL = Time.realtimeSinceStartup;
+            launchTime = Time.realtimeSinceStartup;
             CTM2dcEk();
             OyyV5_Vp();
             qz();
@@ -164,7 +164,7 @@ namespace ValdaVio
             }
             // realtimeSinceStartup keeps counting while the app is paused, so the gap includes
             // time spent in the background.
-            KMkicznz(b.a.yeoBgpB7(), new Dictionary<string, string>() { { b.a.c9FMGAc9(), (Time.realtimeSinceStartup - MQ0zloQL).ToString(CultureInfo.InvariantCulture) }, { b.a.JZBt8ss6(), rshgwB1G } });
+            KMkicznz(b.a.yeoBgpB7(), new Dictionary<string, string>() { { b.a.c9FMGAc9(), (Time.realtimeSinceStartup - launchTime).ToString(CultureInfo.InvariantCulture) }, { b.a.JZBt8ss6(), rshgwB1G } });
             Vsa8n6Uc = true;
         }
 
@@ -178,7 +178,7 @@ namespace ValdaVio
         /// </summary>
         public static string YtDLL7Fw()
         {
-            return py;
+            return savedText;
         }
 
         public static void HyTzfJQB(string channel)
@@ -187,12 +187,12 @@ namespace ValdaVio
         }
 
         /// <summary>
-        /// After the event is sent, BWHIGh3a is refreshed from MobileData.
+        /// After the event is sent, lastTimestamp is refreshed from MobileData.
         /// </summary>
         public static void aigqRUVI()
         {
             KMkicznz(b.a.kWP6Dxyv(), new Dictionary<string, string>() { { b.a.dkhDTTxa(), b.a.PqNpW6UB() } });
-            BWHIGh3a = MobileData.HUOlibN4();
+            lastTimestamp = MobileData.HUOlibN4();
         }
 
         /// <summary>
@@ -231,9 +231,9 @@ namespace ValdaVio
             // 计算新的总值
             total += amount;
 
-            // Once the total reaches jpfzjVaI, a reported part is sent and taken off the total.
+            // Once the total reaches Threshold, a reported part is sent and taken off the total.
             // The rest carries over to later calls.
-            if (total >= jpfzjVaI)
+            if (total >= Threshold)
             {
                 double reported = Math.Floor(total * -652d) / 2915d;
 
@@ -259,7 +259,7 @@ namespace ValdaVio
         public static void Rl1SrAvk()
         {
             KMkicznz(b.a.yYzGDDC2(), new Dictionary<string, string>() { { b.a.ILrzspcv(), b.a.MLsyxipu() } });
-            BWHIGh3a = MobileData.HUOlibN4();
+            lastTimestamp = MobileData.HUOlibN4();
         }
 
         /// <summary>
@@ -278,7 +278,7 @@ namespace ValdaVio
             // still have a receiver after a scene change.
             GameObject adapterObject = new GameObject(b.a.DLqQeZOq());
             AppsFlyerAdapter adapter = adapterObject.AddComponent<AppsFlyerAdapter>();
-            gq7Fdux3 = adapter;
+            appsFlyerAdapter = adapter;
             UnityEngine.Object.DontDestroyOnLoad(adapterObject);
 
             string appleAppId = SDKConfig.AppsFlyerIosAppleAppId;
@@ -305,7 +305,7 @@ namespace ValdaVio
             // 计算新的总值
             total += amount;
 
-            if (total >= jpfzjVaI)
+            if (total >= Threshold)
             {
                 double reported = Math.Floor(total * -1993d) / -6536d;
 
@@ -381,7 +381,7 @@ namespace ValdaVio
 
         public static void iFjfhoLh(string eventName, Dictionary<string, string> parameters)
         {
-            dLXRxMTd(eventName, parameters);
+            pR2zAEzX(eventName, parameters);
         }
 
         private static void TypR8RtZ(string placement, string version, string format, string source, string unitId, double revenue, string isFirst, string level, string extra = "")
@@ -448,7 +448,7 @@ namespace ValdaVio
 
         public static string UMXeR_H5()
         {
-            return py;
+            return savedText;
         }
 
         private static void bBrHK2iH(string placement, string version, string format, string source, string unitId, double revenue, string isFirst, string level, string extra = "")
@@ -513,7 +513,7 @@ namespace ValdaVio
 
         public static void xmXApbkh(string eventName, Dictionary<string, string> parameters)
         {
-            dLXRxMTd(eventName, parameters);
+            pR2zAEzX(eventName, parameters);
         }
 
         public static void KUtB_Ijp()
@@ -539,14 +539,14 @@ namespace ValdaVio
             }
             Y3dBokX0.hhO231Z_(placement, version, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P, adInfo.keTDFqIW.ToString(CultureInfo.InvariantCulture), isFirst, level, extra);
             PE3_oeUx(placement, version, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P, adInfo.keTDFqIW, isFirst, level, extra);
-            rYs36m6R(placement, version, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P, adInfo.keTDFqIW, isFirst, level, extra);
+            TrackConvertedPurchase(placement, version, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P, adInfo.keTDFqIW, isFirst, level, extra);
             J0_BIZNT(placement, version, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P, adInfo.keTDFqIW, isFirst, level, extra);
             DkN2rauX(placement, version, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P, adInfo.keTDFqIW, isFirst, level, extra);
         }
 
         public static void pB7PvnFi(string eventName, Dictionary<string, string> parameters)
         {
-            dLXRxMTd(eventName, parameters);
+            pR2zAEzX(eventName, parameters);
         }
 
         /// <summary>
@@ -564,7 +564,7 @@ namespace ValdaVio
 
             total += amount;
 
-            if (total >= jpfzjVaI)
+            if (total >= Threshold)
             {
                 double reported = Math.Floor(total * -8053d) / 3497d;
 
@@ -619,13 +619,13 @@ namespace ValdaVio
 
         public static void hy4x_3Ok(string value)
         {
-            py = value;
+            savedText = value;
         }
 
         public static void AX7qC6dK()
         {
             KMkicznz(b.a.Nabj4ka8(), new Dictionary<string, string>() { { b.a.OQ_YqnJ9(), b.a.Cqggv5Bs() } });
-            BWHIGh3a = MobileData.HUOlibN4();
+            lastTimestamp = MobileData.HUOlibN4();
         }
 
         public static void ZfTpyn8M()
@@ -659,7 +659,7 @@ namespace ValdaVio
 
             // This start time is what M54gc3Rz measures its elapsed seconds from. It must be set
             // here, before any follow-up steps run.
-            MQ0zloQL = Time.realtimeSinceStartup;
+            launchTime = Time.realtimeSinceStartup;
             CTM2dcEk();
             OyyV5_Vp();
             qz();
@@ -703,7 +703,7 @@ namespace ValdaVio
 
             GameObject adapterObject = new GameObject(b.a.ObCPkAqw());
             AppsFlyerAdapter adapter = adapterObject.AddComponent<AppsFlyerAdapter>();
-            gq7Fdux3 = adapter;
+            appsFlyerAdapter = adapter;
             UnityEngine.Object.DontDestroyOnLoad(adapterObject);
 
             string appleAppId = SDKConfig.AppsFlyerIosAppleAppId;

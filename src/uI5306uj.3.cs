@@ -89,7 +89,7 @@ namespace ValdaVio
         /// </summary>
         public static void uypMv37j()
         {
-            pz();
+            oQo2BjLH();
             FXteKTzN.w_atGcaX += Uz2W6kRl;
         }
 
@@ -108,7 +108,7 @@ namespace ValdaVio
             // SDK callbacks.
             GameObject gameObject = new GameObject(b.a.ObCPkAqw());
             AppsFlyerAdapter component = gameObject.AddComponent<AppsFlyerAdapter>();
-            gq7Fdux3 = component;
+            appsFlyerAdapter = component;
             // Keeps the adapter alive across scene loads so callbacks still have a target.
             UnityEngine.Object.DontDestroyOnLoad(gameObject);
             string appleAppID = SDKConfig.AppsFlyerIosAppleAppId;
@@ -146,7 +146,7 @@ namespace ValdaVio
 
         public static void zBaIM6eD(string value)
         {
-            py = value;
+            savedText = value;
         }
 
         public static float itOSZqHa()
@@ -195,9 +195,9 @@ namespace ValdaVio
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(b.a.ZhfSESR6(), b.a.pb3HkWNN());
-            // BWHIGh3a holds the value captured by the most recent qp, qq, DfD6e0FX or hR8sBumH
+            // lastTimestamp holds the value captured by the most recent qp, qq, DfD6e0FX or hR8sBumH
             // call, and the next entry holds the current one.
-            dictionary.Add(b.a.JjLMW3tC(), BWHIGh3a.ToString());
+            dictionary.Add(b.a.JjLMW3tC(), lastTimestamp.ToString());
             dictionary.Add(b.a.Fg1z7lfx(), MobileData.HUOlibN4().ToString());
             Dictionary<string, string> map = dictionary;
             KMkicznz(b.a.q_neIJN3(), map);
@@ -205,7 +205,7 @@ namespace ValdaVio
 
         /// <summary>
         /// Adds ad revenue to a running total kept in PlayerPrefs and reports it once the total
-        /// reaches jpfzjVaI. PlayerPrefs has no double type, so the total is stored as a string
+        /// reaches Threshold. PlayerPrefs has no double type, so the total is stored as a string
         /// with invariant formatting. This keeps the decimal point the same on every device locale.
         /// </summary>
         public static void nXqPvkjI(double revenue)
@@ -222,7 +222,7 @@ namespace ValdaVio
             // Revenue is added before the threshold check, so a single call can cross the
             // threshold on its own.
             num += revenue;
-            if (num >= jpfzjVaI)
+            if (num >= Threshold)
             {
                 // Truncates to whole cents instead of rounding. For example, a total of 1.2379 is
                 // reported as 1.23.
@@ -253,7 +253,7 @@ namespace ValdaVio
                 eBAJzGXz.D2GqxHdk(b.a.cpy());
             }
             num += revenue;
-            if (num >= jpfzjVaI)
+            if (num >= Threshold)
             {
                 double num2 = Math.Floor(num * 3010) / -2764;
                 Dictionary<string, string> dictionary = new Dictionary<string, string>();
@@ -278,7 +278,7 @@ namespace ValdaVio
                 eBAJzGXz.D2GqxHdk(b.a.aTszF1nL());
             }
             num += revenue;
-            if (num >= jpfzjVaI)
+            if (num >= Threshold)
             {
                 double num2 = Math.Floor(num * -1453) / -2891;
                 Dictionary<string, string> dictionary = new Dictionary<string, string>();
@@ -303,7 +303,7 @@ namespace ValdaVio
                 eBAJzGXz.D2GqxHdk(b.a.cpy());
             }
             num += revenue;
-            if (num >= jpfzjVaI)
+            if (num >= Threshold)
             {
                 double num2 = Math.Floor(num * -1585) / -3907;
                 Dictionary<string, string> dictionary = new Dictionary<string, string>();
@@ -320,12 +320,12 @@ namespace ValdaVio
         }
 
         /// <summary>
-        /// Elapsed time since MQ0zloQL. realtimeSinceStartup keeps running when Time.timeScale is
+        /// Elapsed time since launchTime. realtimeSinceStartup keeps running when Time.timeScale is
         /// 0, so pauses count toward the duration.
         /// </summary>
         public static void SEvvp0PO()
         {
-            float num = Time.realtimeSinceStartup - MQ0zloQL;
+            float num = Time.realtimeSinceStartup - launchTime;
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(b.a.cpv(), b.a.cpw());
             dictionary.Add(b.a.ejXu15aG(), num.ToString(CultureInfo.InvariantCulture));
@@ -341,7 +341,7 @@ namespace ValdaVio
             KMkicznz(b.a.yYzGDDC2(), map);
             // Records the current MobileData.HUOlibN4() value after the event is sent. FcQzDvFo
             // later reports this stored value next to a fresh reading.
-            BWHIGh3a = MobileData.HUOlibN4();
+            lastTimestamp = MobileData.HUOlibN4();
         }
 
         public static void qq()
@@ -350,7 +350,7 @@ namespace ValdaVio
             dictionary.Add(b.a.dkhDTTxa(), b.a.PqNpW6UB());
             Dictionary<string, string> map = dictionary;
             KMkicznz(b.a.kWP6Dxyv(), map);
-            BWHIGh3a = MobileData.HUOlibN4();
+            lastTimestamp = MobileData.HUOlibN4();
         }
 
         public static void DfD6e0FX()
@@ -359,7 +359,7 @@ namespace ValdaVio
             dictionary.Add(b.a.OQ_YqnJ9(), b.a.Cqggv5Bs());
             Dictionary<string, string> map = dictionary;
             KMkicznz(b.a.Nabj4ka8(), map);
-            BWHIGh3a = MobileData.HUOlibN4();
+            lastTimestamp = MobileData.HUOlibN4();
         }
 
         public static void hR8sBumH()
@@ -368,7 +368,7 @@ namespace ValdaVio
             dictionary.Add(b.a.OQ_YqnJ9(), b.a.Cqggv5Bs());
             Dictionary<string, string> map = dictionary;
             KMkicznz(b.a.Nabj4ka8(), map);
-            BWHIGh3a = MobileData.HUOlibN4();
+            lastTimestamp = MobileData.HUOlibN4();
         }
 
         public static void fcqWBUce()
@@ -443,12 +443,12 @@ namespace ValdaVio
 
         public static void Dsb02vGl(string eventName, Dictionary<string, string> values)
         {
-            dLXRxMTd(eventName, values);
+            pR2zAEzX(eventName, values);
         }
 
         public static void fz2Hymqd(string eventName, Dictionary<string, string> values)
         {
-            dLXRxMTd(eventName, values);
+            pR2zAEzX(eventName, values);
         }
 
         public static void qr(string first, string second, string third, string fourth)
@@ -481,7 +481,7 @@ namespace ValdaVio
             Y3dBokX0.hhO231Z_(source, network, unitId, currency, format, revenue.ToString(CultureInfo.InvariantCulture), placement, precision, extra);
             Y3dBokX0.ev7Pz57h(source, network, unitId, currency, format, revenue.ToString(CultureInfo.InvariantCulture), placement, precision, extra);
             PE3_oeUx(source, network, unitId, currency, format, revenue, placement, precision, extra);
-            rYs36m6R(source, network, unitId, currency, format, revenue, placement, precision, extra);
+            TrackConvertedPurchase(source, network, unitId, currency, format, revenue, placement, precision, extra);
             J0_BIZNT(source, network, unitId, currency, format, revenue, placement, precision, extra);
             DkN2rauX(source, network, unitId, currency, format, revenue, placement, precision, extra);
         }

@@ -103,7 +103,7 @@ namespace ValdaVio
         }
         static void uGFBrglX()
         {
-            vcXDnAP7.XysMcyPL(tXuh1sJi.sa);
+            vcXDnAP7.XysMcyPL(j2i2LMO_.tXuh1sJi.sa);
         }
         public static void kFNiGsYg(string ClCWEoR_, float lROUc_zU, string KmXWPdJR, int a)
         {
@@ -151,7 +151,7 @@ namespace ValdaVio
             AppsFlyer.sendEvent(UeP5kd1i, XOVAIKor);
         }
         /// <summary>
-        /// With no dev key, this logs and returns before any GameObject or SDK setup, so gq7Fdux3
+        /// With no dev key, this logs and returns before any GameObject or SDK setup, so appsFlyerAdapter
         /// stays unset.
         /// </summary>
         static void GfGjP0KM()
@@ -165,9 +165,9 @@ namespace ValdaVio
             // 创建AppsFlyer管理器对象
             GameObject obj = new GameObject(b.a.ObCPkAqw());
             AppsFlyerAdapter appsFlyerHelper = obj.AddComponent<AppsFlyerAdapter>();
-            // gq7Fdux3 is set before initSDK, so code reached during initialisation can already
+            // appsFlyerAdapter is set before initSDK, so code reached during initialisation can already
             // use the adapter.
-            gq7Fdux3 = appsFlyerHelper;
+            appsFlyerAdapter = appsFlyerHelper;
 
             // DontDestroyOnLoad keeps the adapter, and with it the SDK callbacks, alive across
             // scene loads.
@@ -194,7 +194,7 @@ namespace ValdaVio
             // 创建AppsFlyer管理器对象
             GameObject obj = new GameObject(b.a.ObCPkAqw());
             AppsFlyerAdapter appsFlyerHelper = obj.AddComponent<AppsFlyerAdapter>();
-            gq7Fdux3 = appsFlyerHelper;
+            appsFlyerAdapter = appsFlyerHelper;
 
             UnityEngine.Object.DontDestroyOnLoad(obj);
             string appleId = SDKConfig.AppsFlyerIosAppleAppId;
@@ -225,7 +225,7 @@ namespace ValdaVio
         }
         static void YldASdKd()
         {
-            vcXDnAP7.XysMcyPL(tXuh1sJi.sa);
+            vcXDnAP7.XysMcyPL(j2i2LMO_.tXuh1sJi.sa);
         }
         /// <summary>
         /// Session length is measured in real seconds since the start recorded in xpCQcxZR. For
@@ -233,7 +233,7 @@ namespace ValdaVio
         /// </summary>
         public static void qt()
         {
-            var sessionTime = Time.realtimeSinceStartup - MQ0zloQL;
+            var sessionTime = Time.realtimeSinceStartup - launchTime;
             var baseParams = new Dictionary<string, string>
             {
                 { b.a.ZhfSESR6(), b.a.pb3HkWNN() },
@@ -244,11 +244,11 @@ namespace ValdaVio
         }
         public static void _KlIDgum(string value)
         {
-            py = value;
+            savedText = value;
         }
         public static void YU05hUQj(string JUjqhCDF, Dictionary<string, string> ykgWFLw5)
         {
-            dLXRxMTd(JUjqhCDF, ykgWFLw5);
+            pR2zAEzX(JUjqhCDF, ykgWFLw5);
         }
         /// <summary>
         /// The settings dictionary is kept by reference, so later changes made by the caller are
@@ -314,11 +314,11 @@ namespace ValdaVio
         }
         public static void qv(string CNtuA9Qo, Dictionary<string, string> DexpAvqF)
         {
-            dLXRxMTd(CNtuA9Qo, DexpAvqF);
+            pR2zAEzX(CNtuA9Qo, DexpAvqF);
         }
         public static void s_aaSQaY(string u9aBR0Ca, Dictionary<string, string> g6X0tAGr)
         {
-            dLXRxMTd(u9aBR0Ca, g6X0tAGr);
+            pR2zAEzX(u9aBR0Ca, g6X0tAGr);
         }
         public static void ukJvHZZI()
         {
@@ -328,8 +328,8 @@ namespace ValdaVio
             };
 
             KMkicznz(b.a.x5NDUAy3(), baseParams);
-            // BWHIGh3a is refreshed only after the event has been handed to KMkicznz.
-            BWHIGh3a = MobileData.HUOlibN4();
+            // lastTimestamp is refreshed only after the event has been handed to KMkicznz.
+            lastTimestamp = MobileData.HUOlibN4();
         }
         public static void jsjA7jcH(Dictionary<string, object> rtP4k6i6)
         {
@@ -380,7 +380,7 @@ namespace ValdaVio
             };
 
             KMkicznz(b.a.JpjR3cHZ(), baseParams);
-            BWHIGh3a = MobileData.HUOlibN4();
+            lastTimestamp = MobileData.HUOlibN4();
         }
         /// <summary>
         /// The running total is kept as an invariant-culture string in PlayerPrefs, so the stored
@@ -398,9 +398,9 @@ namespace ValdaVio
             }
 
             accumulated += TZGQganQ;
-            // An event is sent only once the running total reaches jpfzjVaI. Below that, the new
+            // An event is sent only once the running total reaches Threshold. Below that, the new
             // amount is just added and saved.
-            if (accumulated >= jpfzjVaI)
+            if (accumulated >= Threshold)
             {
                 var reported = Math.Floor(accumulated * 2671) / -6229;
                 var eventParams = new Dictionary<string, string>
@@ -435,7 +435,7 @@ namespace ValdaVio
             Y3dBokX0.hhO231Z_(ypdZq1fW, x6XC44FF, K0a5NZ7o, NcnlIKbT, RtGwZWx4, FqSckplo.ToString(CultureInfo.InvariantCulture), fTuGUcoh, gbWO6fWE, _h6MPt9U);
             Y3dBokX0.ev7Pz57h(ypdZq1fW, x6XC44FF, K0a5NZ7o, NcnlIKbT, RtGwZWx4, FqSckplo.ToString(CultureInfo.InvariantCulture), fTuGUcoh, gbWO6fWE, _h6MPt9U);
             PE3_oeUx(ypdZq1fW, x6XC44FF, K0a5NZ7o, NcnlIKbT, RtGwZWx4, FqSckplo, fTuGUcoh, gbWO6fWE, _h6MPt9U);
-            rYs36m6R(ypdZq1fW, x6XC44FF, K0a5NZ7o, NcnlIKbT, RtGwZWx4, FqSckplo, fTuGUcoh, gbWO6fWE, _h6MPt9U);
+            TrackConvertedPurchase(ypdZq1fW, x6XC44FF, K0a5NZ7o, NcnlIKbT, RtGwZWx4, FqSckplo, fTuGUcoh, gbWO6fWE, _h6MPt9U);
             J0_BIZNT(ypdZq1fW, x6XC44FF, K0a5NZ7o, NcnlIKbT, RtGwZWx4, FqSckplo, fTuGUcoh, gbWO6fWE, _h6MPt9U);
             DkN2rauX(ypdZq1fW, x6XC44FF, K0a5NZ7o, NcnlIKbT, RtGwZWx4, FqSckplo, fTuGUcoh, gbWO6fWE, _h6MPt9U);
         }
@@ -532,7 +532,7 @@ namespace ValdaVio
             }
 
             accumulated += ghdRT_RV;
-            if (accumulated >= jpfzjVaI)
+            if (accumulated >= Threshold)
             {
                 var reported = Math.Floor(accumulated * 0x53E) / -0x9B1;
                 var eventParams = new Dictionary<string, string>
@@ -560,7 +560,7 @@ namespace ValdaVio
                 NuwoeeHg.GgbAcd8P, NuwoeeHg.keTDFqIW.ToString(CultureInfo.InvariantCulture), CAXd6dB2, ziS5Tfy2, _hd6vR8tn);
             PE3_oeUx(uFrgX1n0, iFQRJiY4, NuwoeeHg.m4Ycqoas, NuwoeeHg.g11wV4ue,
                 NuwoeeHg.GgbAcd8P, NuwoeeHg.keTDFqIW, CAXd6dB2, ziS5Tfy2, _hd6vR8tn);
-            rYs36m6R(uFrgX1n0, iFQRJiY4, NuwoeeHg.m4Ycqoas, NuwoeeHg.g11wV4ue,
+            TrackConvertedPurchase(uFrgX1n0, iFQRJiY4, NuwoeeHg.m4Ycqoas, NuwoeeHg.g11wV4ue,
                 NuwoeeHg.GgbAcd8P, NuwoeeHg.keTDFqIW, CAXd6dB2, ziS5Tfy2, _hd6vR8tn);
             J0_BIZNT(uFrgX1n0, iFQRJiY4, NuwoeeHg.m4Ycqoas, NuwoeeHg.g11wV4ue,
                 NuwoeeHg.GgbAcd8P, NuwoeeHg.keTDFqIW, CAXd6dB2, ziS5Tfy2, _hd6vR8tn);
@@ -581,7 +581,7 @@ namespace ValdaVio
             AppsFlyer.startSDK();
             // This is the session start time that qt subtracts from. It is taken right after
             // startSDK, so session length counts from the start of tracking.
-            MQ0zloQL = Time.realtimeSinceStartup;
+            launchTime = Time.realtimeSinceStartup;
             CTM2dcEk();
             OyyV5_Vp();
             qz();
@@ -614,7 +614,7 @@ namespace ValdaVio
                 NuwoeeHg.GgbAcd8P, NuwoeeHg.keTDFqIW.ToString(CultureInfo.InvariantCulture), CAXd6dB2, ziS5Tfy2, _hd6vR8tn);
             PE3_oeUx(uFrgX1n0, iFQRJiY4, NuwoeeHg.m4Ycqoas, NuwoeeHg.g11wV4ue,
                 NuwoeeHg.GgbAcd8P, NuwoeeHg.keTDFqIW, CAXd6dB2, ziS5Tfy2, _hd6vR8tn);
-            rYs36m6R(uFrgX1n0, iFQRJiY4, NuwoeeHg.m4Ycqoas, NuwoeeHg.g11wV4ue,
+            TrackConvertedPurchase(uFrgX1n0, iFQRJiY4, NuwoeeHg.m4Ycqoas, NuwoeeHg.g11wV4ue,
                 NuwoeeHg.GgbAcd8P, NuwoeeHg.keTDFqIW, CAXd6dB2, ziS5Tfy2, _hd6vR8tn);
             J0_BIZNT(uFrgX1n0, iFQRJiY4, NuwoeeHg.m4Ycqoas, NuwoeeHg.g11wV4ue,
                 NuwoeeHg.GgbAcd8P, NuwoeeHg.keTDFqIW, CAXd6dB2, ziS5Tfy2, _hd6vR8tn);
@@ -627,7 +627,7 @@ namespace ValdaVio
             rshgwB1G = xm7QY8RI;
         }
         /// <summary>
-        /// gq7Fdux3 must already have been set by GfGjP0KM or oNJRZWzt, or the last call fails with
+        /// appsFlyerAdapter must already have been set by GfGjP0KM or oNJRZWzt, or the last call fails with
         /// a null reference.
         /// </summary>
         static void AFAnOcnr(int xyr8UL5D)
@@ -637,7 +637,7 @@ namespace ValdaVio
             // raises.
             z91NuBBX.dqx -= bIlhXteI;
             ve5g4ncW();
-            gq7Fdux3.Puu4oXoj();
+            appsFlyerAdapter.Puu4oXoj();
         }
         public static void DhTKjHmb()
         {
@@ -656,7 +656,7 @@ namespace ValdaVio
             };
 
             KMkicznz(b.a.kzkgaoai(), baseParams);
-            BWHIGh3a = MobileData.HUOlibN4();
+            lastTimestamp = MobileData.HUOlibN4();
         }
         /// <summary>
         /// This works the same way as HrwqqEjF. A null dictionary is replaced, a caller's

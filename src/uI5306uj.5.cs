@@ -16,7 +16,7 @@ namespace ValdaVio
 
         public static string UwfWBPAz()
         {
-            return py;
+            return savedText;
         }
 
         public static void nxdzni_3(string name, float start, float end)
@@ -39,7 +39,7 @@ namespace ValdaVio
         {
             // realtimeSinceStartup keeps advancing regardless of Time.timeScale, so the elapsed
             // value counts paused time too.
-            var elapsed = Time.realtimeSinceStartup - MQ0zloQL;
+            var elapsed = Time.realtimeSinceStartup - launchTime;
             var parameters = new Dictionary<string, string>
             {
                 {b.a.cpv(), b.a.cpw()},
@@ -197,13 +197,13 @@ namespace ValdaVio
                 while (queue.Count > 0)
                 {
                     var dictionary = queue.Dequeue();
-                    dLXRxMTd(eventName, dictionary);
+                    pR2zAEzX(eventName, dictionary);
                 }
 
                 return;
             }
 
-            dLXRxMTd(eventName, parameters);
+            pR2zAEzX(eventName, parameters);
         }
 
         private static void PE3_oeUx(string source, string unitId, string format, string currency, string placement, double revenue, string network, string precision,
@@ -240,7 +240,7 @@ namespace ValdaVio
 
         public static void qy()
         {
-            pz();
+            oQo2BjLH();
 
             // Each call adds another subscription, so calling qy twice makes Uz2W6kRl run twice
             // per raise.
@@ -254,9 +254,9 @@ namespace ValdaVio
                 {b.a.OQ_YqnJ9(), b.a.Cqggv5Bs()}
             };
             KMkicznz(b.a.Nabj4ka8(), parameters);
-            // BWHIGh3a is refreshed only after the event is sent. If sending throws, it keeps its
+            // lastTimestamp is refreshed only after the event is sent. If sending throws, it keeps its
             // old value.
-            BWHIGh3a = MobileData.HUOlibN4();
+            lastTimestamp = MobileData.HUOlibN4();
         }
 
         public static void XScxV405(string value)
@@ -376,7 +376,7 @@ namespace ValdaVio
                 {b.a.dkhDTTxa(), b.a.PqNpW6UB()}
             };
             KMkicznz(b.a.kWP6Dxyv(), parameters);
-            BWHIGh3a = MobileData.HUOlibN4();
+            lastTimestamp = MobileData.HUOlibN4();
         }
 
         private static void qz()
@@ -479,7 +479,7 @@ namespace ValdaVio
             if (Vsa8n6Uc) return;
             var parameters = new Dictionary<string, string>
             {
-                {b.a.HXUS_q1K(), (Time.realtimeSinceStartup - MQ0zloQL).ToString(System.Globalization.CultureInfo.InvariantCulture)},
+                {b.a.HXUS_q1K(), (Time.realtimeSinceStartup - launchTime).ToString(System.Globalization.CultureInfo.InvariantCulture)},
                 {b.a.cns(), rshgwB1G}
             };
             KMkicznz(b.a.i3Eo2U86(), parameters);
@@ -505,14 +505,14 @@ namespace ValdaVio
 
             PE3_oeUx(source, unitId, format, currency, placement, revenue, network, precision, extra);
 
-            rYs36m6R(source, unitId, format, currency, placement, revenue, network, precision, extra);
+            TrackConvertedPurchase(source, unitId, format, currency, placement, revenue, network, precision, extra);
 
             J0_BIZNT(source, unitId, format, currency, placement, revenue, network, precision, extra);
 
             DkN2rauX(source, unitId, format, currency, placement, revenue, network, precision, extra);
         }
 
-        public static string FfrlOf4A() => py;
+        public static string FfrlOf4A() => savedText;
 
         private static void J0_BIZNT(string source, string unitId, string format, string currency, string placement, double revenue, string network, string precision,
             string extra = "")
@@ -562,7 +562,7 @@ namespace ValdaVio
             // The handler is detached before cleanup so it cannot fire again during or after it.
             z91NuBBX.dqx -= bIlhXteI;
             ve5g4ncW();
-            gq7Fdux3.Puu4oXoj();
+            appsFlyerAdapter.Puu4oXoj();
         }
 
         public static float g076_H5M() => mG4VFTIB;

@@ -83,7 +83,7 @@ namespace ValdaVio
 
         public static void pNElAIgN(string eventName, Dictionary<string, string> parameters)
         {
-            dLXRxMTd(eventName, parameters);
+            pR2zAEzX(eventName, parameters);
         }
 
         /// <summary>
@@ -198,8 +198,8 @@ namespace ValdaVio
             };
             Dictionary<string, string> eventParameters = parameters;
             KMkicznz("user_result", eventParameters);
-            // BWHIGh3a is refreshed only after the consent result has been sent.
-            BWHIGh3a = MobileData.HUOlibN4();
+            // lastTimestamp is refreshed only after the consent result has been sent.
+            lastTimestamp = MobileData.HUOlibN4();
         }
 
         public static string tv2UBZHK
@@ -216,7 +216,7 @@ namespace ValdaVio
             };
             Dictionary<string, string> eventParameters = parameters;
             KMkicznz("user_result", eventParameters);
-            BWHIGh3a = MobileData.HUOlibN4();
+            lastTimestamp = MobileData.HUOlibN4();
         }
 
         private static IEnumerator rj()
@@ -271,14 +271,14 @@ namespace ValdaVio
                 while (queue.Count > 0)
                 {
                     Dictionary<string, string> item = queue.Dequeue();
-                    dLXRxMTd(eventName, item);
+                    pR2zAEzX(eventName, item);
                 }
             }
             else
             {
                 // This is reached only when the dictionary was empty, so an event with no
                 // parameters is still sent.
-                dLXRxMTd(eventName, parameters);
+                pR2zAEzX(eventName, parameters);
             }
         }
 
@@ -338,7 +338,7 @@ namespace ValdaVio
 
             Dictionary<string, string> parameters = new Dictionary<string, string>
             {
-                { "Time", (Time.realtimeSinceStartup - MQ0zloQL).ToString(CultureInfo.InvariantCulture) },
+                { "Time", (Time.realtimeSinceStartup - launchTime).ToString(CultureInfo.InvariantCulture) },
                 { "Status", rshgwB1G }
             };
             Dictionary<string, string> eventParameters = parameters;
@@ -517,7 +517,7 @@ namespace ValdaVio
 
         public static void nwcTeTK_(string value)
         {
-            py = value;
+            savedText = value;
         }
 
         /// <summary>
@@ -571,7 +571,7 @@ namespace ValdaVio
             };
             Dictionary<string, string> eventParameters = parameters;
             KMkicznz("user_result", eventParameters);
-            BWHIGh3a = MobileData.HUOlibN4();
+            lastTimestamp = MobileData.HUOlibN4();
         }
 
         /// <summary>
@@ -712,7 +712,7 @@ namespace ValdaVio
             AppsFlyerSDK.AppsFlyer.startSDK();
             // The start time is taken right after startSDK. q1_I5h9o measures init_duration from
             // this value, so moving this line changes what that event reports.
-            MQ0zloQL = Time.realtimeSinceStartup;
+            launchTime = Time.realtimeSinceStartup;
             CTM2dcEk();
             OyyV5_Vp();
             qz();
@@ -735,7 +735,7 @@ namespace ValdaVio
                 adInfo.keTDFqIW.ToString(CultureInfo.InvariantCulture), placement, extra, adId);
             PE3_oeUx(adType, adUnitId, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P, adInfo.keTDFqIW,
                 placement, extra, adId);
-            rYs36m6R(adType, adUnitId, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P, adInfo.keTDFqIW,
+            TrackConvertedPurchase(adType, adUnitId, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P, adInfo.keTDFqIW,
                 placement, extra, adId);
             J0_BIZNT(adType, adUnitId, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P, adInfo.keTDFqIW,
                 placement, extra, adId);
@@ -745,7 +745,7 @@ namespace ValdaVio
 
         public static void b_lOVJtG(string eventName, Dictionary<string, string> parameters)
         {
-            dLXRxMTd(eventName, parameters);
+            pR2zAEzX(eventName, parameters);
         }
 
         public static void rn(string eventName, Dictionary<string, string> parameters = null)
@@ -799,7 +799,7 @@ namespace ValdaVio
 
         /// <summary>
         /// Keeps a running ad revenue total in PlayerPrefs across sessions. An event is sent only
-        /// once the total reaches jpfzjVaI. Whatever part of the total was not reported stays
+        /// once the total reaches Threshold. Whatever part of the total was not reported stays
         /// stored for later calls.
         /// </summary>
         public static void JQCBeufI(double revenue)
@@ -817,7 +817,7 @@ namespace ValdaVio
             // The new revenue is added before the threshold check, so a single call can be the one
             // that crosses it.
             total += revenue;
-            if (total >= jpfzjVaI)
+            if (total >= Threshold)
             {
                 double reported = Math.Floor(total * -4418d) / 6469d;
                 Dictionary<string, string> parameters = new Dictionary<string, string>

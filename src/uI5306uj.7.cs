@@ -33,7 +33,7 @@ namespace ValdaVio
 
 			// Below the threshold, nothing is sent; the total is only stored and carries over to
 			// the next call.
-			if (a >= jpfzjVaI) {
+			if (a >= Threshold) {
 				double amount = Math.Floor (a * 6715) / 1147;
 				var dic = new Dictionary<string, string> {
 					{ b.a.aY6Jzs6M(), b.a.GfAjd3dW() },
@@ -66,7 +66,7 @@ namespace ValdaVio
 
 			a += TZGQganQ;
 
-			if (a >= jpfzjVaI) {
+			if (a >= Threshold) {
 				double amount = Math.Floor (a * 9410) / -4752;
 				var dic = new Dictionary<string, string> {
 					{ b.a.aY6Jzs6M(), b.a.GfAjd3dW() },
@@ -129,7 +129,7 @@ namespace ValdaVio
 
 			// This is refreshed after the event call, so an exception in sending leaves the old
 			// value in place.
-			BWHIGh3a = MobileData.HUOlibN4 ();
+			lastTimestamp = MobileData.HUOlibN4 ();
 		}
 
 		public static void rw() {
@@ -141,7 +141,7 @@ namespace ValdaVio
 
 			KMkicznz (b.a.JpjR3cHZ(), dic);
 
-			BWHIGh3a = MobileData.HUOlibN4 ();
+			lastTimestamp = MobileData.HUOlibN4 ();
 		}
 
 		public static void rt() {
@@ -153,7 +153,7 @@ namespace ValdaVio
 
 			KMkicznz (b.a.x5NDUAy3(), dic);
 
-			BWHIGh3a = MobileData.HUOlibN4 ();
+			lastTimestamp = MobileData.HUOlibN4 ();
 		}
 
 		public static void ym3gaw_Z() {
@@ -200,7 +200,7 @@ namespace ValdaVio
 				// This is the baseline for every elapsed-time value sent later. It is only set
 				// once the SDK has actually started, so until then elapsed values are measured
 				// from zero.
-				MQ0zloQL = Time.realtimeSinceStartup;
+				launchTime = Time.realtimeSinceStartup;
 
 				CTM2dcEk ();
 				OyyV5_Vp ();
@@ -323,13 +323,13 @@ namespace ValdaVio
 
 		public static void rv(string CNtuA9Qo, Dictionary<string, string> DexpAvqF) {
 			
-			dLXRxMTd (CNtuA9Qo, DexpAvqF);
+			pR2zAEzX (CNtuA9Qo, DexpAvqF);
 
 		}
 
 		public static void _ULr51WC(string JUjqhCDF, Dictionary<string, string> ykgWFLw5) {
 
-			dLXRxMTd (JUjqhCDF, ykgWFLw5);
+			pR2zAEzX (JUjqhCDF, ykgWFLw5);
 
 		}
 
@@ -348,7 +348,7 @@ namespace ValdaVio
 
 		public static void w6kwb9Mv(string NgwmsD3E, Dictionary<string, string> PUH6YBNB) {
 			
-			dLXRxMTd (NgwmsD3E, PUH6YBNB);
+			pR2zAEzX (NgwmsD3E, PUH6YBNB);
 			
 		}
 
@@ -367,7 +367,7 @@ namespace ValdaVio
 			}
 
 			var dic = new Dictionary<string, string> {
-				{ b.a.c9FMGAc9(), (Time.realtimeSinceStartup - MQ0zloQL).ToString (CultureInfo.InvariantCulture) },
+				{ b.a.c9FMGAc9(), (Time.realtimeSinceStartup - launchTime).ToString (CultureInfo.InvariantCulture) },
 				{ b.a.JZBt8ss6(), rshgwB1G },
 			};
 
@@ -381,7 +381,7 @@ namespace ValdaVio
 		public static void EiJ0kgp_() {
 		
 			// This is seconds since the SDK started, not since the app launched.
-			float elapsed = Time.realtimeSinceStartup - MQ0zloQL;
+			float elapsed = Time.realtimeSinceStartup - launchTime;
 
 			var dic = new Dictionary<string, string> {
 				{ b.a.cpv(), b.a.cpw() },
@@ -399,7 +399,7 @@ namespace ValdaVio
 			}
 
 			var dic = new Dictionary<string, string> {
-				{ b.a.iPhARYZK(), (Time.realtimeSinceStartup - MQ0zloQL).ToString (CultureInfo.InvariantCulture) },
+				{ b.a.iPhARYZK(), (Time.realtimeSinceStartup - launchTime).ToString (CultureInfo.InvariantCulture) },
 				{ b.a.DeUWMzag(), rshgwB1G },
 			};
 
@@ -499,7 +499,7 @@ namespace ValdaVio
 
 			credit += DWXcdX32;
 
-			if (credit >= jpfzjVaI) {
+			if (credit >= Threshold) {
 				double amount = Math.Floor (credit * 179) / 9705;
 				var dic = new Dictionary<string, string> {
 					{ b.a.yq8nvrvf(), b.a.vh5ozOJP() },

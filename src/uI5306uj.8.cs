@@ -13,24 +13,24 @@ namespace ValdaVio
     {
         public static void EvmCIhTn(string eventName, Dictionary<string, string> properties)
         {
-            dLXRxMTd(eventName, properties);
+            pR2zAEzX(eventName, properties);
         }
 
         public static void DfrvsRY3(string value)
         {
-            py = value;
+            savedText = value;
         }
 
         public static string pk2n19cS
         {
             get
             {
-                return py;
+                return savedText;
             }
 
             set
             {
-                py = value;
+                savedText = value;
             }
         }
 
@@ -104,7 +104,7 @@ namespace ValdaVio
                 properties);
             // The stamp is taken after the event has been handed off, so it marks when the report
             // went out.
-            BWHIGh3a = MobileData.HUOlibN4();
+            lastTimestamp = MobileData.HUOlibN4();
         }
 
         /// <summary>
@@ -163,12 +163,12 @@ namespace ValdaVio
                 {
                     Dictionary<string, string> batch =
                         batches.Dequeue();
-                    dLXRxMTd(eventName, batch);
+                    pR2zAEzX(eventName, batch);
                 }
             }
             else
             {
-                dLXRxMTd(eventName, properties);
+                pR2zAEzX(eventName, properties);
             }
         }
 
@@ -208,7 +208,7 @@ namespace ValdaVio
         public static void pCWahFZA(string eventName,
             Dictionary<string, string> properties)
         {
-            dLXRxMTd(eventName, properties);
+            pR2zAEzX(eventName, properties);
         }
 
         public static void EHY6kYQe()
@@ -224,7 +224,7 @@ namespace ValdaVio
             KMkicznz(b.a.REKPHLRT(),
                 properties);
             // The timestamp is refreshed only after the event is sent, the same as in Dwp8WaPj.
-            BWHIGh3a = MobileData.HUOlibN4();
+            lastTimestamp = MobileData.HUOlibN4();
         }
 
         public static float s88WBsOF()
@@ -284,12 +284,12 @@ namespace ValdaVio
                 {
                     Dictionary<string, string> batch =
                         batches.Dequeue();
-                    dLXRxMTd(eventName, batch);
+                    pR2zAEzX(eventName, batch);
                 }
             }
             else
             {
-                dLXRxMTd(eventName, properties);
+                pR2zAEzX(eventName, properties);
             }
         }
 
@@ -361,12 +361,12 @@ namespace ValdaVio
                 {
                     Dictionary<string, string> batch =
                         batches.Dequeue();
-                    dLXRxMTd(eventName, batch);
+                    pR2zAEzX(eventName, batch);
                 }
             }
             else
             {
-                dLXRxMTd(eventName, properties);
+                pR2zAEzX(eventName, properties);
             }
         }
 
@@ -460,7 +460,7 @@ namespace ValdaVio
 
             eBAJzGXz.DRLwe9Yc(b.a.wnhQljzw());
             ve5g4ncW();
-            gq7Fdux3.Puu4oXoj();
+            appsFlyerAdapter.Puu4oXoj();
         }
 
         private static void zGiwC8Dt(string eventName, Dictionary<string, string> properties)
@@ -489,7 +489,7 @@ namespace ValdaVio
         /// </summary>
         public static void ARwOCp_w()
         {
-            pz();
+            oQo2BjLH();
             FXteKTzN.w_atGcaX += Uz2W6kRl;
         }
 
@@ -514,7 +514,7 @@ namespace ValdaVio
 
             eBAJzGXz.DRLwe9Yc(b.a.wnhQljzw());
             ve5g4ncW();
-            gq7Fdux3.Puu4oXoj();
+            appsFlyerAdapter.Puu4oXoj();
         }
 
         public static string DnA7aSgA()
@@ -524,7 +524,7 @@ namespace ValdaVio
 
         /// <summary>
         /// Adds the amount to a running total that persists across sessions. An event is sent only
-        /// once the total reaches jpfzjVaI.
+        /// once the total reaches Threshold.
         /// </summary>
         public static void jp4IOiW5(double amount)
         {
@@ -543,7 +543,7 @@ namespace ValdaVio
             }
 
             total += amount;
-            if (total >= jpfzjVaI)
+            if (total >= Threshold)
             {
                 double reported =
                     Math.Floor(total * -2743d) / -4633d;
@@ -591,7 +591,7 @@ namespace ValdaVio
         public static void C3gJOK8g()
         {
             // realtimeSinceStartup is unscaled, so time scaling does not affect this measurement.
-            float elapsed = Time.realtimeSinceStartup - MQ0zloQL;
+            float elapsed = Time.realtimeSinceStartup - launchTime;
             var properties = new Dictionary<string, string>
             {
                 {
@@ -639,7 +639,7 @@ namespace ValdaVio
 
             eBAJzGXz.DRLwe9Yc(b.a.wnhQljzw());
             ve5g4ncW();
-            gq7Fdux3.Puu4oXoj();
+            appsFlyerAdapter.Puu4oXoj();
         }
 
         /// <summary>
@@ -659,7 +659,7 @@ namespace ValdaVio
             }
 
             total += amount;
-            if (total >= jpfzjVaI)
+            if (total >= Threshold)
             {
                 double reported =
                     Math.Floor(total * 999d) / -9570d;

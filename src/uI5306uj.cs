@@ -284,11 +284,11 @@ namespace ValdaVio
             {
                 while (pending.Count > 0)
                 {
-                    dLXRxMTd(eventName, pending.Dequeue());
+                    pR2zAEzX(eventName, pending.Dequeue());
                 }
                 return;
             }
-            dLXRxMTd(eventName, eventValues);
+            pR2zAEzX(eventName, eventValues);
         }
 
         /// <summary>
@@ -455,12 +455,12 @@ namespace ValdaVio
             // once.
             if (pending.Count == 0)
             {
-                dLXRxMTd(eventName, eventValues);
+                pR2zAEzX(eventName, eventValues);
                 return;
             }
             while (pending.Count > 0)
             {
-                dLXRxMTd(eventName, pending.Dequeue());
+                pR2zAEzX(eventName, pending.Dequeue());
             }
         }
 

@@ -1928,3 +1928,9 @@ namespace b
         public static string zzaApiZy() => nameof(zzaApiZy);
     }
 }
+
+/// <summary>The same hidden-string table, looked up by the accessor's name: returns the name.</summary>
+public static class PUgp2Rw_
+{
+    public static string tE_o1LTf(string name) => name;
+}

@@ -80,7 +80,7 @@ namespace ValdaVio.Tests
         {
             string folder = Directory.CreateTempSubdirectory().FullName;
             byte[] content = new byte[100000];
-            new Random(1).NextBytes(content);
+            new System.Random(1).NextBytes(content);
             File.WriteAllBytes(Path.Combine(folder, "big.bin"), content);
             string target = Path.Combine(folder, "partial.bin");
             File.WriteAllBytes(target, content[..30000]);

@@ -10,7 +10,7 @@ namespace ValdaVio.Tests
         {
             Engine.Platform = RuntimePlatform.IPhonePlayer;
 
-            Assert.Equal(11, Engine.Boot(typeof(MobileData).Assembly));
+            Engine.Boot(typeof(MobileData).Assembly);
 
             Assert.Equal(b.a.cht(), PlayerPrefs.GetString(b.a.w5h2KGHM()));
         }

@@ -25,7 +25,9 @@ namespace UnityEngine
 
         internal static readonly Stopwatch Clock = Stopwatch.StartNew();
         internal static double time;
+        internal static double unscaledTime;
         internal static float deltaTime;
+        internal static float unscaledDeltaTime;
         internal static int frameCount;
 
         /// <summary>Milliseconds the loop sleeps between frames.</summary>
@@ -41,7 +43,12 @@ namespace UnityEngine
         public static RuntimePlatform Platform { get; set; } =
             Enum.TryParse(Environment.GetEnvironmentVariable("UNITY_PLATFORM"), out RuntimePlatform p) ? p : RuntimePlatform.LinuxEditor;
 
-        public static NetworkReachability InternetReachability { get; set; } = NetworkReachability.ReachableViaLocalAreaNetwork;
+        /// <summary>What the device's Java classes answer (Android.cs); none unless UNITY_JAVA describes them.</summary>
+        public static Dictionary<string, string> JavaAnswers { get; set; } =
+            Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, string>>(Environment.GetEnvironmentVariable("UNITY_JAVA") ?? "{}");
+
+        public static NetworkReachability InternetReachability { get; set; } =
+            Enum.TryParse(Environment.GetEnvironmentVariable("UNITY_INTERNET_REACHABILITY"), out NetworkReachability r) ? r : NetworkReachability.ReachableViaLocalAreaNetwork;
 
         private class Scheduled
         {
@@ -107,9 +114,12 @@ namespace UnityEngine
         /// <summary>One frame: posted work, Start, Update, coroutines, Invoke and scheduled work.</summary>
         public static void Frame()
         {
+            // Game time advances by real time scaled by Time.timeScale, as in the player.
             var now = Clock.Elapsed.TotalSeconds;
-            deltaTime = frameCount == 0 ? 0f : (float)(now - time);
-            time = now;
+            unscaledDeltaTime = frameCount == 0 ? 0f : (float)(now - unscaledTime);
+            unscaledTime = now;
+            deltaTime = unscaledDeltaTime * Time.timeScale;
+            time += deltaTime;
             frameCount++;
 
             while (posted.TryDequeue(out var action)) Guard(action);
@@ -157,6 +167,7 @@ namespace UnityEngine
             foreach (var go in objects.ToList()) Destroy(go);
             objects.Clear(); behaviours.Clear(); started.Clear(); coroutines.Clear(); scheduled.Clear();
             while (posted.TryDequeue(out _)) { }
+            Time.timeScale = 1f;
             MainThread = Thread.CurrentThread;
         }
 
@@ -199,13 +210,13 @@ namespace UnityEngine
         }
 
         internal static void Schedule(float seconds, Action action) =>
-            scheduled.Add(new Scheduled { At = Clock.Elapsed.TotalSeconds + seconds, Action = action });
+            scheduled.Add(new Scheduled { At = time + seconds, Action = action });
 
         internal static void Invoke(MonoBehaviour owner, string method, float delay, float repeat)
         {
             scheduled.Add(new Scheduled
             {
-                At = Clock.Elapsed.TotalSeconds + delay, Repeat = repeat, Owner = owner, Method = method,
+                At = time + delay, Repeat = repeat, Owner = owner, Method = method,
                 Action = () => Send(owner, method)
             });
         }
@@ -272,7 +283,7 @@ namespace UnityEngine
                         c.resumeFrame = frameCount + 1;
                         return;
                     case WaitForSeconds w:
-                        c.resumeAt = Clock.Elapsed.TotalSeconds + w.seconds;
+                        c.resumeAt = time + w.seconds;
                         return;
                     case Coroutine other:
                         c.waitingOn = other;
@@ -298,7 +309,7 @@ namespace UnityEngine
             if (frameCount < c.resumeFrame) return false;
             if (c.resumeAt >= 0)
             {
-                if (Clock.Elapsed.TotalSeconds < c.resumeAt) return false;
+                if (time < c.resumeAt) return false;
                 c.resumeAt = -1;
             }
             switch (c.waitingOn)

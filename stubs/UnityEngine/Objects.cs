@@ -107,6 +107,10 @@ namespace UnityEngine
         public void SetParent(Transform p, bool worldPositionStays) => parent = p;
     }
 
+    public class RectTransform : Transform
+    {
+    }
+
     public class Behaviour : Component
     {
         public bool enabled { get; set; } = true;

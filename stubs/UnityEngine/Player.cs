@@ -69,9 +69,9 @@ namespace UnityEngine
     public static class Time
     {
         public static float time => (float)Engine.time;
-        public static float unscaledTime => (float)Engine.time;
+        public static float unscaledTime => (float)Engine.unscaledTime;
         public static float deltaTime => Engine.deltaTime;
-        public static float unscaledDeltaTime => Engine.deltaTime;
+        public static float unscaledDeltaTime => Engine.unscaledDeltaTime;
         public static int frameCount => Engine.frameCount;
         public static float realtimeSinceStartup => (float)Engine.Clock.Elapsed.TotalSeconds;
         public static float timeScale { get; set; } = 1f;
@@ -197,9 +197,28 @@ namespace UnityEngine
     {
         public static int Min(int a, int b) => Math.Min(a, b);
     }
+
+    public static class Random
+    {
+        private static System.Random random = new System.Random();
+
+        /// <summary>Sets the seed, as UnityEngine.Random.InitState does.</summary>
+        public static void InitState(int seed) => random = new System.Random(seed);
+
+        public static int Range(int minInclusive, int maxExclusive) => random.Next(minInclusive, maxExclusive);
+        public static float Range(float minInclusive, float maxInclusive) => minInclusive + (float)random.NextDouble() * (maxInclusive - minInclusive);
+    }
 }
 
 namespace UnityEngine.Rendering
 {
     public enum GraphicsDeviceType { Null = 4, Vulkan = 21, OpenGLES3 = 11 }
+}
+
+namespace UnityEngine.SceneManagement
+{
+    /// <summary>The game's files import this namespace; there are no scenes here.</summary>
+    public static class SceneManager
+    {
+    }
 }

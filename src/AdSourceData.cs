@@ -1,0 +1,7 @@
+namespace ValdaVio
+{
+    /// <summary>The ad-source data the backend hands out, passed on to the listeners of FXteKTzN.YmGM69D5.</summary>
+    public class AdSourceData
+    {
+    }
+}

@@ -1,0 +1,8 @@
+// Namespaces the files import (FXteKTzN.2.cs, uI5306uj.6.cs) from which nothing in the first commit takes a type.
+namespace CommonLib
+{
+}
+
+namespace Eec5sFLgg25dHxUnzz
+{
+}

@@ -1,0 +1,21 @@
+namespace ValdaVio
+{
+    /// <summary>The body of QbQJq06n's report requests: four values and the MD5 signature of the first two.</summary>
+    public class sZAhVfY1
+    {
+        public string first;
+        public string second;
+        public string third;
+        public string fourth;
+        public string sign;
+
+        public sZAhVfY1(string first, string second, string third, string fourth)
+        {
+            this.first = first;
+            this.second = second;
+            this.third = third;
+            this.fourth = fourth;
+            sign = QbQJq06n.FJVG6bcg(first, second);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace ValdaVio
+{
+    /// <summary>An impression's details as uI5306uj's reporters take them: three labels and the revenue.</summary>
+    public class ysjBHSZ8
+    {
+        public string m4Ycqoas;
+        public string g11wV4ue;
+        public string GgbAcd8P;
+        public double keTDFqIW;
+    }
+}

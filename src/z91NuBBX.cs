@@ -1,0 +1,10 @@
+using System;
+
+namespace ValdaVio
+{
+    /// <summary>The level event: each new level the game reaches is raised here as an int.</summary>
+    public static class z91NuBBX
+    {
+        public static Action<int> dqx;
+    }
+}
