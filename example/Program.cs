@@ -23,6 +23,9 @@ internal static class Program
                 SYQLwUCO.T_qIR2BX();
                 FXteKTzN.BfJXFxQI += policy => Console.WriteLine("policy applied: " + JsonConvert.SerializeObject(policy));
                 FXteKTzN.pBtuZ0vl();
+                // Analytics: AppsFlyer starts, its conversion result reaches the adapter.
+                AdTools.MediaSourceEvent += source => Console.WriteLine("media source: " + source);
+                uI5306uj.qy();
                 Engine.Run(3f);
                 Console.WriteLine("debug switch: " + SDKConfig.Instance.isDebug);
                 Console.WriteLine("advertising id (pq): " + MobileData.pq());
@@ -156,6 +159,42 @@ internal static class Program
                 Engine.Run(1.2f);
                 CCTxData.TypeToponInitEvent();
                 Engine.Run(1f);
+                break;
+            }
+            case "event":
+            {
+                var values = new Dictionary<string, string>();
+                foreach (string pair in args[2..])
+                {
+                    string[] kv = pair.Split('=', 2);
+                    values[kv[0]] = kv[1];
+                }
+                uI5306uj.RZ4GqWKg(args[1], values);
+                Console.WriteLine("events sent: " + AppsFlyerSDK.AppsFlyer.SentEvents.Count);
+                break;
+            }
+            case "revenue":
+            {
+                double amount = double.Parse(args[2], System.Globalization.CultureInfo.InvariantCulture);
+                uI5306uj.RmTRy8So("example", "unit-1", "rewarded", "USD", "placement-1", amount, args[1], "exact");
+                Console.WriteLine("events sent: " + AppsFlyerSDK.AppsFlyer.SentEvents.Count);
+                break;
+            }
+            case "level":
+            {
+                uI5306uj.qy();
+                Engine.RunFrames(2);
+                int before = AppsFlyerSDK.AppsFlyer.SentEvents.Count;
+                z91NuBBX.dqx?.Invoke(int.Parse(args[1]));
+                z91NuBBX.dqx?.Invoke(int.Parse(args[1]));
+                Console.WriteLine("level events sent for two reports of " + args[1] + ": " + (AppsFlyerSDK.AppsFlyer.SentEvents.Count - before));
+                break;
+            }
+            case "notifications":
+            {
+                NotificationsManager.Init();
+                Engine.Run(0.5f);
+                Console.WriteLine("uninstall token handed to AppsFlyer: " + AppsFlyerSDK.AppsFlyer.UninstallToken);
                 break;
             }
             default:

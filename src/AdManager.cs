@@ -3,12 +3,13 @@ namespace ValdaVio
     /// <summary>The ad manager AppsFlyerAdapter tells the outcome of the conversion result.</summary>
     public static class AdManager
     {
-        private static bool afSuccess;
-
-        /// <summary>Keeps whether AppsFlyer's conversion result came back successful.</summary>
+        /// <summary>
+        /// AppsFlyer's conversion result came back: the backend client runs its AppsFlyer callback now, or once the
+        /// server's policy is applied (FXteKTzN.aci).
+        /// </summary>
         public static void IsAfSuccess(bool success)
         {
-            afSuccess = success;
+            FXteKTzN.aci(success);
         }
     }
 }
