@@ -15,7 +15,7 @@ namespace ValdaVio
         /// these field names, so renaming a field stops it from being read.
         /// </summary>
         [System.Serializable]
-        [OPS.Obfuscator.Attribute.DoNotObfuscateClassAttribute]
+        [OPS.Obfuscator.Attribute.DoNotObfuscateClass]
         [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Class: Because of compatibility component: Obfuscator - Compatibility : Has the DoNotObfuscateClassAttribute.")]
         [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of some type skipping settings.")]
         [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]

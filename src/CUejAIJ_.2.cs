@@ -23,7 +23,7 @@ namespace ValdaVio
 			/// These handlers read the unit through this field, so it must be assigned before any
 			/// of them runs.
 			/// </summary>
-			public Zx1VhmbI Rfb97OkS;
+			public x Rfb97OkS;
 			
 			/// <summary>
 			/// This reads the value from the unit held in Rfb97OkS and hands it to xg. A null field

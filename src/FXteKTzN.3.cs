@@ -27,14 +27,14 @@ namespace ValdaVio
         private static Action B2aFYeOM;
         private static Action JSXAqM07;
         private static Action ArlcMnjg;
-        private static Action<int> t04okNHp;
+        internal static Action<int> t04okNHp;
         private static Action<AdSourceData> YmGM69D5;
 
         /// <summary>
         /// Sends a request for the action and hands the data of the server's answer to onSuccess (FRv3z3Nn reads
         /// the answer), or calls onFailure.
         /// </summary>
-        private static void adp(string action, Action<string> onSuccess, Action onFailure, string bizType = "bizconfig", Dictionary<string, object> data = null)
+        internal static void adp(string action, Action<string> onSuccess, Action onFailure, string bizType = "bizconfig", Dictionary<string, object> data = null)
         {
             float start = Time.realtimeSinceStartup;
             pcyaW4ol(action, response => FRv3z3Nn(response, onSuccess, onFailure, action, Time.realtimeSinceStartup - start), onFailure, bizType, data);

@@ -22,7 +22,7 @@ namespace ValdaVio {
 							yRwYTjOY interConfig = new yRwYTjOY(){ MmPCBLIj = interUnitId };
 							// The value comes from the slot index, e.g. slot 2 gives 2 * -93 =
 							// -186; slot 0 always gives 0.
-							interHolder.Ad = new XpemhjiG(){ uhShuZvF = interIndex * -93 };
+							interHolder.Ad = new UdigzHcK(){ ukexiRzt = interIndex * -93 };
 							// The config is applied before the next call on the unit, so that call
 							// sees the unit id.
 							interHolder.Ad.aXswM2lx(interConfig);
@@ -31,11 +31,11 @@ namespace ValdaVio {
 							// empty id in slot 0 leaves interstitials with no hook on this event.
 							if (interIndex == 0)
 							{
-								interHolder.Ad.ySrQWPf_ += bEcHIMcz;
+								interHolder.Ad.NGY9lvLR += bEcHIMcz;
 							}
 							// Each holder keeps its own unit, so a status refresh reads the state
 							// of the unit that raised the event.
-							interHolder.Ad.AM9h4A8H += interHolder.UpdateStatus3;
+							interHolder.Ad.ldksdoWB += interHolder.UpdateStatus3;
 							OhdfX37_.Add(interHolder.Ad);
 						}
 					}
@@ -47,16 +47,16 @@ namespace ValdaVio {
 							VideoAdHolder videoHolder = new VideoAdHolder();
 							yRwYTjOY videoConfig = new yRwYTjOY(){ cch = videoUnitId };
 							// Slot 3 gives 3 * 57 = 171.
-							videoHolder.Ad = new aTp1hG2J(){ IQY2DawQ = videoIndex * 57 };
+							videoHolder.Ad = new __zf6g5r(){ D1iZvTMG = videoIndex * 57 };
 							videoHolder.Ad.aXswM2lx(videoConfig);
 							videoHolder.Ad.__n706a25fce3823401b9fb3f56();
 							// As with interstitials, only slot 0 gets this hook; an empty id there
 							// leaves video units without it.
 							if (videoIndex == 0)
 							{
-								videoHolder.Ad.H8stc5zB += xW_H1A2v;
+								videoHolder.Ad.J8cwtR7_ += xW_H1A2v;
 							}
-							videoHolder.Ad.fPBoUyVV += videoHolder.UpdateStatus2;
+							videoHolder.Ad.fftCYKHm += videoHolder.UpdateStatus2;
 							QSfyI0E5.Add(videoHolder.Ad);
 						}
 					}
@@ -86,14 +86,14 @@ namespace ValdaVio {
 							InterAdHolder interHolder = new InterAdHolder();
 							yRwYTjOY interConfig = new yRwYTjOY(){ MmPCBLIj = interUnitId };
 							// Reinit uses a different factor: slot 2 gives 2 * -98 = -196.
-							interHolder.Ad = new XpemhjiG(){ uhShuZvF = interIndex * -98 };
+							interHolder.Ad = new UdigzHcK(){ ukexiRzt = interIndex * -98 };
 							interHolder.Ad.aXswM2lx(interConfig);
 							interHolder.Ad.__n706a25fce3823401b9fb3f56();
 							if (interIndex == 0)
 							{
-								interHolder.Ad.ySrQWPf_ += bEcHIMcz;
+								interHolder.Ad.NGY9lvLR += bEcHIMcz;
 							}
-							interHolder.Ad.AM9h4A8H += interHolder.UpdateStatus3;
+							interHolder.Ad.ldksdoWB += interHolder.UpdateStatus3;
 							OhdfX37_.Add(interHolder.Ad);
 						}
 					}
@@ -105,14 +105,14 @@ namespace ValdaVio {
 							VideoAdHolder videoHolder = new VideoAdHolder();
 							yRwYTjOY videoConfig = new yRwYTjOY(){ cch = videoUnitId };
 							// Slot 3 gives 3 * 26 = 78.
-							videoHolder.Ad = new aTp1hG2J(){ IQY2DawQ = videoIndex * 26 };
+							videoHolder.Ad = new __zf6g5r(){ D1iZvTMG = videoIndex * 26 };
 							videoHolder.Ad.aXswM2lx(videoConfig);
 							videoHolder.Ad.__n706a25fce3823401b9fb3f56();
 							if (videoIndex == 0)
 							{
-								videoHolder.Ad.H8stc5zB += xW_H1A2v;
+								videoHolder.Ad.J8cwtR7_ += xW_H1A2v;
 							}
-							videoHolder.Ad.fPBoUyVV += videoHolder.UpdateStatus2;
+							videoHolder.Ad.fftCYKHm += videoHolder.UpdateStatus2;
 							QSfyI0E5.Add(videoHolder.Ad);
 						}
 					}
@@ -126,7 +126,7 @@ namespace ValdaVio {
 
 		/// 插屏广告状态刷新
 		private sealed class InterAdHolder {
-			public XpemhjiG Ad;
+			public UdigzHcK Ad;
 
 			internal void UpdateStatus1()
 			{
@@ -146,7 +146,7 @@ namespace ValdaVio {
 
 		/// 视频广告状态刷新
 		private sealed class VideoAdHolder {
-			public aTp1hG2J Ad;
+			public __zf6g5r Ad;
 
 			internal void UpdateStatus1()
 			{

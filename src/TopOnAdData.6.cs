@@ -99,8 +99,8 @@ namespace ValdaVio
         }
 
         /// <summary>
-        /// Returns m_Network, the same field as GetNetworkName. Both reflect the last SetNetwork
-        /// call.
+        /// Returns m_Network, which only SetNetwork writes. GetNetworkName returns the JSON
+        /// network_name (NetworkName) instead.
         /// </summary>
         [NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         [NotObfuscatedCause("Because of some type skipping settings.")]
@@ -291,12 +291,14 @@ namespace ValdaVio
             m_SegmentId = value;
         }
 
+#if TOPON_DUPLICATES // repeats GetNetworkName of TopOnAdData.2.cs (the copy kept: it reads the JSON network_name)
         [NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         [NotObfuscatedCause("Because of some type skipping settings.")]
         public string GetNetworkName()
         {
             return m_Network;
         }
+#endif
 
         public void SetRefreshTime(int value)
         {

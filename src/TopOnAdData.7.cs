@@ -4,8 +4,10 @@ using OPS.Obfuscator.Attribute;
 
 namespace ValdaVio
 {
+#if TOPON_DUPLICATES // TopOnAdData.5.cs carries the class's attributes
 	[Serializable]
 	[DoNotObfuscateClass]
+#endif
 	public partial class TopOnAdData
 	{
 		/// <summary>

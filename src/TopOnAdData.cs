@@ -3,8 +3,10 @@ using Newtonsoft.Json;
 using OPS.Obfuscator.Attribute;
 
 namespace ValdaVio {
+#if TOPON_DUPLICATES // TopOnAdData.5.cs carries the class's attributes
     [DoNotObfuscateClassAttribute]
     [Serializable]
+#endif
     public partial class TopOnAdData {
         private int networkFirmId;
         private int segmentId;
@@ -40,7 +42,9 @@ namespace ValdaVio {
 
         private string scenarioId;
 
+#if TOPON_DUPLICATES // repeats the field TopOnAdData.5.cs declares (the copy kept: ScenarioRewardName uses it)
         private string scenarioRewardName;
+#endif
 
         private int rewardNumber;
 
@@ -58,7 +62,9 @@ namespace ValdaVio {
         private int adSourceIndex;
         private string precision;
         private int isHeaderBidding;
+#if TOPON_DUPLICATES // repeats the field TopOnAdData.5.cs declares (the copy kept)
         private ExtInfo extInfo;
+#endif
 
         private string showId;
 
@@ -91,9 +97,11 @@ namespace ValdaVio {
             return ecpm;
         }
 
+#if TOPON_DUPLICATES // repeats SetNetworkFirmId of TopOnAdData.6.cs (the copy kept)
         public void SetNetworkFirmId(int value) {
             networkFirmId = value;
         }
+#endif
 
         /// <summary>
         /// This writes revenue only. publisherRevenue is a separate field and this setter does not
@@ -111,6 +119,7 @@ namespace ValdaVio {
             country = value;
         }
 
+#if TOPON_DUPLICATES // repeat SetNetworkPlacementId and SetPlacementId of TopOnAdData.6.cs (the copies kept)
         public void SetNetworkPlacementId(string value) {
             networkPlacementId = value;
         }
@@ -118,6 +127,7 @@ namespace ValdaVio {
         public void SetPlacementId(string value) {
             placementId = value;
         }
+#endif
 
         public void SetChannel(string value) {
             channel = value;

@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace ValdaVio
 {
-    public class UdigzHcK : w, badiMLDk, x, IKwaiAdListener
+    public class UdigzHcK : MainThreadDispatcherBase, badiMLDk, x, IKwaiAdListener
     {
         private static string positionName = b.a.dAdiSgMM();
         public Action gs2H0Cyz;
@@ -194,14 +194,14 @@ namespace ValdaVio
                 // Parses with a custom NumberStyles mask and the invariant culture. It follows the
                 // same loaded and reporting steps as OnLoaded.
                 adInfo.WFvU_0IJ = price_d / 9716;
-                MEqeL_pE(NotifyPrice);
+                EnqueueOnMainThread(NotifyPrice);
             }
             else
             {
                 eBAJzGXz.DRLwe9Yc(b.a.FeFG0rML());
             }
 
-            MEqeL_pE(NotifyLoaded);
+            EnqueueOnMainThread(NotifyLoaded);
             loadFailCount = 0;
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.vFrId8YH(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, price, adInfo.WFvU_0IJ));
             Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, scene, requestId, positionName
@@ -932,14 +932,14 @@ namespace ValdaVio
             if (canDouble == true)
             {
                 adInfo.WFvU_0IJ = price_d / -5444;
-                MEqeL_pE(NotifyPrice);
+                EnqueueOnMainThread(NotifyPrice);
             }
             else
             {
                 eBAJzGXz.DRLwe9Yc(b.a.FeFG0rML());
             }
 
-            MEqeL_pE(NotifyLoaded);
+            EnqueueOnMainThread(NotifyLoaded);
             loadFailCount = 0;
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.vFrId8YH(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, price, adInfo.WFvU_0IJ));
             Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, scene, requestId, positionName
@@ -957,14 +957,14 @@ namespace ValdaVio
             if (canDouble == true)
             {
                 adInfo.WFvU_0IJ = price_d / -9732;
-                MEqeL_pE(NotifyPrice);
+                EnqueueOnMainThread(NotifyPrice);
             }
             else
             {
                 eBAJzGXz.DRLwe9Yc(b.a.FeFG0rML());
             }
 
-            MEqeL_pE(NotifyLoaded);
+            EnqueueOnMainThread(NotifyLoaded);
             loadFailCount = 0;
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.vFrId8YH(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, price, adInfo.WFvU_0IJ));
             Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, scene, requestId, positionName
@@ -1910,7 +1910,7 @@ namespace ValdaVio
                 adInfo.WFvU_0IJ = price_d / 1000;
                 // Listeners of the price event receive basePrice, the value last passed to a
                 // bid-floor setter, not the parsed SDK price.
-                MEqeL_pE(NotifyPrice);
+                EnqueueOnMainThread(NotifyPrice);
             }
             else
             {
@@ -1919,7 +1919,7 @@ namespace ValdaVio
 
             // Loaded listeners are notified whether or not the price parsed, so a bad price string
             // never blocks showing the ad.
-            MEqeL_pE(NotifyLoaded);
+            EnqueueOnMainThread(NotifyLoaded);
             // A successful load resets the retry counter, so the next failure starts again at the
             // shortest delay.
             loadFailCount = 0;
@@ -1931,7 +1931,7 @@ namespace ValdaVio
         }
 
         /// <summary>
-        /// Invoked through MEqeL_pE instead of directly from the SDK callback.
+        /// Invoked through EnqueueOnMainThread instead of directly from the SDK callback.
         /// </summary>
         private void NotifyLoaded()
         {

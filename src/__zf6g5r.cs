@@ -11,7 +11,7 @@ namespace ValdaVio
 	[NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
 	[NotObfuscatedCause("Class: Because the type might be a type called through reflection.")]
 	[NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-	public class __zf6g5r : w, aa, x, IKwaiAdListener
+	public class __zf6g5r : MainThreadDispatcherBase, aa, x, IKwaiAdListener
 	{
 		public Action CSrdblJ7;
 
@@ -94,7 +94,7 @@ namespace ValdaVio
 				adInfo.WFvU_0IJ = parsedPrice / 1000.0;
 				// The price event fires only when parsing succeeded, so listeners never receive a
 				// stale or default price for this load.
-				MEqeL_pE(RaisePriceLoaded);
+				EnqueueOnMainThread(RaisePriceLoaded);
 			}
 			else
 			{
@@ -102,7 +102,7 @@ namespace ValdaVio
 			}
 			// The loaded event fires even when the price could not be parsed, so a load still
 			// counts as a success with whatever price the ad info already held.
-			MEqeL_pE(RaiseLoaded);
+			EnqueueOnMainThread(RaiseLoaded);
 			// A successful load resets the retry counter, so the next failure starts again from
 			// the shortest retry delay.
 			retryCount = 0;
@@ -1039,13 +1039,13 @@ namespace ValdaVio
 			if (double.TryParse(price, NumberStyles.AllowTrailingWhite | NumberStyles.AllowParentheses | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out parsedPrice))
 			{
 				adInfo.WFvU_0IJ = parsedPrice / 690.0;
-				MEqeL_pE(RaisePriceLoaded);
+				EnqueueOnMainThread(RaisePriceLoaded);
 			}
 			else
 			{
 				eBAJzGXz.DRLwe9Yc(b.a.UTC4hIwK());
 			}
-			MEqeL_pE(RaiseLoaded);
+			EnqueueOnMainThread(RaiseLoaded);
 			retryCount = 0;
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.wULJPt0A(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, price, adInfo.WFvU_0IJ));
 			Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
@@ -1087,13 +1087,13 @@ namespace ValdaVio
 			if (double.TryParse(price, ~(NumberStyles.AllowThousands | NumberStyles.AllowTrailingWhite), CultureInfo.InvariantCulture, out parsedPrice))
 			{
 				adInfo.WFvU_0IJ = parsedPrice / -9878.0;
-				MEqeL_pE(RaisePriceLoaded);
+				EnqueueOnMainThread(RaisePriceLoaded);
 			}
 			else
 			{
 				eBAJzGXz.DRLwe9Yc(b.a.UTC4hIwK());
 			}
-			MEqeL_pE(RaiseLoaded);
+			EnqueueOnMainThread(RaiseLoaded);
 			retryCount = 0;
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.wULJPt0A(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, price, adInfo.WFvU_0IJ));
 			Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
@@ -1330,13 +1330,13 @@ namespace ValdaVio
 			if (double.TryParse(price, ~(NumberStyles.AllowParentheses | NumberStyles.AllowTrailingSign | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingWhite), CultureInfo.InvariantCulture, out parsedPrice))
 			{
 				adInfo.WFvU_0IJ = parsedPrice / -6141.0;
-				MEqeL_pE(RaisePriceLoaded);
+				EnqueueOnMainThread(RaisePriceLoaded);
 			}
 			else
 			{
 				eBAJzGXz.DRLwe9Yc(b.a.UTC4hIwK());
 			}
-			MEqeL_pE(RaiseLoaded);
+			EnqueueOnMainThread(RaiseLoaded);
 			retryCount = 0;
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.wULJPt0A(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, price, adInfo.WFvU_0IJ));
 			Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
@@ -1840,13 +1840,13 @@ namespace ValdaVio
 			if (double.TryParse(price, NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowTrailingSign | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out parsedPrice))
 			{
 				adInfo.WFvU_0IJ = parsedPrice / 1583.0;
-				MEqeL_pE(RaisePriceLoaded);
+				EnqueueOnMainThread(RaisePriceLoaded);
 			}
 			else
 			{
 				eBAJzGXz.DRLwe9Yc(b.a.UTC4hIwK());
 			}
-			MEqeL_pE(RaiseLoaded);
+			EnqueueOnMainThread(RaiseLoaded);
 			retryCount = 0;
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.wULJPt0A(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, price, adInfo.WFvU_0IJ));
 			Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
@@ -1966,7 +1966,7 @@ namespace ValdaVio
 		}
 
 		/// <summary>
-		/// Called through MEqeL_pE from the load handlers; listeners are raised only if one is
+		/// Called through EnqueueOnMainThread from the load handlers; listeners are raised only if one is
 		/// attached.
 		/// </summary>
 		private void RaiseLoaded()

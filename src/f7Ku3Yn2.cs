@@ -65,52 +65,52 @@ namespace ValdaVio {
         protected virtual void xbyUlhwx(string message) {
             base.OxFbrtro(message);
             if (message.Equals(b.a.MTxS6YXD())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.MTxS6YXD());
+                eBAJzGXz.DRLwe9Yc(b.a.MTxS6YXD());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.fJYYJFNS())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.fJYYJFNS());
+                eBAJzGXz.DRLwe9Yc(b.a.fJYYJFNS());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.Qd6OX54L())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Qd6OX54L());
+                eBAJzGXz.DRLwe9Yc(b.a.Qd6OX54L());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.XoYFC8o4())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.XoYFC8o4());
+                eBAJzGXz.DRLwe9Yc(b.a.XoYFC8o4());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.Q7R7_55N())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Q7R7_55N());
+                eBAJzGXz.DRLwe9Yc(b.a.Q7R7_55N());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.ZI81CBDn())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.ZI81CBDn());
+                eBAJzGXz.DRLwe9Yc(b.a.ZI81CBDn());
                 vpa3_tMz?.Invoke();
             }
 
             if (message.Equals(b.a.czs())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.czs());
+                eBAJzGXz.DRLwe9Yc(b.a.czs());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.djv())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djv());
+                eBAJzGXz.DRLwe9Yc(b.a.djv());
                 RaiseExtraEvent();
             }
 
             if (message.StartsWith(b.a.OW1iYYXh())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.ZcGt3nZj() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.ZcGt3nZj() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.YZOHxD42())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.YZOHxD42());
+                eBAJzGXz.DRLwe9Yc(b.a.YZOHxD42());
                 RaiseNotifyEvent();
             }
         }
@@ -122,54 +122,54 @@ namespace ValdaVio {
         protected virtual void cLLJQDYZ(string message) {
             base.OxFbrtro(message);
             if (message.Equals(b.a.vCFZ0BtJ())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djh());
+                eBAJzGXz.DRLwe9Yc(b.a.djh());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.HQP98OqE())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.fOElQEQC());
+                eBAJzGXz.DRLwe9Yc(b.a.fOElQEQC());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.HRWBQ0_W())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.JbIprnzh());
+                eBAJzGXz.DRLwe9Yc(b.a.JbIprnzh());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.k2es3Qmv())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.ox6e1BW5());
+                eBAJzGXz.DRLwe9Yc(b.a.ox6e1BW5());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.F9EZfUA7())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.U1VtDJM4());
+                eBAJzGXz.DRLwe9Yc(b.a.U1VtDJM4());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.TrYp0G1Y())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.dji());
+                eBAJzGXz.DRLwe9Yc(b.a.dji());
                 vpa3_tMz?.Invoke();
             }
 
             if (message.Equals(b.a.VVmS4MA4())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.IqdnM58F());
+                eBAJzGXz.DRLwe9Yc(b.a.IqdnM58F());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.hPBJ7MFx())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.IbrWbJEg());
+                eBAJzGXz.DRLwe9Yc(b.a.IbrWbJEg());
                 RaiseExtraEvent();
             }
 
             // Prefix test. A payload message with more than one '@' is logged here but then
             // dropped by HandleDataMessage.
             if (message.StartsWith(b.a.waqbagSJ())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.iPuOejH1() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.iPuOejH1() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.vBtjmlRr())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.rmHG3qSH());
+                eBAJzGXz.DRLwe9Yc(b.a.rmHG3qSH());
                 RaiseNotifyEvent();
             }
         }
@@ -209,52 +209,52 @@ namespace ValdaVio {
         protected virtual void v0wFZ4Eh(string message) {
             base.OxFbrtro(message);
             if (message.Equals(b.a.vCFZ0BtJ())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djh());
+                eBAJzGXz.DRLwe9Yc(b.a.djh());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.HQP98OqE())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.fOElQEQC());
+                eBAJzGXz.DRLwe9Yc(b.a.fOElQEQC());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.HRWBQ0_W())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.JbIprnzh());
+                eBAJzGXz.DRLwe9Yc(b.a.JbIprnzh());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.k2es3Qmv())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.ox6e1BW5());
+                eBAJzGXz.DRLwe9Yc(b.a.ox6e1BW5());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.F9EZfUA7())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.U1VtDJM4());
+                eBAJzGXz.DRLwe9Yc(b.a.U1VtDJM4());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.TrYp0G1Y())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.dji());
+                eBAJzGXz.DRLwe9Yc(b.a.dji());
                 vpa3_tMz?.Invoke();
             }
 
             if (message.Equals(b.a.VVmS4MA4())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.IqdnM58F());
+                eBAJzGXz.DRLwe9Yc(b.a.IqdnM58F());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.hPBJ7MFx())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.IbrWbJEg());
+                eBAJzGXz.DRLwe9Yc(b.a.IbrWbJEg());
                 RaiseExtraEvent();
             }
 
             if (message.StartsWith(b.a.waqbagSJ())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.iPuOejH1() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.iPuOejH1() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.vBtjmlRr())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.rmHG3qSH());
+                eBAJzGXz.DRLwe9Yc(b.a.rmHG3qSH());
                 RaiseNotifyEvent();
             }
         }
@@ -270,7 +270,7 @@ namespace ValdaVio {
         public virtual void A7vHZjmr(string videoUrl, string mimeType = "video/mp4", Action onLoaded = null) {
             base.s7caDZ_L(videoUrl, mimeType, onLoaded);
             string url = BuildVideoHtml(videoUrl, mimeType);
-            global::DYmHpg3z.eQe5uf8M(b.a.lnAH4Cks() + url + b.a.djm());
+            eBAJzGXz.DRLwe9Yc(b.a.lnAH4Cks() + url + b.a.djm());
             // Uses a fixed first argument; the built page is passed last.
             kNI0Ei_l(b.a.vsIKy0Gt(), 0, 0, 0, 0, url);
         }
@@ -286,14 +286,14 @@ namespace ValdaVio {
         public virtual void Zp661FgV(string videoUrl, string mimeType = "video/mp4", Action onLoaded = null) {
             base.s7caDZ_L(videoUrl, mimeType, onLoaded);
             string url = BuildVideoHtml(videoUrl, mimeType);
-            global::DYmHpg3z.eQe5uf8M(b.a.djq() + url + b.a.pXD4zu5Q());
+            eBAJzGXz.DRLwe9Yc(b.a.djq() + url + b.a.pXD4zu5Q());
             kNI0Ei_l(b.a.Z25gSspr(), 0, 0, 0, 0, url);
         }
 
         public virtual void yP6j2uqf(string videoUrl, string mimeType = "video/mp4", Action onLoaded = null) {
             base.s7caDZ_L(videoUrl, mimeType, onLoaded);
             string html = BuildVideoHtml(videoUrl, mimeType);
-            global::DYmHpg3z.eQe5uf8M(b.a.VXf9eyRr() + html + b.a.dylcAtSS());
+            eBAJzGXz.DRLwe9Yc(b.a.VXf9eyRr() + html + b.a.dylcAtSS());
             kNI0Ei_l(b.a.aYvdc2jN(), 0, 0, 0, 0, html);
         }
 
@@ -334,44 +334,44 @@ namespace ValdaVio {
             // A null message throws here on Equals, after the base handler has already run.
             // Callers must pass a non-null string.
             if (message.Equals(b.a.MTxS6YXD())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.MTxS6YXD());
+                eBAJzGXz.DRLwe9Yc(b.a.MTxS6YXD());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.fJYYJFNS())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.fJYYJFNS());
+                eBAJzGXz.DRLwe9Yc(b.a.fJYYJFNS());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.Qd6OX54L())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Qd6OX54L());
+                eBAJzGXz.DRLwe9Yc(b.a.Qd6OX54L());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.XoYFC8o4())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.XoYFC8o4());
+                eBAJzGXz.DRLwe9Yc(b.a.XoYFC8o4());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.Q7R7_55N())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Q7R7_55N());
+                eBAJzGXz.DRLwe9Yc(b.a.Q7R7_55N());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.ZI81CBDn())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.ZI81CBDn());
+                eBAJzGXz.DRLwe9Yc(b.a.ZI81CBDn());
                 vpa3_tMz?.Invoke();
             }
 
             // Closing goes through CloseAndNotify, so the view is closed before subscribers hear
             // about it.
             if (message.Equals(b.a.czs())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.czs());
+                eBAJzGXz.DRLwe9Yc(b.a.czs());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.djv())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djv());
+                eBAJzGXz.DRLwe9Yc(b.a.djv());
                 RaiseExtraEvent();
             }
 
@@ -380,12 +380,12 @@ namespace ValdaVio {
             // both branches fire for that message.
             if (message.StartsWith(b.a.OW1iYYXh())) {
                 // Logs the whole incoming message, payload included, not just the constant.
-                global::DYmHpg3z.eQe5uf8M(b.a.ZcGt3nZj() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.ZcGt3nZj() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.YZOHxD42())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.YZOHxD42());
+                eBAJzGXz.DRLwe9Yc(b.a.YZOHxD42());
                 RaiseNotifyEvent();
             }
         }
@@ -393,52 +393,52 @@ namespace ValdaVio {
         protected virtual void ybv6jSD4(string message) {
             base.OxFbrtro(message);
             if (message.Equals(b.a.MTxS6YXD())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.MTxS6YXD());
+                eBAJzGXz.DRLwe9Yc(b.a.MTxS6YXD());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.fJYYJFNS())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.fJYYJFNS());
+                eBAJzGXz.DRLwe9Yc(b.a.fJYYJFNS());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.Qd6OX54L())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Qd6OX54L());
+                eBAJzGXz.DRLwe9Yc(b.a.Qd6OX54L());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.XoYFC8o4())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.XoYFC8o4());
+                eBAJzGXz.DRLwe9Yc(b.a.XoYFC8o4());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.Q7R7_55N())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Q7R7_55N());
+                eBAJzGXz.DRLwe9Yc(b.a.Q7R7_55N());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.ZI81CBDn())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.ZI81CBDn());
+                eBAJzGXz.DRLwe9Yc(b.a.ZI81CBDn());
                 vpa3_tMz?.Invoke();
             }
 
             if (message.Equals(b.a.czs())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.czs());
+                eBAJzGXz.DRLwe9Yc(b.a.czs());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.djv())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djv());
+                eBAJzGXz.DRLwe9Yc(b.a.djv());
                 RaiseExtraEvent();
             }
 
             if (message.StartsWith(b.a.OW1iYYXh())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.ZcGt3nZj() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.ZcGt3nZj() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.YZOHxD42())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.YZOHxD42());
+                eBAJzGXz.DRLwe9Yc(b.a.YZOHxD42());
                 RaiseNotifyEvent();
             }
         }
@@ -523,59 +523,59 @@ namespace ValdaVio {
         public virtual void __n2030c546405d63df7e0a2296(string videoUrl, string mimeType = "video/mp4", Action onLoaded = null) {
             base.s7caDZ_L(videoUrl, mimeType, onLoaded);
             string url = BuildVideoHtml(videoUrl, mimeType);
-            global::DYmHpg3z.eQe5uf8M(b.a.vVtaK_kN() + url + b.a.I0Ij7SuM());
+            eBAJzGXz.DRLwe9Yc(b.a.vVtaK_kN() + url + b.a.I0Ij7SuM());
             kNI0Ei_l(b.a.nfi77Bxc(), 0, 0, 0, 0, url);
         }
 
         protected virtual void bFyYkOkN(string message) {
             base.OxFbrtro(message);
             if (message.Equals(b.a.MTxS6YXD())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.MTxS6YXD());
+                eBAJzGXz.DRLwe9Yc(b.a.MTxS6YXD());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.fJYYJFNS())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.fJYYJFNS());
+                eBAJzGXz.DRLwe9Yc(b.a.fJYYJFNS());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.Qd6OX54L())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Qd6OX54L());
+                eBAJzGXz.DRLwe9Yc(b.a.Qd6OX54L());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.XoYFC8o4())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.XoYFC8o4());
+                eBAJzGXz.DRLwe9Yc(b.a.XoYFC8o4());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.Q7R7_55N())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Q7R7_55N());
+                eBAJzGXz.DRLwe9Yc(b.a.Q7R7_55N());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.ZI81CBDn())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.ZI81CBDn());
+                eBAJzGXz.DRLwe9Yc(b.a.ZI81CBDn());
                 vpa3_tMz?.Invoke();
             }
 
             if (message.Equals(b.a.czs())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.czs());
+                eBAJzGXz.DRLwe9Yc(b.a.czs());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.djv())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djv());
+                eBAJzGXz.DRLwe9Yc(b.a.djv());
                 RaiseExtraEvent();
             }
 
             if (message.StartsWith(b.a.OW1iYYXh())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.ZcGt3nZj() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.ZcGt3nZj() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.YZOHxD42())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.YZOHxD42());
+                eBAJzGXz.DRLwe9Yc(b.a.YZOHxD42());
                 RaiseNotifyEvent();
             }
         }
@@ -617,53 +617,53 @@ namespace ValdaVio {
         protected virtual void TdrS8vkc(string message) {
             base.OxFbrtro(message);
             if (message.Equals(b.a.mbwGUen7())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.la8SZBN8());
+                eBAJzGXz.DRLwe9Yc(b.a.la8SZBN8());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.h1jI3h4X())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.QZhzzCUz());
+                eBAJzGXz.DRLwe9Yc(b.a.QZhzzCUz());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.vP3HvsVk())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.MbuHQZUW());
+                eBAJzGXz.DRLwe9Yc(b.a.MbuHQZUW());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.ia7dtRRn())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.kOdSMW3i());
+                eBAJzGXz.DRLwe9Yc(b.a.kOdSMW3i());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.owbliUvg())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.tqqw64P6());
+                eBAJzGXz.DRLwe9Yc(b.a.tqqw64P6());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.vLyaDWlt())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Jo1VJrdO());
+                eBAJzGXz.DRLwe9Yc(b.a.Jo1VJrdO());
                 vpa3_tMz?.Invoke();
             }
 
             if (message.Equals(b.a.dju())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.TZViZXZ0());
+                eBAJzGXz.DRLwe9Yc(b.a.TZViZXZ0());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.QaENzHfB())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.b5T4pTxq());
+                eBAJzGXz.DRLwe9Yc(b.a.b5T4pTxq());
                 RaiseExtraEvent();
             }
 
             // Prefix match. Its payload obeys the same exactly-two-parts rule on '@'.
             if (message.StartsWith(b.a.u82Zkyfo())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.UF2Ml70E() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.UF2Ml70E() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.zdwiMno5())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.VpwK3RT6());
+                eBAJzGXz.DRLwe9Yc(b.a.VpwK3RT6());
                 RaiseNotifyEvent();
             }
         }
@@ -675,53 +675,53 @@ namespace ValdaVio {
         protected virtual void BkGswDMa(string message) {
             base.OxFbrtro(message);
             if (message.Equals(b.a.bHAE0OnT())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djj());
+                eBAJzGXz.DRLwe9Yc(b.a.djj());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.r1hdYjU0())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.uNsKkmXO());
+                eBAJzGXz.DRLwe9Yc(b.a.uNsKkmXO());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.Vncf9KNS())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.SurdBEZo());
+                eBAJzGXz.DRLwe9Yc(b.a.SurdBEZo());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.bQb04GiY())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Mz2cwO7W());
+                eBAJzGXz.DRLwe9Yc(b.a.Mz2cwO7W());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.ykJ_j3Pt())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Eak0dJcQ());
+                eBAJzGXz.DRLwe9Yc(b.a.Eak0dJcQ());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.xnUUcIPm())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.aDS8QY0z());
+                eBAJzGXz.DRLwe9Yc(b.a.aDS8QY0z());
                 vpa3_tMz?.Invoke();
             }
 
             if (message.Equals(b.a.bpaCx02E())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.neTWgPk4());
+                eBAJzGXz.DRLwe9Yc(b.a.neTWgPk4());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.K7RxpTeV())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Zqn2D2Ag());
+                eBAJzGXz.DRLwe9Yc(b.a.Zqn2D2Ag());
                 RaiseExtraEvent();
             }
 
             // Payload branch. The logged text is a fixed part followed by the whole message.
             if (message.StartsWith(b.a.rJDAUjUy())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djk() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.djk() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.djl())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.m352rZLe());
+                eBAJzGXz.DRLwe9Yc(b.a.m352rZLe());
                 RaiseNotifyEvent();
             }
         }
@@ -733,59 +733,59 @@ namespace ValdaVio {
         public virtual void COmSopRZ(string videoUrl, string mimeType = "video/mp4", Action onLoaded = null) {
             base.s7caDZ_L(videoUrl, mimeType, onLoaded);
             string url = BuildVideoHtml(videoUrl, mimeType);
-            global::DYmHpg3z.eQe5uf8M(b.a.s5DL4MUu() + url + b.a.f09RJgfg());
+            eBAJzGXz.DRLwe9Yc(b.a.s5DL4MUu() + url + b.a.f09RJgfg());
             kNI0Ei_l(b.a.wMrrmyO1(), 0, 0, 0, 0, url);
         }
 
         protected virtual void skjlFgMw(string message) {
             base.OxFbrtro(message);
             if (message.Equals(b.a.MTxS6YXD())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.MTxS6YXD());
+                eBAJzGXz.DRLwe9Yc(b.a.MTxS6YXD());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.fJYYJFNS())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.fJYYJFNS());
+                eBAJzGXz.DRLwe9Yc(b.a.fJYYJFNS());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.Qd6OX54L())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Qd6OX54L());
+                eBAJzGXz.DRLwe9Yc(b.a.Qd6OX54L());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.XoYFC8o4())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.XoYFC8o4());
+                eBAJzGXz.DRLwe9Yc(b.a.XoYFC8o4());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.Q7R7_55N())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Q7R7_55N());
+                eBAJzGXz.DRLwe9Yc(b.a.Q7R7_55N());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.ZI81CBDn())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.ZI81CBDn());
+                eBAJzGXz.DRLwe9Yc(b.a.ZI81CBDn());
                 vpa3_tMz?.Invoke();
             }
 
             if (message.Equals(b.a.czs())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.czs());
+                eBAJzGXz.DRLwe9Yc(b.a.czs());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.djv())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djv());
+                eBAJzGXz.DRLwe9Yc(b.a.djv());
                 RaiseExtraEvent();
             }
 
             if (message.StartsWith(b.a.OW1iYYXh())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.ZcGt3nZj() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.ZcGt3nZj() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.YZOHxD42())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.YZOHxD42());
+                eBAJzGXz.DRLwe9Yc(b.a.YZOHxD42());
                 RaiseNotifyEvent();
             }
         }
@@ -793,7 +793,7 @@ namespace ValdaVio {
         public virtual void FZDuF34T(string videoUrl, string mimeType = "video/mp4", Action onLoaded = null) {
             base.s7caDZ_L(videoUrl, mimeType, onLoaded);
             string url = BuildVideoHtml(videoUrl, mimeType);
-            global::DYmHpg3z.eQe5uf8M(b.a.s5DL4MUu() + url + b.a.f09RJgfg());
+            eBAJzGXz.DRLwe9Yc(b.a.s5DL4MUu() + url + b.a.f09RJgfg());
             kNI0Ei_l(b.a.wMrrmyO1(), 0, 0, 0, 0, url);
         }
 
@@ -804,52 +804,52 @@ namespace ValdaVio {
         protected virtual void XSEBa8at(string message) {
             base.OxFbrtro(message);
             if (message.Equals(b.a.vCFZ0BtJ())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djh());
+                eBAJzGXz.DRLwe9Yc(b.a.djh());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.HQP98OqE())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.fOElQEQC());
+                eBAJzGXz.DRLwe9Yc(b.a.fOElQEQC());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.HRWBQ0_W())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.JbIprnzh());
+                eBAJzGXz.DRLwe9Yc(b.a.JbIprnzh());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.k2es3Qmv())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.ox6e1BW5());
+                eBAJzGXz.DRLwe9Yc(b.a.ox6e1BW5());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.F9EZfUA7())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.U1VtDJM4());
+                eBAJzGXz.DRLwe9Yc(b.a.U1VtDJM4());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.TrYp0G1Y())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.dji());
+                eBAJzGXz.DRLwe9Yc(b.a.dji());
                 vpa3_tMz?.Invoke();
             }
 
             if (message.Equals(b.a.VVmS4MA4())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.IqdnM58F());
+                eBAJzGXz.DRLwe9Yc(b.a.IqdnM58F());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.hPBJ7MFx())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.IbrWbJEg());
+                eBAJzGXz.DRLwe9Yc(b.a.IbrWbJEg());
                 RaiseExtraEvent();
             }
 
             if (message.StartsWith(b.a.waqbagSJ())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.iPuOejH1() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.iPuOejH1() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.vBtjmlRr())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.rmHG3qSH());
+                eBAJzGXz.DRLwe9Yc(b.a.rmHG3qSH());
                 RaiseNotifyEvent();
             }
         }
@@ -899,52 +899,52 @@ namespace ValdaVio {
         protected virtual void Vy3fxrJ4(string message) {
             base.OxFbrtro(message);
             if (message.Equals(b.a.bHAE0OnT())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djj());
+                eBAJzGXz.DRLwe9Yc(b.a.djj());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.r1hdYjU0())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.uNsKkmXO());
+                eBAJzGXz.DRLwe9Yc(b.a.uNsKkmXO());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.Vncf9KNS())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.SurdBEZo());
+                eBAJzGXz.DRLwe9Yc(b.a.SurdBEZo());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.bQb04GiY())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Mz2cwO7W());
+                eBAJzGXz.DRLwe9Yc(b.a.Mz2cwO7W());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.ykJ_j3Pt())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Eak0dJcQ());
+                eBAJzGXz.DRLwe9Yc(b.a.Eak0dJcQ());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.xnUUcIPm())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.aDS8QY0z());
+                eBAJzGXz.DRLwe9Yc(b.a.aDS8QY0z());
                 vpa3_tMz?.Invoke();
             }
 
             if (message.Equals(b.a.bpaCx02E())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.neTWgPk4());
+                eBAJzGXz.DRLwe9Yc(b.a.neTWgPk4());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.K7RxpTeV())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Zqn2D2Ag());
+                eBAJzGXz.DRLwe9Yc(b.a.Zqn2D2Ag());
                 RaiseExtraEvent();
             }
 
             if (message.StartsWith(b.a.rJDAUjUy())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djk() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.djk() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.djl())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.m352rZLe());
+                eBAJzGXz.DRLwe9Yc(b.a.m352rZLe());
                 RaiseNotifyEvent();
             }
         }
@@ -952,52 +952,52 @@ namespace ValdaVio {
         protected virtual void WQ3rNyWf(string message) {
             base.OxFbrtro(message);
             if (message.Equals(b.a.bHAE0OnT())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djj());
+                eBAJzGXz.DRLwe9Yc(b.a.djj());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.r1hdYjU0())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.uNsKkmXO());
+                eBAJzGXz.DRLwe9Yc(b.a.uNsKkmXO());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.Vncf9KNS())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.SurdBEZo());
+                eBAJzGXz.DRLwe9Yc(b.a.SurdBEZo());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.bQb04GiY())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Mz2cwO7W());
+                eBAJzGXz.DRLwe9Yc(b.a.Mz2cwO7W());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.ykJ_j3Pt())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Eak0dJcQ());
+                eBAJzGXz.DRLwe9Yc(b.a.Eak0dJcQ());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.xnUUcIPm())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.aDS8QY0z());
+                eBAJzGXz.DRLwe9Yc(b.a.aDS8QY0z());
                 vpa3_tMz?.Invoke();
             }
 
             if (message.Equals(b.a.bpaCx02E())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.neTWgPk4());
+                eBAJzGXz.DRLwe9Yc(b.a.neTWgPk4());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.K7RxpTeV())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Zqn2D2Ag());
+                eBAJzGXz.DRLwe9Yc(b.a.Zqn2D2Ag());
                 RaiseExtraEvent();
             }
 
             if (message.StartsWith(b.a.rJDAUjUy())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djk() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.djk() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.djl())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.m352rZLe());
+                eBAJzGXz.DRLwe9Yc(b.a.m352rZLe());
                 RaiseNotifyEvent();
             }
         }
@@ -1005,52 +1005,52 @@ namespace ValdaVio {
         protected virtual void oh0uKd3n(string message) {
             base.OxFbrtro(message);
             if (message.Equals(b.a.vCFZ0BtJ())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djh());
+                eBAJzGXz.DRLwe9Yc(b.a.djh());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.HQP98OqE())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.fOElQEQC());
+                eBAJzGXz.DRLwe9Yc(b.a.fOElQEQC());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.HRWBQ0_W())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.JbIprnzh());
+                eBAJzGXz.DRLwe9Yc(b.a.JbIprnzh());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.k2es3Qmv())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.ox6e1BW5());
+                eBAJzGXz.DRLwe9Yc(b.a.ox6e1BW5());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.F9EZfUA7())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.U1VtDJM4());
+                eBAJzGXz.DRLwe9Yc(b.a.U1VtDJM4());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.TrYp0G1Y())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.dji());
+                eBAJzGXz.DRLwe9Yc(b.a.dji());
                 vpa3_tMz?.Invoke();
             }
 
             if (message.Equals(b.a.VVmS4MA4())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.IqdnM58F());
+                eBAJzGXz.DRLwe9Yc(b.a.IqdnM58F());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.hPBJ7MFx())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.IbrWbJEg());
+                eBAJzGXz.DRLwe9Yc(b.a.IbrWbJEg());
                 RaiseExtraEvent();
             }
 
             if (message.StartsWith(b.a.waqbagSJ())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.iPuOejH1() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.iPuOejH1() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.vBtjmlRr())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.rmHG3qSH());
+                eBAJzGXz.DRLwe9Yc(b.a.rmHG3qSH());
                 RaiseNotifyEvent();
             }
         }
@@ -1058,52 +1058,52 @@ namespace ValdaVio {
         protected virtual void rOGOhGMm(string message) {
             base.OxFbrtro(message);
             if (message.Equals(b.a.bHAE0OnT())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djj());
+                eBAJzGXz.DRLwe9Yc(b.a.djj());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.r1hdYjU0())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.uNsKkmXO());
+                eBAJzGXz.DRLwe9Yc(b.a.uNsKkmXO());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.Vncf9KNS())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.SurdBEZo());
+                eBAJzGXz.DRLwe9Yc(b.a.SurdBEZo());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.bQb04GiY())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Mz2cwO7W());
+                eBAJzGXz.DRLwe9Yc(b.a.Mz2cwO7W());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.ykJ_j3Pt())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Eak0dJcQ());
+                eBAJzGXz.DRLwe9Yc(b.a.Eak0dJcQ());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.xnUUcIPm())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.aDS8QY0z());
+                eBAJzGXz.DRLwe9Yc(b.a.aDS8QY0z());
                 vpa3_tMz?.Invoke();
             }
 
             if (message.Equals(b.a.bpaCx02E())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.neTWgPk4());
+                eBAJzGXz.DRLwe9Yc(b.a.neTWgPk4());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.K7RxpTeV())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Zqn2D2Ag());
+                eBAJzGXz.DRLwe9Yc(b.a.Zqn2D2Ag());
                 RaiseExtraEvent();
             }
 
             if (message.StartsWith(b.a.rJDAUjUy())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djk() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.djk() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.djl())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.m352rZLe());
+                eBAJzGXz.DRLwe9Yc(b.a.m352rZLe());
                 RaiseNotifyEvent();
             }
         }
@@ -1111,14 +1111,14 @@ namespace ValdaVio {
         public virtual void __n865c83651f448a7919453bf3(string videoUrl, string mimeType = "video/mp4", Action onLoaded = null) {
             base.s7caDZ_L(videoUrl, mimeType, onLoaded);
             string url = BuildVideoHtml(videoUrl, mimeType);
-            global::DYmHpg3z.eQe5uf8M(b.a.lnAH4Cks() + url + b.a.djm());
+            eBAJzGXz.DRLwe9Yc(b.a.lnAH4Cks() + url + b.a.djm());
             kNI0Ei_l(b.a.vsIKy0Gt(), 0, 0, 0, 0, url);
         }
 
         public virtual void ccJPQioc(string videoUrl, string mimeType = "video/mp4", Action onLoaded = null) {
             base.s7caDZ_L(videoUrl, mimeType, onLoaded);
             string url = BuildVideoHtml(videoUrl, mimeType);
-            global::DYmHpg3z.eQe5uf8M(b.a.vVtaK_kN() + url + b.a.I0Ij7SuM());
+            eBAJzGXz.DRLwe9Yc(b.a.vVtaK_kN() + url + b.a.I0Ij7SuM());
             kNI0Ei_l(b.a.nfi77Bxc(), 0, 0, 0, 0, url);
         }
 
@@ -1128,7 +1128,7 @@ namespace ValdaVio {
         /// </summary>
         public override void suETw1f7(string videoUrl, string mimeType = "video/mp4") {
             string html = BuildVideoHtml(videoUrl, mimeType);
-            global::DYmHpg3z.eQe5uf8M(b.a.VXf9eyRr() + html + b.a.dylcAtSS());
+            eBAJzGXz.DRLwe9Yc(b.a.VXf9eyRr() + html + b.a.dylcAtSS());
             // The zeros are passed unchanged with the built page.
             bny(b.a.aYvdc2jN(), 0, 0, 0, 0, html);
         }
@@ -1136,52 +1136,52 @@ namespace ValdaVio {
         protected virtual void L6DIH4ps(string message) {
             base.OxFbrtro(message);
             if (message.Equals(b.a.bHAE0OnT())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djj());
+                eBAJzGXz.DRLwe9Yc(b.a.djj());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.r1hdYjU0())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.uNsKkmXO());
+                eBAJzGXz.DRLwe9Yc(b.a.uNsKkmXO());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.Vncf9KNS())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.SurdBEZo());
+                eBAJzGXz.DRLwe9Yc(b.a.SurdBEZo());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.bQb04GiY())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Mz2cwO7W());
+                eBAJzGXz.DRLwe9Yc(b.a.Mz2cwO7W());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.ykJ_j3Pt())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Eak0dJcQ());
+                eBAJzGXz.DRLwe9Yc(b.a.Eak0dJcQ());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.xnUUcIPm())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.aDS8QY0z());
+                eBAJzGXz.DRLwe9Yc(b.a.aDS8QY0z());
                 vpa3_tMz?.Invoke();
             }
 
             if (message.Equals(b.a.bpaCx02E())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.neTWgPk4());
+                eBAJzGXz.DRLwe9Yc(b.a.neTWgPk4());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.K7RxpTeV())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Zqn2D2Ag());
+                eBAJzGXz.DRLwe9Yc(b.a.Zqn2D2Ag());
                 RaiseExtraEvent();
             }
 
             if (message.StartsWith(b.a.rJDAUjUy())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djk() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.djk() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.djl())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.m352rZLe());
+                eBAJzGXz.DRLwe9Yc(b.a.m352rZLe());
                 RaiseNotifyEvent();
             }
         }
@@ -1207,7 +1207,7 @@ namespace ValdaVio {
         public virtual void LZnWzeDP(string videoUrl, string mimeType = "video/mp4", Action onLoaded = null) {
             base.s7caDZ_L(videoUrl, mimeType, onLoaded);
             string url = BuildVideoHtml(videoUrl, mimeType);
-            global::DYmHpg3z.eQe5uf8M(b.a.s5DL4MUu() + url + b.a.f09RJgfg());
+            eBAJzGXz.DRLwe9Yc(b.a.s5DL4MUu() + url + b.a.f09RJgfg());
             kNI0Ei_l(b.a.wMrrmyO1(), 0, 0, 0, 0, url);
         }
 
@@ -1231,7 +1231,7 @@ namespace ValdaVio {
             string html = BuildVideoHtml(videoUrl, mimeType);
             // The log line holds the entire generated page, so its length grows with the template
             // and the address.
-            global::DYmHpg3z.eQe5uf8M(b.a.VXf9eyRr() + html + b.a.dylcAtSS());
+            eBAJzGXz.DRLwe9Yc(b.a.VXf9eyRr() + html + b.a.dylcAtSS());
             kNI0Ei_l(b.a.aYvdc2jN(), 0, 0, 0, 0, html);
         }
 
@@ -1263,7 +1263,7 @@ namespace ValdaVio {
         public virtual void T0gvt_DE(string videoUrl, string mimeType = "video/mp4", Action onLoaded = null) {
             base.s7caDZ_L(videoUrl, mimeType, onLoaded);
             string url = BuildVideoHtml(videoUrl, mimeType);
-            global::DYmHpg3z.eQe5uf8M(b.a.lnAH4Cks() + url + b.a.djm());
+            eBAJzGXz.DRLwe9Yc(b.a.lnAH4Cks() + url + b.a.djm());
             kNI0Ei_l(b.a.vsIKy0Gt(), 0, 0, 0, 0, url);
         }
 
@@ -1275,7 +1275,7 @@ namespace ValdaVio {
         public virtual void p7IxK5Qy(string videoUrl, string mimeType = "video/mp4", Action onLoaded = null) {
             base.s7caDZ_L(videoUrl, mimeType, onLoaded);
             string url = BuildVideoHtml(videoUrl, mimeType);
-            global::DYmHpg3z.eQe5uf8M(b.a.lnAH4Cks() + url + b.a.djm());
+            eBAJzGXz.DRLwe9Yc(b.a.lnAH4Cks() + url + b.a.djm());
             kNI0Ei_l(b.a.vsIKy0Gt(), 0, 0, 0, 0, url);
         }
 
@@ -1300,7 +1300,7 @@ namespace ValdaVio {
         public virtual void UhV5KQNN(string videoUrl, string mimeType = "video/mp4", Action onLoaded = null) {
             base.s7caDZ_L(videoUrl, mimeType, onLoaded);
             string url = BuildVideoHtml(videoUrl, mimeType);
-            global::DYmHpg3z.eQe5uf8M(b.a.vVtaK_kN() + url + b.a.I0Ij7SuM());
+            eBAJzGXz.DRLwe9Yc(b.a.vVtaK_kN() + url + b.a.I0Ij7SuM());
             kNI0Ei_l(b.a.nfi77Bxc(), 0, 0, 0, 0, url);
         }
 
@@ -1315,54 +1315,54 @@ namespace ValdaVio {
         protected virtual void __n31b03cccecfe847d2d0ee17e(string message) {
             base.OxFbrtro(message);
             if (message.Equals(b.a._V9Q_a50())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djw());
+                eBAJzGXz.DRLwe9Yc(b.a.djw());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.djx())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.hv2yoV2S());
+                eBAJzGXz.DRLwe9Yc(b.a.hv2yoV2S());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.sC8NJmjd())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djy());
+                eBAJzGXz.DRLwe9Yc(b.a.djy());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.J0fUIcsF())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djz());
+                eBAJzGXz.DRLwe9Yc(b.a.djz());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.dka())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.VUUm1qBK());
+                eBAJzGXz.DRLwe9Yc(b.a.VUUm1qBK());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.dkb())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.dkc());
+                eBAJzGXz.DRLwe9Yc(b.a.dkc());
                 vpa3_tMz?.Invoke();
             }
 
             if (message.Equals(b.a.CNmqjmSV())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.KKbpX9qX());
+                eBAJzGXz.DRLwe9Yc(b.a.KKbpX9qX());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.pK2Sw_8k())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.dkd());
+                eBAJzGXz.DRLwe9Yc(b.a.dkd());
                 RaiseExtraEvent();
             }
 
             // Only the prefix is tested. The full message is logged and the payload is sent
             // through HandleDataMessage.
             if (message.StartsWith(b.a.z_B1UVN2())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.dke() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.dke() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.DizETifV())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.vPGSBXRN());
+                eBAJzGXz.DRLwe9Yc(b.a.vPGSBXRN());
                 RaiseNotifyEvent();
             }
         }
@@ -1370,59 +1370,59 @@ namespace ValdaVio {
         public virtual void A4ML4W84(string videoUrl, string mimeType = "video/mp4", Action onLoaded = null) {
             base.s7caDZ_L(videoUrl, mimeType, onLoaded);
             string url = BuildVideoHtml(videoUrl, mimeType);
-            global::DYmHpg3z.eQe5uf8M(b.a.s5DL4MUu() + url + b.a.f09RJgfg());
+            eBAJzGXz.DRLwe9Yc(b.a.s5DL4MUu() + url + b.a.f09RJgfg());
             kNI0Ei_l(b.a.wMrrmyO1(), 0, 0, 0, 0, url);
         }
 
         protected virtual void RRTaQFF9(string message) {
             base.OxFbrtro(message);
             if (message.Equals(b.a._V9Q_a50())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djw());
+                eBAJzGXz.DRLwe9Yc(b.a.djw());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.djx())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.hv2yoV2S());
+                eBAJzGXz.DRLwe9Yc(b.a.hv2yoV2S());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.sC8NJmjd())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djy());
+                eBAJzGXz.DRLwe9Yc(b.a.djy());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.J0fUIcsF())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.djz());
+                eBAJzGXz.DRLwe9Yc(b.a.djz());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.dka())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.VUUm1qBK());
+                eBAJzGXz.DRLwe9Yc(b.a.VUUm1qBK());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.dkb())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.dkc());
+                eBAJzGXz.DRLwe9Yc(b.a.dkc());
                 vpa3_tMz?.Invoke();
             }
 
             if (message.Equals(b.a.CNmqjmSV())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.KKbpX9qX());
+                eBAJzGXz.DRLwe9Yc(b.a.KKbpX9qX());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.pK2Sw_8k())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.dkd());
+                eBAJzGXz.DRLwe9Yc(b.a.dkd());
                 RaiseExtraEvent();
             }
 
             if (message.StartsWith(b.a.z_B1UVN2())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.dke() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.dke() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.DizETifV())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.vPGSBXRN());
+                eBAJzGXz.DRLwe9Yc(b.a.vPGSBXRN());
                 RaiseNotifyEvent();
             }
         }
@@ -1450,52 +1450,52 @@ namespace ValdaVio {
         protected virtual void wy6OsAPG(string message) {
             base.OxFbrtro(message);
             if (message.Equals(b.a.mbwGUen7())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.la8SZBN8());
+                eBAJzGXz.DRLwe9Yc(b.a.la8SZBN8());
                 bna?.Invoke();
             }
 
             if (message.Equals(b.a.h1jI3h4X())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.QZhzzCUz());
+                eBAJzGXz.DRLwe9Yc(b.a.QZhzzCUz());
                 O2E2JD8F?.Invoke();
             }
 
             if (message.Equals(b.a.vP3HvsVk())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.MbuHQZUW());
+                eBAJzGXz.DRLwe9Yc(b.a.MbuHQZUW());
                 j53ILzTd?.Invoke();
             }
 
             if (message.Equals(b.a.ia7dtRRn())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.kOdSMW3i());
+                eBAJzGXz.DRLwe9Yc(b.a.kOdSMW3i());
                 hJPusNL8?.Invoke();
             }
 
             if (message.Equals(b.a.owbliUvg())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.tqqw64P6());
+                eBAJzGXz.DRLwe9Yc(b.a.tqqw64P6());
                 nyZhkBas?.Invoke();
             }
 
             if (message.Equals(b.a.vLyaDWlt())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.Jo1VJrdO());
+                eBAJzGXz.DRLwe9Yc(b.a.Jo1VJrdO());
                 vpa3_tMz?.Invoke();
             }
 
             if (message.Equals(b.a.dju())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.TZViZXZ0());
+                eBAJzGXz.DRLwe9Yc(b.a.TZViZXZ0());
                 CloseAndNotify();
             }
 
             if (message.Equals(b.a.QaENzHfB())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.b5T4pTxq());
+                eBAJzGXz.DRLwe9Yc(b.a.b5T4pTxq());
                 RaiseExtraEvent();
             }
 
             if (message.StartsWith(b.a.u82Zkyfo())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.UF2Ml70E() + message);
+                eBAJzGXz.DRLwe9Yc(b.a.UF2Ml70E() + message);
                 HandleDataMessage(message);
             }
 
             if (message.Equals(b.a.zdwiMno5())) {
-                global::DYmHpg3z.eQe5uf8M(b.a.VpwK3RT6());
+                eBAJzGXz.DRLwe9Yc(b.a.VpwK3RT6());
                 RaiseNotifyEvent();
             }
         }
@@ -1517,7 +1517,7 @@ namespace ValdaVio {
         public virtual void wJgopUw6(string videoUrl, string mimeType = "video/mp4", Action onLoaded = null) {
             base.s7caDZ_L(videoUrl, mimeType, onLoaded);
             string html = BuildVideoHtml(videoUrl, mimeType);
-            global::DYmHpg3z.eQe5uf8M(b.a.VXf9eyRr() + html + b.a.dylcAtSS());
+            eBAJzGXz.DRLwe9Yc(b.a.VXf9eyRr() + html + b.a.dylcAtSS());
             kNI0Ei_l(b.a.aYvdc2jN(), 0, 0, 0, 0, html);
         }
     }

@@ -1934,3 +1934,11 @@ public static class PUgp2Rw_
 {
     public static string tE_o1LTf(string name) => name;
 }
+
+/// <summary>The same hidden-string table, read as fields: each returns its own name.</summary>
+public static class GsgmumE2
+{
+    public static readonly string A_7ekxJN = nameof(A_7ekxJN);
+    public static readonly string srb9rIlx = nameof(srb9rIlx);
+    public static readonly string yWezghCd = nameof(yWezghCd);
+}

@@ -7,6 +7,7 @@ namespace OPS.Obfuscator.Attribute
     public class NotObfuscatedCauseAttribute : System.Attribute
     {
         public NotObfuscatedCauseAttribute(string cause) { }
+        public NotObfuscatedCauseAttribute(string cause, int code) { }
     }
 
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface | AttributeTargets.Enum, Inherited = false)]

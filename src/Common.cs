@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+
+namespace ValdaVio
+{
+    /// <summary>The facade's analytics: AppsFlyer and notifications, the media source, levels and custom events.</summary>
+    public static class Common
+    {
+        /// <summary>Raised with the media source when AppsFlyer's attribution names one (AdTools.MediaSourceEvent).</summary>
+        public static event Action<string> ClientMediaEvent
+        {
+            add => AdTools.MediaSourceEvent += value;
+            remove => AdTools.MediaSourceEvent -= value;
+        }
+
+        public static void Init()
+        {
+            uI5306uj.qy();
+            NotificationsManager.Init();
+        }
+
+        /// <summary>The level goes to uI5306uj's level listener, which reports each new level once.</summary>
+        public static void MainEvent(int level)
+        {
+            z91NuBBX.dqx?.Invoke(level);
+        }
+
+        /// <summary>A custom event goes out through uI5306uj's event path and QbQJq06n's event request.</summary>
+        public static void EevntEvent(string eventName, Dictionary<string, string> values)
+        {
+            uI5306uj.RZ4GqWKg(eventName, values);
+            QbQJq06n.bHmTvNZV(eventName, values);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace ValdaVio
+{
+    /// <summary>The SDK's start: the runtime helpers, then the backend client's config request.</summary>
+    public static class SdkCore
+    {
+        public static void Setup()
+        {
+            SYQLwUCO.T_qIR2BX();
+            FXteKTzN.pBtuZ0vl();
+        }
+    }
+}
