@@ -153,7 +153,9 @@ namespace ValdaVio
         {
             // A second call never starts the SDK again. It only builds the interstitial and
             // rewarded ads once, guarded by isFullscreenAdsLoaded, and hands them to this caller
-            // directly. It does not go through adsReadyCallback.
+            // directly. It does not go through adsReadyCallback. After InitAdmob's own start the
+            // flag is already set (its init callback builds them), so only a start through
+            // InitWithSplashAd leaves them to be built here.
             if (isInitialized)
             {
                 eBAJzGXz.D2GqxHdk("Admob已初始化，请检查是否重复初始化");
@@ -228,8 +230,10 @@ namespace ValdaVio
             });
             // Set right after Initialize is requested, not when it completes. A second InitAdmob
             // before the callback arrives takes the already-initialized path, while
-            // adsReadyCallback is still pending.
+            // adsReadyCallback is still pending. The init callback builds the interstitial and
+            // rewarded ads, so that path must not build them again.
             isInitialized = true;
+            isFullscreenAdsLoaded = true;
         }
 
         /// <summary>

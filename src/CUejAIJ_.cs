@@ -3,8 +3,75 @@ namespace ValdaVio
     using System;
     using System.Collections.Generic;
 
+    /// <summary>
+    /// The Bigo manager: Init starts Bigo's SDK; once it is ready the ready closure (UIkl5kQt) builds and loads the
+    /// Bigo units from SDKConfig and hands them to the waiting callback.
+    /// </summary>
     public partial class CUejAIJ_
     {
+        /// <summary>Set by the ready closure: the SDK is initialised.</summary>
+        private static bool Yh1qCdpW;
+
+        /// <summary>Waits for the built units (interstitials, rewarded, splash or null); run once, then cleared.</summary>
+        private static Action<List<badiMLDk>, List<aa>, IudkOK2z> qeL2iJad;
+
+        /// <summary>
+        /// Starts Bigo's SDK; when it is ready the units are built and loaded, then handed to
+        /// <paramref name="onUnits"/>. SDKConfig holds no Bigo app id, so none is given.
+        /// </summary>
+        public static void Init(Action<List<badiMLDk>, List<aa>, IudkOK2z> onUnits)
+        {
+            qeL2iJad = onUnits;
+            BigoAds.Scripts.Api.BigoAdSdk.Initialize(null, UIkl5kQt.xi.ViDHx3G6);
+        }
+
+        /// <summary>The gate the units' price getters check: the Bigo SDK is initialised.</summary>
+        public static bool xf()
+        {
+            return Yh1qCdpW;
+        }
+
+        /// <summary>Called by the units after a show is reported; src shows nothing more for it to do.</summary>
+        public static void R3OZe_2v()
+        {
+        }
+
+        /// <summary>Called after the units are handed over; src shows nothing of its job.</summary>
+        private static void wf()
+        {
+        }
+
+        /// <summary>Called after the units are handed over; src shows nothing of its job.</summary>
+        private static void wk()
+        {
+        }
+
+        /// <summary>A unit's ad info on close goes to the revenue sink, as the TopOn manager does.</summary>
+        private static void xg(ax adInfo)
+        {
+            ar.C33SCESB(adInfo);
+        }
+
+        private sealed class dsMTT3Kd
+        {
+            public lVFQW3G2 FobAVGb1;
+
+            internal void a855vRrJ()
+            {
+                xg(FobAVGb1.xiinF3j4());
+            }
+        }
+
+        private sealed class JFlbMos_
+        {
+            public ZPeOnX2X mo0FmyGS;
+
+            internal void LulG84do()
+            {
+                xg(mo0FmyGS.xiinF3j4());
+            }
+        }
+
         private sealed partial class UIkl5kQt
         {
             /// <summary>

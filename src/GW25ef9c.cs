@@ -1,7 +1,139 @@
+using System;
+using System.Collections.Generic;
+
 namespace ValdaVio {
+	/// <summary>
+	/// The Kwai manager: Init starts Kwai's SDK, whose init callback (t1AXcDyB.OnKwaiInit) builds the Kwai units from
+	/// SDKConfig and hands them to the waiting callback; then each unit starts its first load at its floor (the
+	/// config's multiplier times the format's base price).
+	/// </summary>
 	public partial class GW25ef9c {
+		/// <summary>Waits for the built units; run once, then cleared.</summary>
+		private static Action<List<badiMLDk>, List<aa>> o8hXTwFH;
+
+		/// <summary>Set by the init callback: the Kwai SDK is initialised.</summary>
+		private static bool RnS_UT0u;
+
+		/// <summary>Every Kwai unit built so far, by format.</summary>
+		private static readonly List<badiMLDk> zp0AA6XY = new List<badiMLDk>();
+		private static readonly List<aa> ehZia71C = new List<aa>();
+
+		// The pending re-requests the retry closures clear; nothing in src makes one.
+		private static KwaiShowRequest reZXNLxA;
+		private static ApplovinShowRequest mDg3nCCn;
+
+		/// <summary>The base prices the units' floors are built from (floor = config multiplier × base price).</summary>
+		private static double interBasePrice;
+		private static double videoBasePrice;
+
+		/// <summary>
+		/// Starts Kwai's SDK; on success the units are built and handed to <paramref name="onUnits"/>, then each
+		/// starts its first load at its floor.
+		/// </summary>
+		public static void Init(Action<List<badiMLDk>, List<aa>> onUnits)
+		{
+			o8hXTwFH = onUnits;
+			t1AXcDyB init = new t1AXcDyB();
+			KwaiAdSdk.Initialize((success, code, message) =>
+			{
+				init.OnKwaiInit(success, code, message);
+				p5VKaH_4(Y3dBokX0.ElC9BU87.sq.ToString(), interBasePrice);
+				p5VKaH_4(Y3dBokX0.ElC9BU87.sp.ToString(), videoBasePrice);
+			});
+		}
+
+		/// <summary>The gate the units' price getters check: the Kwai SDK is initialised.</summary>
+		public static bool YuTYqJqT()
+		{
+			return RnS_UT0u;
+		}
+
+		/// <summary>Called by the units after a show is reported; src shows nothing more for it to do.</summary>
+		public static void ZwD_eCUq()
+		{
+		}
+
+		/// <summary>The interstitials' base price; a closed one loads again only while it is positive.</summary>
+		public static double F0f4J9qP()
+		{
+			return interBasePrice;
+		}
+
+		/// <summary>Holds the interstitials' reload after close; nothing in src holds it.</summary>
+		public static bool buXwkcyL()
+		{
+			return false;
+		}
+
+		/// <summary>The rewarded units' base price; a closed one loads again only while it is positive.</summary>
+		public static double Xe2Z5qDo()
+		{
+			return videoBasePrice;
+		}
+
+		/// <summary>Holds the rewarded units' reload after close; nothing in src holds it.</summary>
+		public static bool YuAHOGjE()
+		{
+			return false;
+		}
+
+		/// <summary>A unit's ad info on close goes to the revenue sink, as the TopOn manager does.</summary>
+		private static void r5oebHQK(ax adInfo)
+		{
+			ar.C33SCESB(adInfo);
+		}
+
+		/// <summary>
+		/// Kwai re-request: the base price of the format <paramref name="adName"/> (the units' ad format name,
+		/// xiinF3j4().aAlfDNmm) becomes <paramref name="value"/>, and once the SDK is initialised each unit of that
+		/// format that isn't ready loads at its floor from it.
+		/// </summary>
+		public static void p5VKaH_4(string adName, double value)
+		{
+			if (adName == Y3dBokX0.ElC9BU87.sq.ToString())
+			{
+				interBasePrice = value;
+				if (!RnS_UT0u) return;
+				foreach (UdigzHcK unit in zp0AA6XY)
+				{
+					if (unit.Nkuyc3Y8()) continue;
+					unit.asj(value);
+					unit.AJWUg9Yr();
+				}
+			}
+			else if (adName == Y3dBokX0.ElC9BU87.sp.ToString())
+			{
+				videoBasePrice = value;
+				if (!RnS_UT0u) return;
+				foreach (__zf6g5r unit in ehZia71C)
+				{
+					if (unit.Nkuyc3Y8()) continue;
+					unit.ZfHCn8gu(value);
+					unit.ni6Spb0Q();
+				}
+			}
+		}
+
+		/// <summary>The AppLovin re-request the retry closure repeats; src shows no AppLovin unit it could reach.</summary>
+		private static void D05PsXDx(string adName, double value)
+		{
+		}
+
+		/// <summary>The first interstitial's price event; src shows nothing for it to do.</summary>
+		private static void bEcHIMcz(string unitId, double price)
+		{
+		}
+
+		/// <summary>The first rewarded unit's price event; src shows nothing for it to do.</summary>
+		private static void xW_H1A2v(string unitId, double price)
+		{
+		}
 
 		private sealed partial class t1AXcDyB {
+			/// <summary>The units this init builds.</summary>
+			internal readonly List<badiMLDk> OhdfX37_ = new List<badiMLDk>();
+			internal readonly List<aa> QSfyI0E5 = new List<aa>();
+
 			/// 快手SDK初始化回调
 			internal void OnKwaiInit(bool success, int code, string message)
 			{

@@ -1969,6 +1969,7 @@ public class IudkOK2z : z, x
             // The price is refreshed first so that listeners and the analytics event below see the
             // price of this load, not the previous one.
             UpdatePriceFromBid();
+            adInfo.LK2pcXxy = adInfo.WFvU_0IJ;
             EWLPbTLi?.Invoke();
             // Resetting the counter after a success makes the next failure start again at the
             // shortest delay.

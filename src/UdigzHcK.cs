@@ -1908,6 +1908,7 @@ namespace ValdaVio
                 // The SDK price is divided by 1000 before it is stored and reported. For example,
                 // "2500" becomes 2.5.
                 adInfo.WFvU_0IJ = price_d / 1000;
+                adInfo.LK2pcXxy = adInfo.WFvU_0IJ;
                 // Listeners of the price event receive basePrice, the value last passed to a
                 // bid-floor setter, not the parsed SDK price.
                 EnqueueOnMainThread(NotifyPrice);

@@ -199,6 +199,7 @@ namespace ValdaVio
         private void OnAdLoaded()
         {
             UpdatePrice();
+            adInfo.LK2pcXxy = adInfo.WFvU_0IJ;
             PlbAVyNj?.Invoke();
             retryAttempt = 0;
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.ReYnJxGB(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, adInfo.WFvU_0IJ));

@@ -92,6 +92,7 @@ namespace ValdaVio
 			if (double.TryParse(price, NumberStyles.Float, CultureInfo.InvariantCulture, out parsedPrice))
 			{
 				adInfo.WFvU_0IJ = parsedPrice / 1000.0;
+				adInfo.LK2pcXxy = adInfo.WFvU_0IJ;
 				// The price event fires only when parsing succeeded, so listeners never receive a
 				// stale or default price for this load.
 				EnqueueOnMainThread(RaisePriceLoaded);
@@ -160,7 +161,7 @@ namespace ValdaVio
 
 		/// <summary>
 		/// The result callback is stored before the readiness check because the show path reports
-		/// its result later, from the reward or show-failure handler.
+		/// its result later, from the reward, show-failure or close handler.
 		/// </summary>
 		public void aLF1BnHQ(Action<bool> callback)
 		{
@@ -980,6 +981,8 @@ namespace ValdaVio
 				closeCallback();
 			}
 			closeCallback = null;
+			showCallback?.Invoke(false);
+			showCallback = null;
 			// The floor is updated before the load is started, because the load reads the floor
 			// when it is called.
 			double num = GW25ef9c.Xe2Z5qDo();

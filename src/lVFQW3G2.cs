@@ -584,6 +584,7 @@ namespace ValdaVio
             // The price is updated before listeners are invoked and before analytics, so both see
             // this load's price, not the previous one.
             UpdatePrice();
+            adInfo.LK2pcXxy = adInfo.WFvU_0IJ;
             YwLZEta0?.Invoke();
             // A successful load ends the failure streak, so the next failure starts its backoff at
             // 2 seconds again.

@@ -7,10 +7,25 @@
 // Show of a ready ad calls OnShow, then (video) OnReward, then OnClosed, and the ad is no longer ready; show of an ad
 // that isn't ready calls OnShowFailed. Clicks never happen here. Shows, wins and losses are recorded with
 // AdService.Notice("Kwai", ...). Listener calls come on the main thread through the engine loop (a frame later).
+// KwaiAdSdk.Initialize is this stand-in's own minimal init: the code that starts Kwai is missing from src except its
+// callback's shape (success, code, message), so the rest is not taken from a caller. Loads do not wait for it.
 using System;
 using System.Globalization;
 using StandIns;
 using UnityEngine;
+
+/// <summary>The stand-in's own init: answers a frame later on the main thread, always with success.</summary>
+public static class KwaiAdSdk
+{
+    public static void Initialize(Action<bool, int, string> onInitialized)
+    {
+        Engine.Post(() =>
+        {
+            AdService.Notice("Kwai", "initialized");
+            onInitialized?.Invoke(true, 0, "ok");
+        });
+    }
+}
 
 /// <summary>The callbacks a Kwai ad calls on its listener.</summary>
 public interface IKwaiAdListener

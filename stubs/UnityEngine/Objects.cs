@@ -109,6 +109,38 @@ namespace UnityEngine
 
     public class RectTransform : Transform
     {
+        // No canvas or layout here: the rectangle is given in screen pixels from the bottom-left corner, as on a
+        // screen-space overlay canvas, and is the whole screen until a run sets it with SetScreenRect (stand-in only).
+        private float x, y, width = Screen.width, height = Screen.height;
+
+        public void SetScreenRect(float x, float y, float width, float height)
+        {
+            this.x = x;
+            this.y = y;
+            this.width = width;
+            this.height = height;
+        }
+
+        /// <summary>The four corners in world space (screen pixels here): bottom-left, top-left, top-right, bottom-right.</summary>
+        public void GetWorldCorners(Vector3[] fourCornersArray)
+        {
+            fourCornersArray[0] = new Vector3(x, y, 0f);
+            fourCornersArray[1] = new Vector3(x, y + height, 0f);
+            fourCornersArray[2] = new Vector3(x + width, y + height, 0f);
+            fourCornersArray[3] = new Vector3(x + width, y, 0f);
+        }
+    }
+
+    public struct Vector3
+    {
+        public float x, y, z;
+
+        public Vector3(float x, float y, float z)
+        {
+            this.x = x;
+            this.y = y;
+            this.z = z;
+        }
     }
 
     public class Behaviour : Component
