@@ -182,11 +182,10 @@ internal static class Program
             }
             case "level":
             {
-                uI5306uj.qy();
-                Engine.RunFrames(2);
+                InitSdk();
                 int before = AppsFlyerSDK.AppsFlyer.SentEvents.Count;
-                z91NuBBX.dqx?.Invoke(int.Parse(args[1]));
-                z91NuBBX.dqx?.Invoke(int.Parse(args[1]));
+                ValdaVio_Client.Instance.TrackLevelUp(int.Parse(args[1]));
+                ValdaVio_Client.Instance.TrackLevelUp(int.Parse(args[1]));
                 Console.WriteLine("level events sent for two reports of " + args[1] + ": " + (AppsFlyerSDK.AppsFlyer.SentEvents.Count - before));
                 break;
             }
@@ -197,11 +196,170 @@ internal static class Program
                 Console.WriteLine("uninstall token handed to AppsFlyer: " + AppsFlyerSDK.AppsFlyer.UninstallToken);
                 break;
             }
+            case "init":
+            {
+                var client = ValdaVio_Client.Instance;
+                client.Init(ok => Console.WriteLine("initResult: " + ok), "game_config",
+                    (ok, value) => Console.WriteLine("game config: " + ok + " " + value));
+                client.Init(ok => Console.WriteLine("second Init answered (it should not)"));
+                Engine.Run(3f);
+                break;
+            }
+            case "country":
+                InitSdk();
+                Console.WriteLine("country: " + ValdaVio_Client.Instance.GetCountryCode());
+                break;
+            case "media":
+                ValdaVio_Client.Instance.RegistMediaEvent(source => Console.WriteLine("media source: " + source));
+                InitSdk();
+                break;
+            case "track":
+            {
+                InitSdk();
+                var values = new Dictionary<string, string>();
+                foreach (string pair in args[2..])
+                {
+                    string[] kv = pair.Split('=', 2);
+                    values[kv[0]] = kv[1];
+                }
+                ValdaVio_Client.Instance.Track(args[1], values);
+                Engine.Run(1f);
+                break;
+            }
+            case "ios-param":
+                ValdaVio_Client.Instance.RegistIosParam(value => Console.WriteLine("param from the backend: " + value));
+                InitSdk();
+                break;
+            case "withdraw-configs":
+            {
+                InitSdk();
+                bool answered = false;
+                ValdaVio_Client.Instance.GetWithDrawConfigs((ok, json) => { Console.WriteLine("configs: " + ok + " " + json); answered = true; });
+                Engine.RunUntil(() => answered, 10f);
+                break;
+            }
+            case "withdraw-order":
+            {
+                InitSdk();
+                bool answered = false;
+                ValdaVio_Client.Instance.CreateWithDrawOrder(args[1], Enum.Parse<PaymentTypeCode>(args[2]), args[3], args[4], args[5], args[6],
+                    ok => { Console.WriteLine("order created: " + ok); answered = true; });
+                Engine.RunUntil(() => answered, 10f);
+                break;
+            }
+            case "withdraw-orders":
+            {
+                InitSdk();
+                bool answered = false;
+                ValdaVio_Client.Instance.GetWithDrawOrders((ok, json) => { Console.WriteLine("orders: " + ok + " " + json); answered = true; });
+                Engine.RunUntil(() => answered, 10f);
+                break;
+            }
+            case "video":
+            {
+                InitSdk();
+                var client = ValdaVio_Client.Instance;
+                Console.WriteLine("IsVideoReady: " + client.IsVideoReady());
+                bool closed = false;
+                client.ShowRewardVideo("example_video", reward => Console.WriteLine("reward: " + reward), () => closed = true);
+                Engine.RunUntil(() => closed, 5f);
+                Console.WriteLine("closed: " + closed);
+                break;
+            }
+            case "inter":
+            {
+                InitSdk();
+                Console.WriteLine("IsInterReady: " + ValdaVio_Client.Instance.IsInterReady());
+                bool hidden = false;
+                ValdaVio_Client.Instance.ShowInter("example_inter", () => hidden = true);
+                Engine.RunUntil(() => hidden, 5f);
+                Console.WriteLine("hidden: " + hidden);
+                break;
+            }
+            case "splash":
+            {
+                InitSdk();
+                Console.WriteLine("IsSplashReady: " + ValdaVio_Client.Instance.IsSplashReady());
+                bool hidden = false;
+                ValdaVio_Client.Instance.ShowSplash(() => hidden = true);
+                Engine.RunUntil(() => hidden, 5f);
+                Console.WriteLine("hidden: " + hidden);
+                break;
+            }
+            case "admob-inter":
+            {
+                InitSdk();
+                bool hidden = false;
+                ValdaVio_Client.Instance.ShowAdmobInter("example_admob", () => hidden = true);
+                Engine.RunUntil(() => hidden, 5f);
+                Console.WriteLine("hidden: " + hidden);
+                break;
+            }
+            case "h5":
+            {
+                InitSdk();
+                var h5 = ValdaVio_Client.Instance.H5;
+                var rect = new GameObject("h5-area").AddComponent<RectTransform>();
+                rect.SetScreenRect(0, 200, 1080, 1500);
+                h5.LoadAndShowUrl(rect, args[1]);
+                Console.WriteLine("IsShowH5 after LoadAndShowUrl: " + h5.IsShowH5());
+                Engine.RunFrames(3);
+                h5.HideUrl(args[1]);
+                Console.WriteLine("IsShowH5 after HideUrl: " + h5.IsShowH5());
+                h5.ShowH5(() => Console.WriteLine("ShowH5 onHide"), () => Console.WriteLine("ShowH5 onFailed"));
+                h5.ShowWebView(() => Console.WriteLine("ShowWebView onHide"));
+                h5.CloseWebView();
+                break;
+            }
+            case "activity":
+            {
+                UnityEngine.Random.InitState(7);
+                ActivityAdManager.FetchAdConfig();
+                Engine.RunUntil(() => WebViewObject.Shown.Exists(s => s.Contains("loaded ") || s.Contains("failed ")), 10f);
+                var counts = new Dictionary<string, int>();
+                for (int i = 0; i < 1000; i++)
+                {
+                    string url = ActivityAdManager.PickAdItem().url;
+                    counts[url] = counts.TryGetValue(url, out int n) ? n + 1 : 1;
+                }
+                foreach (var kv in counts) Console.WriteLine("picked " + kv.Value + " of 1000: " + kv.Key);
+                Console.WriteLine("GetAdUrl: " + ActivityAdManager.GetAdUrl(new Dictionary<string, string> { { "{uid}", "u42" }, { "{lang}", "en" } }));
+                WebViewTool.dra.gYvgzjHO();
+                int before = WebViewObject.Shown.Count;
+                ActivityAdManager.LoadAdItems("[]");
+                Engine.RunFrames(3);
+                Console.WriteLine("an empty list opened " + (WebViewObject.Shown.Count - before) + " pages");
+                break;
+            }
+            case "video-page":
+            {
+                var page = new f7Ku3Yn2(() => Console.WriteLine("page set up"), message => Console.WriteLine("page message: " + message));
+                page.bna = () => Console.WriteLine("callback bna");
+                page.EHPNrFsV = value => Console.WriteLine("callback EHPNrFsV " + value);
+                page.rRHRliBv = () => Console.WriteLine("callback rRHRliBv (page closed)");
+                page.s7caDZ_L(args[1], "video/mp4", () => Console.WriteLine("video page loaded"));
+                Engine.RunFrames(3);
+                WebViewObject.PostMessage(b.a.MTxS6YXD());
+                WebViewObject.PostMessage(b.a.OW1iYYXh() + "@42");
+                WebViewObject.PostMessage(b.a.czs());
+                Engine.RunFrames(3);
+                break;
+            }
+            case "version":
+                Console.WriteLine("SdkVersion: " + ValdaVio_Client.SdkVersion);
+                break;
             default:
                 Console.WriteLine("unknown job: " + job);
                 return 2;
         }
         Engine.Quit();
         return 0;
+    }
+
+    /// <summary>The game's Init, then frames until the networks have loaded their first ads.</summary>
+    private static void InitSdk()
+    {
+        ValdaVio_Client.Instance.Init(ok => Console.WriteLine("initResult: " + ok));
+        Engine.Run(3f);
     }
 }

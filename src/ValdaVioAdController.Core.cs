@@ -16,12 +16,14 @@ namespace ValdaVio
         private static readonly List<aa> jH2163e0 = new List<aa>();
 
         /// <summary>
-        /// The server's config reaches the networks' remote settings, and its policy decides whether the networks
-        /// start (gCYbG1xw.WfU9PyMH calls mCXc7Cst).
+        /// AdMob's splash unit starts at once; the server's config reaches the networks' remote settings, and its
+        /// policy decides whether the networks start (gCYbG1xw.WfU9PyMH calls mCXc7Cst).
         /// </summary>
         public static void Init()
         {
+            AdmobManager.InitWithSplashAd(gCYbG1xw.wc_NcqC8.PhcJzbvd);
             FXteKTzN.w_atGcaX += xnjVoocm.LdRIiUfW;
+            FXteKTzN.w_atGcaX += AdmobManager.ApplyConfig;
             FXteKTzN.BfJXFxQI += gCYbG1xw.wc_NcqC8.WfU9PyMH;
         }
 
@@ -29,6 +31,16 @@ namespace ValdaVio
         private static void mCXc7Cst()
         {
             xnjVoocm.bys(gCYbG1xw.wc_NcqC8.PXbI7MFB);
+            AdmobManager.InitAdmob(gCYbG1xw.wc_NcqC8.YyFqCZGd);
+            CUejAIJ_.Init((inters, videos, splash) =>
+            {
+                gCYbG1xw.wc_NcqC8.vhaySaU9(inters, videos);
+                if (splash != null)
+                {
+                    aj6G78wa.Add(splash);
+                }
+            });
+            GW25ef9c.Init(gCYbG1xw.wc_NcqC8.vhaySaU9);
         }
 
         public static bool IsSplashReady() => Ready(aj6G78wa).Any();
@@ -62,6 +74,12 @@ namespace ValdaVio
         public static void ShowInter(string adId, Action hide)
         {
             ShowInter(Iv43Tt41, adId, hide);
+        }
+
+        /// <summary>Shows a ready AdMob interstitial only.</summary>
+        public static void ShowAdmobInter(string adId, Action hide)
+        {
+            ShowInter(Iv43Tt41.OfType<qHiO_0Gh>(), adId, hide);
         }
 
         private static void ShowInter(IEnumerable<badiMLDk> units, string adId, Action hide)
