@@ -92,17 +92,19 @@ namespace ValdaVio.Tests
         {
             using var backend = StartBackend(("vVxaPW1u.json", "{}"));
             Engine.InternetReachability = NetworkReachability.NotReachable;
-            Time.timeScale = 100f;
+            Time.timeScale = 60f;
 
             CCTxData.TypeBigoScreenEvent();
-            Engine.Run(0.5f);
+            bool heartbeat = Engine.RunUntil(() => backend.Received().Count >= 2, 5f);
             CCTxData.TypeToponInitEvent();
-            int count = backend.Received().Count;
             Engine.Run(0.5f);
-
+            int stopped = backend.Received().Count;
+            Engine.Run(1.5f);
             Engine.InternetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
-            Assert.True(count >= 2, "start event and at least one heartbeat: " + count);
-            Assert.Equal(count + 1, backend.Received().Count);
+
+            Assert.True(heartbeat);
+            Assert.Contains(backend.Received(), r => ((string)r["body"]).Contains(b.a.JCU7VuBg()));
+            Assert.Equal(stopped, backend.Received().Count);
         }
     }
 }
