@@ -58,7 +58,9 @@ internal static class Program
                 {
                     Engine.RunFrames(1);
                     HttpRequestTool.Instance.CancelRequestByID(id);
-                    Console.WriteLine("cancelled");
+                    Engine.Run(2f);
+                    Console.WriteLine("cancelled; answered after the cancel: " + done);
+                    break;
                 }
                 Engine.RunUntil(() => done, 15f);
                 break;
