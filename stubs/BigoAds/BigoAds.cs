@@ -83,97 +83,33 @@ namespace BigoAds.Scripts.Api
         }
     }
 
-    public class BigoSplashAd
+    public class BigoSplashAd : BigoAd<BigoSplashRequest>
     {
-        private readonly BigoAdUnit unit;
-
-        public event Action OnLoad;
-        public event Action<int, string> OnLoadFailed;
-        public event Action OnAdShowed;
-        public event Action OnAdClicked;
-        public event Action OnAdDismissed;
-        public event Action<int, string> OnAdError;
-
-        public BigoSplashAd(string unitId)
+        public BigoSplashAd(string unitId) : base(unitId, "splash")
         {
-            unit = new BigoAdUnit(unitId, "splash");
         }
-
-        public void Load(BigoSplashRequest request) =>
-            unit.Load(() => OnLoad?.Invoke(), (code, message) => OnLoadFailed?.Invoke(code, message));
-
-        public bool IsLoaded() => unit.IsLoaded;
-
-        public void Show() =>
-            unit.Show(() => OnAdShowed?.Invoke(), null, () => OnAdDismissed?.Invoke(), (code, message) => OnAdError?.Invoke(code, message));
-
-        public void DestroyAd() => unit.Destroy();
-
-        public BigoAdBid GetBid() => unit.Bid;
     }
 
-    public class BigoInterstitialAd
+    public class BigoInterstitialAd : BigoAd<BigoInterstitialRequest>
     {
-        private readonly BigoAdUnit unit;
-
-        public event Action OnLoad;
-        public event Action<int, string> OnLoadFailed;
-        public event Action OnAdShowed;
-        public event Action OnAdClicked;
-        public event Action OnAdDismissed;
-        public event Action<int, string> OnAdError;
-
-        public BigoInterstitialAd(string unitId)
+        public BigoInterstitialAd(string unitId) : base(unitId, "interstitial")
         {
-            unit = new BigoAdUnit(unitId, "interstitial");
         }
-
-        public void Load(BigoInterstitialRequest request) =>
-            unit.Load(() => OnLoad?.Invoke(), (code, message) => OnLoadFailed?.Invoke(code, message));
-
-        public bool IsLoaded() => unit.IsLoaded;
-
-        public void Show() =>
-            unit.Show(() => OnAdShowed?.Invoke(), null, () => OnAdDismissed?.Invoke(), (code, message) => OnAdError?.Invoke(code, message));
-
-        public void DestroyAd() => unit.Destroy();
-
-        public BigoAdBid GetBid() => unit.Bid;
     }
 
-    public class BigoRewardedAd
+    public class BigoRewardedAd : BigoAd<BigoRewardedRequest>
     {
-        private readonly BigoAdUnit unit;
-
-        public event Action OnLoad;
-        public event Action<int, string> OnLoadFailed;
-        public event Action OnAdShowed;
-        public event Action OnAdClicked;
-        public event Action OnAdDismissed;
-        public event Action<int, string> OnAdError;
         public event Action OnUserEarnedReward;
 
-        public BigoRewardedAd(string unitId)
+        public BigoRewardedAd(string unitId) : base(unitId, "rewarded")
         {
-            unit = new BigoAdUnit(unitId, "rewarded");
         }
 
-        public void Load(BigoRewardedRequest request) =>
-            unit.Load(() => OnLoad?.Invoke(), (code, message) => OnLoadFailed?.Invoke(code, message));
-
-        public bool IsLoaded() => unit.IsLoaded;
-
-        public void Show() =>
-            unit.Show(() => OnAdShowed?.Invoke(), () => OnUserEarnedReward?.Invoke(), () => OnAdDismissed?.Invoke(),
-                (code, message) => OnAdError?.Invoke(code, message));
-
-        public void DestroyAd() => unit.Destroy();
-
-        public BigoAdBid GetBid() => unit.Bid;
+        private protected override Action Reward => () => OnUserEarnedReward?.Invoke();
     }
 
-    /// <summary>What the three ad kinds share: one unit's load state and bid.</summary>
-    internal sealed class BigoAdUnit
+    /// <summary>What the three ad kinds share: one unit's events, load state and bid.</summary>
+    public abstract class BigoAd<TRequest>
     {
         private const int NotLoadedCode = 4;
 
@@ -181,55 +117,68 @@ namespace BigoAds.Scripts.Api
         private readonly string kind;
         // Each load or destroy starts a new request; an answer to an older one is dropped.
         private int request;
+        private bool loaded;
+        private BigoAdBid bid;
 
-        public BigoAdUnit(string unitId, string kind)
+        public event Action OnLoad;
+        public event Action<int, string> OnLoadFailed;
+        public event Action OnAdShowed;
+        public event Action OnAdClicked;
+        public event Action OnAdDismissed;
+        public event Action<int, string> OnAdError;
+
+        private protected BigoAd(string unitId, string kind)
         {
             this.unitId = unitId;
             this.kind = kind;
         }
 
-        public bool IsLoaded { get; private set; }
-        public BigoAdBid Bid { get; private set; }
+        /// <summary>Raised between shown and dismissed; only the rewarded ad has one.</summary>
+        private protected virtual Action Reward => null;
 
-        public void Load(Action onLoad, Action<int, string> onLoadFailed)
+        public void Load(TRequest request)
         {
-            int current = ++request;
-            IsLoaded = false;
-            Bid = null;
+            int current = ++this.request;
+            loaded = false;
+            bid = null;
             AdService.Load(unitId,
                 price =>
                 {
-                    if (current != request) return;
-                    Bid = new BigoAdBid(unitId, Math.Round(price * 1000.0, 6));
-                    IsLoaded = true;
-                    onLoad();
+                    if (current != this.request) return;
+                    bid = new BigoAdBid(unitId, Math.Round(price * 1000.0, 6));
+                    loaded = true;
+                    OnLoad?.Invoke();
                 },
                 (code, message) =>
                 {
-                    if (current != request) return;
-                    onLoadFailed(code, message);
+                    if (current != this.request) return;
+                    OnLoadFailed?.Invoke(code, message);
                 });
         }
 
-        public void Show(Action onShowed, Action onReward, Action onDismissed, Action<int, string> onError)
+        public bool IsLoaded() => loaded;
+
+        public void Show()
         {
-            if (!IsLoaded)
+            if (!loaded)
             {
-                Engine.Post(() => onError(NotLoadedCode, kind + " ad " + unitId + " is not loaded"));
+                Engine.Post(() => OnAdError?.Invoke(NotLoadedCode, kind + " ad " + unitId + " is not loaded"));
                 return;
             }
-            IsLoaded = false;
+            loaded = false;
             AdService.Notice("Bigo", "show " + kind + " " + unitId);
-            Engine.Post(onShowed);
-            if (onReward != null) Engine.Post(onReward);
-            Engine.Post(onDismissed);
+            Engine.Post(() => OnAdShowed?.Invoke());
+            if (Reward != null) Engine.Post(Reward);
+            Engine.Post(() => OnAdDismissed?.Invoke());
         }
 
-        public void Destroy()
+        public void DestroyAd()
         {
             request++;
-            IsLoaded = false;
-            Bid = null;
+            loaded = false;
+            bid = null;
         }
+
+        public BigoAdBid GetBid() => bid;
     }
 }
