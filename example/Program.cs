@@ -120,7 +120,7 @@ internal static class Program
                     if (downloader.DIRB0oMD != last) Console.WriteLine("progress: " + (last = downloader.DIRB0oMD).ToString("0.00"));
                     return finished;
                 }, 30f);
-                Console.WriteLine("file: " + new FileInfo(args[2]).Length + " bytes");
+                if (File.Exists(args[2])) Console.WriteLine("file: " + new FileInfo(args[2]).Length + " bytes");
                 break;
             }
             case "arpu":
@@ -145,7 +145,8 @@ internal static class Program
             }
             case "qbq":
             {
-                // Nothing in the SDK calls QbQJq06n yet: the calls its core would make.
+                // The SDK's events reach bHmTvNZV through Common.EevntEvent; nothing in it makes the config request
+                // or the report yet: the calls its core would make, then an event as EevntEvent sends it.
                 QbQJq06n.r6ClXMm7();
                 QbQJq06n.bHmTvNZV(args.Length > 1 ? args[1] : "level_up", new Dictionary<string, string> { { "level", "3" } });
                 QbQJq06n.FtYWqPMX("a", "b", "c", "d");
@@ -306,11 +307,16 @@ internal static class Program
                 h5.LoadAndShowUrl(rect, args[1]);
                 Console.WriteLine("IsShowH5 after LoadAndShowUrl: " + h5.IsShowH5());
                 Engine.RunFrames(3);
+                h5.HideH5();
+                Console.WriteLine("IsShowH5 after HideH5: " + h5.IsShowH5());
+                h5.ShowH5(() => Console.WriteLine("ShowH5 onHide"), () => Console.WriteLine("ShowH5 onFailed"));
+                Console.WriteLine("IsShowH5 after ShowH5: " + h5.IsShowH5());
+                h5.CloseWebView();
+                h5.ShowWebView(() => Console.WriteLine("ShowWebView onHide"));
+                h5.CloseWebView();
                 h5.HideUrl(args[1]);
                 Console.WriteLine("IsShowH5 after HideUrl: " + h5.IsShowH5());
                 h5.ShowH5(() => Console.WriteLine("ShowH5 onHide"), () => Console.WriteLine("ShowH5 onFailed"));
-                h5.ShowWebView(() => Console.WriteLine("ShowWebView onHide"));
-                h5.CloseWebView();
                 break;
             }
             case "activity":

@@ -10,7 +10,7 @@ namespace ValdaVio.Tests
         public WebViewTests() => WebViewObject.Shown.Clear();
 
         [Fact]
-        public void H5PageShowsAndHidesAndShowH5WithoutAPageFails()
+        public void H5PageShowsHidesAndShowsAgainAndShowH5WithoutAPageFails()
         {
             H5Controller.Instance.Init();
             var rect = new GameObject("h5").AddComponent<RectTransform>();
@@ -18,6 +18,13 @@ namespace ValdaVio.Tests
 
             H5Controller.Instance.LoadAndShowUrl(rect, "https://games.example/h5");
             Assert.True(H5Controller.Instance.IsShowH5());
+            H5Controller.Instance.HideH5();
+            Assert.False(H5Controller.Instance.IsShowH5());
+            bool keptHidden = false;
+            H5Controller.Instance.ShowH5(() => keptHidden = true, () => failed = true);
+            Assert.True(H5Controller.Instance.IsShowH5());
+            H5Controller.Instance.CloseWebView();
+            Assert.True(keptHidden && !failed);
             H5Controller.Instance.HideUrl("https://games.example/h5");
             Assert.False(H5Controller.Instance.IsShowH5());
 

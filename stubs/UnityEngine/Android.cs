@@ -2,6 +2,7 @@
 // own: a class exists only where the run describes what the device answers, in Engine.JavaAnswers (from the
 // environment variable UNITY_JAVA, a JSON object such as {"Class.staticMethod.getter": "value"}). Every other
 // lookup throws AndroidJavaException, as a player without the class does, and the game's own fallbacks take over.
+// A void call on a described class or object has nothing to answer, and returns.
 using System;
 using System.Linq;
 
@@ -38,9 +39,9 @@ namespace UnityEngine
         }
 
         public T Call<T>(string methodName, params object[] args) => Answer<T>(methodName);
-        public void Call(string methodName, params object[] args) => Answer<string>(methodName);
+        public void Call(string methodName, params object[] args) { }
         public T CallStatic<T>(string methodName, params object[] args) => Answer<T>(methodName);
-        public void CallStatic(string methodName, params object[] args) => Answer<string>(methodName);
+        public void CallStatic(string methodName, params object[] args) { }
         public T Get<T>(string fieldName) => Answer<T>(fieldName);
         public T GetStatic<T>(string fieldName) => Answer<T>(fieldName);
         public void Dispose() { }
