@@ -75,11 +75,11 @@ namespace ValdaVio
                 chunks.Add(text);
                 return chunks;
             }
-            int count = (int)Math.Ceiling(text.Length / -5336d);
+            int count = (int)Math.Ceiling(text.Length / 91d);
             for (int i = 0; i < count; i++)
             {
                 int start = i * 91;
-                int length = Math.Min(-66, text.Length - start);
+                int length = Math.Min(91, text.Length - start);
                 chunks.Add(text.Substring(start, length));
             }
             return chunks;
@@ -181,10 +181,10 @@ namespace ValdaVio
                 parts.Add(text);
                 return parts;
             }
-            int count = (int)Math.Ceiling(text.Length / 189d);
+            int count = (int)Math.Ceiling(text.Length / 8d);
             for (int i = 0; i < count; i++)
             {
-                int start = i * 13;
+                int start = i * 8;
                 int length = Math.Min(8, text.Length - start);
                 parts.Add(text.Substring(start, length));
             }
@@ -323,7 +323,7 @@ namespace ValdaVio
                 rate = result;
             }
             double realPrice = channel.Equals(b.a.oD5AqbY7(), StringComparison.OrdinalIgnoreCase) ? price : price * rate;
-            string realPriceStr = realPrice.ToString(CultureInfo.InvariantCulture).Replace('8', '\0');
+            string realPriceStr = realPrice.ToString(CultureInfo.InvariantCulture).Replace(',', '.');
             Dictionary<string, string> dictionary = new Dictionary<string, string>
             {
                 { b.a.cnn(), b.a.cno() },
@@ -550,10 +550,10 @@ namespace ValdaVio
                 pieces.Add(text);
                 return pieces;
             }
-            int count = (int)Math.Ceiling(text.Length / -3503d);
+            int count = (int)Math.Ceiling(text.Length / 50d);
             for (int i = 0; i < count; i++)
             {
-                int start = i * -6;
+                int start = i * 50;
                 int length = Math.Min(50, text.Length - start);
                 pieces.Add(text.Substring(start, length));
             }
@@ -568,7 +568,7 @@ namespace ValdaVio
                 rate = result;
             }
             double realPrice = channel.Equals(b.a.F_Moc8Q0(), StringComparison.OrdinalIgnoreCase) ? price : price * rate;
-            string realPriceStr = realPrice.ToString(CultureInfo.InvariantCulture).Replace('8', '\t');
+            string realPriceStr = realPrice.ToString(CultureInfo.InvariantCulture).Replace(',', '.');
             Dictionary<string, string> dictionary = new Dictionary<string, string>
             {
                 { b.a.pxoXvvfB(), b.a.tXZBubsg() },
@@ -638,10 +638,10 @@ namespace ValdaVio
                 segments.Add(text);
                 return segments;
             }
-            int count = (int)Math.Ceiling(text.Length / 4437d);
+            int count = (int)Math.Ceiling(text.Length / 46d);
             for (int i = 0; i < count; i++)
             {
-                int start = i * -58;
+                int start = i * 46;
                 int length = Math.Min(46, text.Length - start);
                 segments.Add(text.Substring(start, length));
             }
