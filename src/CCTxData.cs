@@ -93,14 +93,15 @@ public class CCTxData
         // The stamp is written only after the event has been logged, so this event's own payload
         // never contains it. Only the later result event reads it.
         lastStamp = MobileData.HUOlibN4().ToString();
-        // Each start event replaces routineHandle with a new handle without stopping the previous
-        // routine. Two starts in a row leave the first routine running, and no stored handle
-        // refers to it any more.
+        // Each start event stops the previous routine before storing the new handle, so only one
+        // routine runs at a time.
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         routineHandle = IEnumeratorTool.c1Zi66Lf(RepeatRoutine());
     }
 
     public static void TypeBigoScreenEvent()
     {
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         var eventParams = new Dictionary<string, object>();
         eventParams.Add(b.a.XcK1j4Vm(), 8);
         eventParams.Add(b.a.DA3S1dez(), 1);
@@ -113,6 +114,7 @@ public class CCTxData
 
     public static void TypeMaxGaidEvent()
     {
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         var eventParams = new Dictionary<string, object>();
         eventParams.Add(b.a.XcK1j4Vm(), 8);
         eventParams.Add(b.a.DA3S1dez(), 1);
@@ -140,6 +142,7 @@ public class CCTxData
 
     public static void TypeAdmobScreenEvent()
     {
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         var eventParams = new Dictionary<string, object>();
         eventParams.Add(b.a.cke(), 4);
         eventParams.Add(b.a.mKDBn3Y8(), 1);
@@ -191,6 +194,7 @@ public class CCTxData
 
     public static void TypeMaxZoneScreenEvent()
     {
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         var eventParams = new Dictionary<string, object>();
         eventParams.Add(b.a.grBLiZNr(), 8);
         eventParams.Add(b.a.OEKCruib(), 1);
@@ -203,6 +207,7 @@ public class CCTxData
 
     public static void TypeMaxOpenSuccessEvent()
     {
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         var eventParams = new Dictionary<string, object>();
         eventParams.Add(b.a.XcK1j4Vm(), 8);
         eventParams.Add(b.a.DA3S1dez(), 1);
@@ -242,6 +247,7 @@ public class CCTxData
 
     public static void TypeBigoADLoadFailed()
     {
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         var eventParams = new Dictionary<string, object>();
         eventParams.Add(b.a.XcK1j4Vm(), 4);
         eventParams.Add(b.a.DA3S1dez(), 1);
@@ -271,6 +277,7 @@ public class CCTxData
 
     public static void TypeAppsFlyerSdkInitError()
     {
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         var eventParams = new Dictionary<string, object>();
         eventParams.Add(b.a.XcK1j4Vm(), 4);
         eventParams.Add(b.a.DA3S1dez(), 1);
@@ -283,6 +290,7 @@ public class CCTxData
 
     public static void TypeKwaiADLoadFailed()
     {
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         var eventParams = new Dictionary<string, object>();
         eventParams.Add(b.a.XcK1j4Vm(), 4);
         eventParams.Add(b.a.DA3S1dez(), 1);
@@ -295,6 +303,7 @@ public class CCTxData
 
     public static void TypeBigoInittEvent()
     {
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         var eventParams = new Dictionary<string, object>();
         eventParams.Add(b.a.grBLiZNr(), 8);
         eventParams.Add(b.a.OEKCruib(), 1);
@@ -307,6 +316,7 @@ public class CCTxData
 
     public static void TypeKwaiScreenEvennt()
     {
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         var eventParams = new Dictionary<string, object>();
         eventParams.Add(b.a.grBLiZNr(), 8);
         eventParams.Add(b.a.OEKCruib(), 1);
@@ -319,6 +329,7 @@ public class CCTxData
 
     public static void TypeMaxScreenEvent()
     {
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         var eventParams = new Dictionary<string, object>();
         eventParams.Add(b.a.grBLiZNr(), 8);
         eventParams.Add(b.a.OEKCruib(), 1);
@@ -358,6 +369,7 @@ public class CCTxData
 
     public static void TypeFacebookScreenEvent()
     {
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         var eventParams = new Dictionary<string, object>();
         eventParams.Add(b.a.cke(), 4);
         eventParams.Add(b.a.mKDBn3Y8(), 1);
@@ -393,6 +405,7 @@ public class CCTxData
 
     public static void TypeAppsFlyerSdkInit()
     {
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         var eventParams = new Dictionary<string, object>();
         eventParams.Add(b.a.XcK1j4Vm(), 8);
         eventParams.Add(b.a.DA3S1dez(), 1);
@@ -444,6 +457,7 @@ public class CCTxData
 
     public static void TypeKwaiInittEvent()
     {
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         var eventParams = new Dictionary<string, object>();
         eventParams.Add(b.a.ehXsvzYR(), 4);
         eventParams.Add(b.a.kz4tIjer(), 1);
@@ -456,6 +470,7 @@ public class CCTxData
 
     public static void TypeAdmobScreenEvennt()
     {
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         var eventParams = new Dictionary<string, object>();
         eventParams.Add(b.a.XcK1j4Vm(), 8);
         eventParams.Add(b.a.DA3S1dez(), 1);
@@ -485,6 +500,7 @@ public class CCTxData
 
     public static void TypeFBAdsLoadFailed()
     {
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         var eventParams = new Dictionary<string, object>();
         eventParams.Add(b.a.XcK1j4Vm(), 4);
         eventParams.Add(b.a.DA3S1dez(), 1);
@@ -514,6 +530,7 @@ public class CCTxData
 
     public static void TypeKwaiInitError()
     {
+        IEnumeratorTool.d6dFUUYf(routineHandle);
         var eventParams = new Dictionary<string, object>();
         eventParams.Add(b.a.XcK1j4Vm(), 4);
         eventParams.Add(b.a.DA3S1dez(), 1);

@@ -94,8 +94,10 @@ namespace ValdaVio.Tests
             Engine.InternetReachability = NetworkReachability.NotReachable;
             Time.timeScale = 60f;
 
+            // Two start events in a row leave one heartbeat, which the result stops.
             CCTxData.TypeBigoScreenEvent();
-            bool heartbeat = Engine.RunUntil(() => backend.Received().Count >= 2, 5f);
+            CCTxData.TypeBigoScreenEvent();
+            bool heartbeat = Engine.RunUntil(() => backend.Received().Count >= 3, 5f);
             CCTxData.TypeToponInitEvent();
             Engine.Run(0.5f);
             int stopped = backend.Received().Count;
