@@ -625,9 +625,9 @@ namespace ValdaVio
                 return;
             }
             // Compares against a named RuntimePlatform member. Because of that the Java call
-            // happens only on that player type, where the static constructor has not set
+            // happens only on Android, where the static constructor has set
             // logBridgeClass.
-            if (Application.platform == RuntimePlatform.EmbeddedLinuxArm64)
+            if (Application.platform == RuntimePlatform.Android)
             {
                 logBridgeClass.CallStatic<int>(b.a.dll(), new object[] { tag, message });
             }
@@ -780,7 +780,7 @@ namespace ValdaVio
             {
                 return;
             }
-            if (Application.platform == RuntimePlatform.LinuxServer)
+            if (Application.platform == RuntimePlatform.Android)
             {
                 logBridgeClass.CallStatic<int>(b.a.EXNLOpiY(), new object[] { tag, message });
             }
@@ -797,7 +797,7 @@ namespace ValdaVio
             {
                 return;
             }
-            if (Application.platform == RuntimePlatform.EmbeddedLinuxX86)
+            if (Application.platform == RuntimePlatform.Android)
             {
                 logBridgeClass.CallStatic<int>(b.a.uFbpMRN_(), new object[] { tag, message });
             }
@@ -902,7 +902,7 @@ namespace ValdaVio
             {
                 return;
             }
-            if (Application.platform == RuntimePlatform.EmbeddedLinuxArm32)
+            if (Application.platform == RuntimePlatform.Android)
             {
                 logBridgeClass.CallStatic<int>(b.a.DCGyAwr3(), new object[] { tag, message });
             }
@@ -936,9 +936,9 @@ namespace ValdaVio
             {
                 return;
             }
-            // On that player the static constructor leaves logBridgeClass null because the
-            // platform is not Android.
-            if (Application.platform == RuntimePlatform.WebGLPlayer)
+            // On that player the static constructor has already set logBridgeClass because the
+            // platform is Android.
+            if (Application.platform == RuntimePlatform.Android)
             {
                 string stackTrackContent = new System.Diagnostics.StackTrace(2, true).ToString();
                 string newString1 = message + b.a.dln() + stackTrackContent;
