@@ -695,11 +695,11 @@ namespace ValdaVio
         }
 
         /// <summary>
-        /// Reports adInfo.W1ZSqFKp with basePrice.
+        /// Reports adInfo.W1ZSqFKp with the loaded price adInfo.WFvU_0IJ.
         /// </summary>
         private void NotifyPrice()
         {
-            NGY9lvLR?.Invoke(adInfo.W1ZSqFKp, basePrice);
+            NGY9lvLR?.Invoke(adInfo.W1ZSqFKp, adInfo.WFvU_0IJ);
         }
 
         /// <summary>
@@ -1909,8 +1909,7 @@ namespace ValdaVio
                 // "2500" becomes 2.5.
                 adInfo.WFvU_0IJ = price_d / 1000;
                 adInfo.LK2pcXxy = adInfo.WFvU_0IJ;
-                // Listeners of the price event receive basePrice, the value last passed to a
-                // bid-floor setter, not the parsed SDK price.
+                // Listeners of the price event receive the parsed SDK price stored just above.
                 EnqueueOnMainThread(NotifyPrice);
             }
             else
