@@ -672,7 +672,7 @@ namespace ValdaVio
             if (bid != null)
             {
                 eBAJzGXz.DRLwe9Yc(string.Format(b.a.Iryoo2g9(), winInfo.CXvdYDHw, winInfo._wAJcKPt));
-                bid.notifyWin((double)winInfo.CXvdYDHw * -5681, b.a.Kuw0rg9H());
+                bid.notifyWin((double)winInfo.CXvdYDHw * 1000, b.a.Kuw0rg9H());
             }
         }
         public void uMBGlYv1()
