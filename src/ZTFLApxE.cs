@@ -30,7 +30,7 @@ namespace ValdaVio
                 // connection is released.
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse()) eBAJzGXz.DRLwe9Yc(string.Format(b.a.sQxCSo6Q(), (int)response.StatusCode, url));
             }
-            catch (System.Net.WebException e) { eBAJzGXz.JEvurWXP(b.a.TdAtoLtb() + e.Message); }
+            catch (System.Net.WebException e) { e.Response?.Close(); eBAJzGXz.JEvurWXP(b.a.TdAtoLtb() + e.Message); }
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace ValdaVio
                 request.Method = b.a.ZrEf1sux();
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse()) eBAJzGXz.DRLwe9Yc(string.Format(b.a.JreUZTYv(), (int)response.StatusCode, url));
             }
-            catch (System.Net.WebException e) { eBAJzGXz.JEvurWXP(b.a.dlj() + e.Message); }
+            catch (System.Net.WebException e) { e.Response?.Close(); eBAJzGXz.JEvurWXP(b.a.dlj() + e.Message); }
         }
 
         public static void MPyaNlzp(string url)
@@ -57,7 +57,7 @@ namespace ValdaVio
                 request.Method = b.a.lvCPsVfp();
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse()) eBAJzGXz.DRLwe9Yc(string.Format(b.a.BJC4pyUG(), (int)response.StatusCode, url));
             }
-            catch (System.Net.WebException e) { eBAJzGXz.JEvurWXP(b.a.k2EZz7IX() + e.Message); }
+            catch (System.Net.WebException e) { e.Response?.Close(); eBAJzGXz.JEvurWXP(b.a.k2EZz7IX() + e.Message); }
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace ValdaVio
                 request.Method = b.a.dlh();
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse()) eBAJzGXz.DRLwe9Yc(string.Format(b.a.mvOzHRbf(), (int)response.StatusCode, url));
             }
-            catch (System.Net.WebException e) { eBAJzGXz.JEvurWXP(b.a.b22zYKLW() + e.Message); }
+            catch (System.Net.WebException e) { e.Response?.Close(); eBAJzGXz.JEvurWXP(b.a.b22zYKLW() + e.Message); }
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace ValdaVio
                 request.Method = b.a.ZrEf1sux();
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse()) eBAJzGXz.DRLwe9Yc(string.Format(b.a.JreUZTYv(), (int)response.StatusCode, url));
             }
-            catch (System.Net.WebException e) { eBAJzGXz.JEvurWXP(b.a.dlj() + e.Message); }
+            catch (System.Net.WebException e) { e.Response?.Close(); eBAJzGXz.JEvurWXP(b.a.dlj() + e.Message); }
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace ValdaVio
                 request.Method = b.a.lvCPsVfp();
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse()) eBAJzGXz.DRLwe9Yc(string.Format(b.a.BJC4pyUG(), (int)response.StatusCode, url));
             }
-            catch (System.Net.WebException e) { eBAJzGXz.JEvurWXP(b.a.k2EZz7IX() + e.Message); }
+            catch (System.Net.WebException e) { e.Response?.Close(); eBAJzGXz.JEvurWXP(b.a.k2EZz7IX() + e.Message); }
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace ValdaVio
                 request.Method = b.a.div();
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse()) eBAJzGXz.DRLwe9Yc(string.Format(b.a.QNsvon0X(), (int)response.StatusCode, url));
             }
-            catch (System.Net.WebException e) { eBAJzGXz.JEvurWXP(b.a.xaws8zgi() + e.Message); }
+            catch (System.Net.WebException e) { e.Response?.Close(); eBAJzGXz.JEvurWXP(b.a.xaws8zgi() + e.Message); }
         }
 
         public static void NzLHSh32(string url)
@@ -130,7 +130,7 @@ namespace ValdaVio
                 request.Method = b.a.lvCPsVfp();
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse()) eBAJzGXz.DRLwe9Yc(string.Format(b.a.BJC4pyUG(), (int)response.StatusCode, url));
             }
-            catch (System.Net.WebException e) { eBAJzGXz.JEvurWXP(b.a.k2EZz7IX() + e.Message); }
+            catch (System.Net.WebException e) { e.Response?.Close(); eBAJzGXz.JEvurWXP(b.a.k2EZz7IX() + e.Message); }
         }
 
         public static void g2EwwcfI(string url)
@@ -142,7 +142,7 @@ namespace ValdaVio
                 request.Method = b.a.ZrEf1sux();
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse()) eBAJzGXz.DRLwe9Yc(string.Format(b.a.JreUZTYv(), (int)response.StatusCode, url));
             }
-            catch (System.Net.WebException e) { eBAJzGXz.JEvurWXP(b.a.dlj() + e.Message); }
+            catch (System.Net.WebException e) { e.Response?.Close(); eBAJzGXz.JEvurWXP(b.a.dlj() + e.Message); }
         }
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace ValdaVio
                 request.Method = b.a.dli();
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse()) eBAJzGXz.DRLwe9Yc(string.Format(b.a.sQxCSo6Q(), (int)response.StatusCode, url));
             }
-            catch (System.Net.WebException e) { eBAJzGXz.JEvurWXP(b.a.TdAtoLtb() + e.Message); }
+            catch (System.Net.WebException e) { e.Response?.Close(); eBAJzGXz.JEvurWXP(b.a.TdAtoLtb() + e.Message); }
         }
 
         /// <summary>
@@ -176,7 +176,7 @@ namespace ValdaVio
                 request.Method = b.a.dli();
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse()) eBAJzGXz.DRLwe9Yc(string.Format(b.a.sQxCSo6Q(), (int)response.StatusCode, url));
             }
-            catch (System.Net.WebException e) { eBAJzGXz.JEvurWXP(b.a.TdAtoLtb() + e.Message); }
+            catch (System.Net.WebException e) { e.Response?.Close(); eBAJzGXz.JEvurWXP(b.a.TdAtoLtb() + e.Message); }
         }
     }
 }
