@@ -2053,14 +2053,13 @@ namespace ValdaVio
 		}
 
 		/// <summary>
-		/// The price event carries the unit id and the base price that the floor was computed from,
-		/// not the parsed price of the ad.
+		/// The price event carries the unit id and the parsed price of the ad.
 		/// </summary>
 		private void RaisePriceLoaded()
 		{
 			if (J8cwtR7_ != null)
 			{
-				J8cwtR7_(adInfo.W1ZSqFKp, basePrice);
+				J8cwtR7_(adInfo.W1ZSqFKp, adInfo.WFvU_0IJ);
 			}
 		}
 	}
