@@ -462,12 +462,15 @@ namespace ValdaVio
                 return;
             }
             eBAJzGXz.DRLwe9Yc(b.a.doj());
-            Osl5b8oR();
+            if (_adConfig != null)
+            {
+                Osl5b8oR();
+            }
             // The not-ready branch reports false synchronously, while the ready branch reports
             // later through the ad events.
             _onVideoClosed?.Invoke(false);
             _onVideoClosed = null;
-            Y3dBokX0.kOsVreRv(_adData.aAlfDNmm, _placeId, _lastAdData, b.a.dO71Ugc2());
+            Y3dBokX0.kOsVreRv(eDRUy_N0().aAlfDNmm, _placeId, _lastAdData, b.a.dO71Ugc2());
         }
 
         public ax K_KY5M1U()
