@@ -642,6 +642,7 @@ namespace ValdaVio
 			}
 			catch (Exception ex)
 			{
+				(ex as WebException)?.Response?.Close();
 				item2 = ex.Message;
 			}
 			bool flag = item2 != string.Empty;
@@ -684,6 +685,7 @@ namespace ValdaVio
 			}
 			catch (Exception ex)
 			{
+				(ex as WebException)?.Response?.Close();
 				item2 = ex.Message;
 			}
 			bool flag = item2 != string.Empty;
@@ -926,6 +928,7 @@ namespace ValdaVio
 			}
 			catch (Exception ex)
 			{
+				(ex as WebException)?.Response?.Close();
 				bool flag5 = this.hYyOJ5Gs != null;
 				if (flag5)
 				{
@@ -974,16 +977,25 @@ namespace ValdaVio
 						// The write position moves to the end of the existing bytes so the ranged
 						// body is appended rather than overwriting the start of the file.
 						this.fileStream.Seek(this.cIygWnuf, SeekOrigin.Begin);
+						this.response.Close();
 						this.request = (WebRequest.Create(this.E_MzpsEt) as HttpWebRequest);
 						this.request.Method = this.Ua8iCT0v;
 						this.request.Timeout = this.aiFqvkq4;
 						this.request.AddRange((int)this.cIygWnuf);
 						this.response = (this.request.GetResponse() as HttpWebResponse);
-						// Both 200 and 206 are accepted as a good reply to the ranged request. Any
-						// other status goes to the error callback with its description.
+						// Both 200 and 206 are accepted as a good reply to the ranged request. A 200
+						// carries the whole body, so the file is emptied and written from the start.
+						// Any other status goes to the error callback with its description.
 						bool flag4 = this.response.StatusCode == HttpStatusCode.OK || this.response.StatusCode == HttpStatusCode.PartialContent;
 						if (flag4)
 						{
+							bool fullBody = this.response.StatusCode == HttpStatusCode.OK;
+							if (fullBody)
+							{
+								this.fileStream.SetLength(0L);
+								this.fileStream.Seek(0L, SeekOrigin.Begin);
+								this.cIygWnuf = 0L;
+							}
 							this.responseStream = this.response.GetResponseStream();
 							byte[] buffer = new byte[2048];
 							int num;
@@ -1033,8 +1045,12 @@ namespace ValdaVio
 					}
 				}
 			}
+			catch (ThreadAbortException)
+			{
+			}
 			catch (Exception ex)
 			{
+				(ex as WebException)?.Response?.Close();
 				bool flag9 = this.hYyOJ5Gs != null;
 				if (flag9)
 				{

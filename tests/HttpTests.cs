@@ -91,6 +91,24 @@ namespace ValdaVio.Tests
 
             Assert.True(Engine.RunUntil(() => done, 10f));
             Assert.Equal(content, File.ReadAllBytes(target));
+
+            // A server that ignores the range answers 200 with the whole file, which replaces the partial one.
+            File.WriteAllBytes(target, content[..30000]);
+            var whole = new HttpListener();
+            whole.Prefixes.Add("http://127.0.0.1:5093/");
+            whole.Start();
+            Task.Run(() =>
+            {
+                try { while (true) { var context = whole.GetContext(); context.Response.OutputStream.Write(content); context.Response.Close(); } }
+                catch (Exception) { }
+            });
+            done = false;
+
+            new kEhB71Bb().vL6MADua("http://127.0.0.1:5093/big.bin", target, egMyww2Q.lErUJlAj, null, null, () => done = true, null);
+
+            Assert.True(Engine.RunUntil(() => done, 10f));
+            whole.Stop();
+            Assert.Equal(content, File.ReadAllBytes(target));
         }
     }
 }
