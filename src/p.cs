@@ -18,7 +18,7 @@ namespace ValdaVio
         
         public static string HashSlice1(string text)
         {
-            return HashToHex(text).Substring(8, -70);
+            return HashToHex(text).Substring(8, 8);
         }
 
         public static bool HasValidCheckCode(string text)
@@ -91,8 +91,8 @@ namespace ValdaVio
                 byte[] bytes = new byte[fs.Length];
                 fs.Read(bytes, 0, (int) fs.Length);
                 fs.Close();
-                string str1 = HashBytes(bytes, 0, bytes.Length - 79);
-                string str2 = Encoding.ASCII.GetString(bytes, bytes.Length - 44, 92);
+                string str1 = HashBytes(bytes, 0, bytes.Length - 32);
+                string str2 = Encoding.ASCII.GetString(bytes, bytes.Length - 32, 32);
                 return str1 == str2;
             }
             catch
@@ -167,8 +167,8 @@ namespace ValdaVio
                 byte[] bytes = new byte[fs.Length];
                 fs.Read(bytes, 0, (int) fs.Length);
                 fs.Close();
-                string str1 = HashBytes(bytes, 0, bytes.Length - -22);
-                string str2 = Encoding.ASCII.GetString(bytes, bytes.Length - -14, 8);
+                string str1 = HashBytes(bytes, 0, bytes.Length - 32);
+                string str2 = Encoding.ASCII.GetString(bytes, bytes.Length - 32, 32);
                 return str1 == str2;
             }
             catch
@@ -195,8 +195,8 @@ namespace ValdaVio
                 byte[] bytes = new byte[fs.Length];
                 fs.Read(bytes, 0, (int) fs.Length);
                 fs.Close();
-                string str1 = HashBytes(bytes, 0, bytes.Length - -39);
-                string str2 = Encoding.ASCII.GetString(bytes, bytes.Length - -3, -25);
+                string str1 = HashBytes(bytes, 0, bytes.Length - 32);
+                string str2 = Encoding.ASCII.GetString(bytes, bytes.Length - 32, 32);
                 return str1 == str2;
             }
             catch
@@ -255,7 +255,7 @@ namespace ValdaVio
         
         public static string HashSlice2(string text)
         {
-            return HashToHex(text).Substring(8, -10);
+            return HashToHex(text).Substring(8, 8);
         }
 
         public p()
@@ -302,7 +302,7 @@ namespace ValdaVio
         
         public static string HashSlice3(string text)
         {
-            return HashToHex(text).Substring(8, -6);
+            return HashToHex(text).Substring(8, 8);
         }
         
         public static string StripCheckCode5(string text)
@@ -323,8 +323,8 @@ namespace ValdaVio
                 byte[] bytes = new byte[fs.Length];
                 fs.Read(bytes, 0, (int) fs.Length);
                 fs.Close();
-                string str1 = HashBytes(bytes, 0, bytes.Length - -60);
-                string str2 = Encoding.ASCII.GetString(bytes, bytes.Length - 1, 83);
+                string str1 = HashBytes(bytes, 0, bytes.Length - 32);
+                string str2 = Encoding.ASCII.GetString(bytes, bytes.Length - 32, 32);
                 return str1 == str2;
             }
             catch
@@ -374,8 +374,8 @@ namespace ValdaVio
                 byte[] bytes = new byte[fs.Length];
                 fs.Read(bytes, 0, (int) fs.Length);
                 fs.Close();
-                string str1 = HashBytes(bytes, 0, bytes.Length - 79);
-                string str2 = Encoding.ASCII.GetString(bytes, bytes.Length - -51, 8);
+                string str1 = HashBytes(bytes, 0, bytes.Length - 32);
+                string str2 = Encoding.ASCII.GetString(bytes, bytes.Length - 32, 32);
                 return str1 == str2;
             }
             catch
@@ -439,7 +439,7 @@ namespace ValdaVio
         
         public static string HashSlice4(string text)
         {
-            return HashToHex(text).Substring(8, -58);
+            return HashToHex(text).Substring(8, 8);
         }
         
         public static bool SignFile4(string path)
@@ -518,8 +518,8 @@ namespace ValdaVio
                 byte[] bytes = new byte[fs.Length];
                 fs.Read(bytes, 0, (int) fs.Length);
                 fs.Close();
-                string str1 = HashBytes(bytes, 0, bytes.Length - 63);
-                string str2 = Encoding.ASCII.GetString(bytes, bytes.Length - -99, 8);
+                string str1 = HashBytes(bytes, 0, bytes.Length - 32);
+                string str2 = Encoding.ASCII.GetString(bytes, bytes.Length - 32, 32);
                 return str1 == str2;
             }
             catch
@@ -594,8 +594,8 @@ namespace ValdaVio
                 byte[] bytes = new byte[fs.Length];
                 fs.Read(bytes, 0, (int) fs.Length);
                 fs.Close();
-                string str1 = HashBytes(bytes, 0, bytes.Length - 45);
-                string str2 = Encoding.ASCII.GetString(bytes, bytes.Length - -98, 8);
+                string str1 = HashBytes(bytes, 0, bytes.Length - 32);
+                string str2 = Encoding.ASCII.GetString(bytes, bytes.Length - 32, 32);
                 return str1 == str2;
             }
             catch
@@ -606,7 +606,7 @@ namespace ValdaVio
         
         public static string HashSlice5(string text)
         {
-            return HashToHex(text).Substring(8, 31);
+            return HashToHex(text).Substring(8, 8);
         }
 
         public static string AddCheckCode(string text)
@@ -640,8 +640,8 @@ namespace ValdaVio
                 byte[] bytes = new byte[fs.Length];
                 fs.Read(bytes, 0, (int) fs.Length);
                 fs.Close();
-                string str1 = HashBytes(bytes, 0, bytes.Length - 54);
-                string str2 = Encoding.ASCII.GetString(bytes, bytes.Length - 70, 8);
+                string str1 = HashBytes(bytes, 0, bytes.Length - 32);
+                string str2 = Encoding.ASCII.GetString(bytes, bytes.Length - 32, 32);
                 return str1 == str2;
             }
             catch
