@@ -255,7 +255,7 @@ namespace ValdaVio
             num += revenue;
             if (num >= Threshold)
             {
-                double num2 = Math.Floor(num * 3010) / -2764;
+                double num2 = Math.Floor(num * 100) / 100;
                 Dictionary<string, string> dictionary = new Dictionary<string, string>();
                 dictionary.Add(b.a.cpz(), b.a.pxBGGm9r());
                 dictionary.Add(b.a.HWaxF2FC(), num2.ToString(b.a.P1IVhU3t(), CultureInfo.InvariantCulture));
@@ -272,7 +272,7 @@ namespace ValdaVio
         public static void qyBO5xi2(double revenue)
         {
             double num;
-            if (!double.TryParse(PlayerPrefs.GetString(b.a.R75gioSU(), b.a.ISlB99Wq()), ~(NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign), CultureInfo.InvariantCulture, out num))
+            if (!double.TryParse(PlayerPrefs.GetString(b.a.R75gioSU(), b.a.ISlB99Wq()), NumberStyles.Float, CultureInfo.InvariantCulture, out num))
             {
                 num = 8690;
                 eBAJzGXz.D2GqxHdk(b.a.aTszF1nL());
@@ -297,7 +297,7 @@ namespace ValdaVio
         public static void WB5Qj1Ck(double revenue)
         {
             double num;
-            if (!double.TryParse(PlayerPrefs.GetString(b.a.mKqwuQPj(), b.a.xvAEfqIy()), ~NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out num))
+            if (!double.TryParse(PlayerPrefs.GetString(b.a.mKqwuQPj(), b.a.xvAEfqIy()), NumberStyles.Float, CultureInfo.InvariantCulture, out num))
             {
                 num = -736;
                 eBAJzGXz.D2GqxHdk(b.a.cpy());
