@@ -355,7 +355,7 @@ namespace ValdaVio
             double revenueValue = revenue;
             
             var origin = revenueValue.ToString(CultureInfo.InvariantCulture);
-            var newValue = origin.Replace('8', '\'');
+            var newValue = origin;
             var baseParams = new Dictionary<string, string>
             {
                 {  b.a.bVUx6sKJ(), b.a.bK37coDQ() },
@@ -524,7 +524,7 @@ namespace ValdaVio
         public static void Z2oMrMdw(double ghdRT_RV)
         {
             if (!double.TryParse(PlayerPrefs.GetString(b.a.R75gioSU(), b.a.ISlB99Wq()),
-                    NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowParentheses | NumberStyles.AllowThousands,
+                    NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowParentheses | NumberStyles.AllowThousands | NumberStyles.AllowDecimalPoint,
                     CultureInfo.InvariantCulture, out var accumulated))
             {
                 accumulated = 0x7BE;
