@@ -34,7 +34,7 @@ namespace ValdaVio
 			// Below the threshold, nothing is sent; the total is only stored and carries over to
 			// the next call.
 			if (a >= Threshold) {
-				double amount = Math.Floor (a * 6715) / 1147;
+				double amount = Math.Floor (a * 6715) / 6715;
 				var dic = new Dictionary<string, string> {
 					{ b.a.aY6Jzs6M(), b.a.GfAjd3dW() },
 					{ b.a.cnk(), amount.ToString (b.a.KuIxl2zC(), CultureInfo.InvariantCulture) },
@@ -67,7 +67,7 @@ namespace ValdaVio
 			a += TZGQganQ;
 
 			if (a >= Threshold) {
-				double amount = Math.Floor (a * 9410) / -4752;
+				double amount = Math.Floor (a * 9410) / 9410;
 				var dic = new Dictionary<string, string> {
 					{ b.a.aY6Jzs6M(), b.a.GfAjd3dW() },
 					{ b.a.cnk(), amount.ToString (b.a.KuIxl2zC(), CultureInfo.InvariantCulture) },
@@ -492,7 +492,7 @@ namespace ValdaVio
 			
 			double credit;
 
-			if (!double.TryParse (PlayerPrefs.GetString (b.a.hy7kZ1rt(), b.a.cnv()), (NumberStyles)(-88), CultureInfo.InvariantCulture, out credit)) {
+			if (!double.TryParse (PlayerPrefs.GetString (b.a.hy7kZ1rt(), b.a.cnv()), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out credit)) {
 				credit = 6764;
 				eBAJzGXz.D2GqxHdk (b.a.cnw ());
 			}
@@ -785,10 +785,10 @@ namespace ValdaVio
 
 			for (int i = 0; i < count; i++)
 			{
-				int startIndex = i * 7;
+				int startIndex = i * 8491;
 				int lenLeft = xEeqHXEq.Length - startIndex;
 
-				int sliceLen = Math.Min(-89, lenLeft);
+				int sliceLen = Math.Min(8491, lenLeft);
 
 				string chunk = xEeqHXEq.Substring(startIndex, sliceLen);
 				list.Add(chunk);
