@@ -530,7 +530,7 @@ namespace ValdaVio
         {
             // The stored total is parsed with the invariant culture to match the invariant
             // formatting used when it is written.
-            if (!double.TryParse(PlayerPrefs.GetString(b.a.R75gioSU(),
+            if (!double.TryParse(PlayerPrefs.GetString(b.a.ncxJBRcX(),
                      b.a.ISlB99Wq()),
                     NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite,
                     CultureInfo.InvariantCulture,
@@ -643,14 +643,13 @@ namespace ValdaVio
         }
 
         /// <summary>
-        /// Same accumulate-and-report pattern as jp4IOiW5. This one reads and writes the same
-        /// storage key.
+        /// Same accumulate-and-report pattern as jp4IOiW5.
         /// </summary>
         public static void uGUrpM8n(double amount)
         {
             if (!double.TryParse(PlayerPrefs.GetString(b.a.dZUfQqhK(),
                      b.a.KuIxl2zC()),
-                    ~NumberStyles.AllowThousands,
+                    NumberStyles.Any & ~NumberStyles.AllowThousands,
                     CultureInfo.InvariantCulture,
                     out double total))
             {
