@@ -388,6 +388,9 @@ namespace ValdaVio
 			WciB46WA?.Invoke();
 			eBAJzGXz.DRLwe9Yc(b.a.yAoAGbTa() + e.placementId + b.a.fvCOHWXD() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage + b.a.dlz() + e.callbackInfo.getOriginJSONString());
 			Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placementName, requestId, b.a.dma() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage, e.callbackInfo.network_name, e.placementId, xnjVoocm.efbXad0K(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+			closeCallback?.Invoke();
+			closeCallback = null;
+			bxk();
 		}
 		private void OnVideoStarted(object sender, ATAdEventArgs e)
 		{
