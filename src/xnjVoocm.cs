@@ -185,9 +185,9 @@ namespace ValdaVio{
                 return;
             }
 
-            // The init is skipped only when both the id and the key are empty. If just one of them
-            // is set, the init still goes ahead.
-            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) && string.IsNullOrEmpty(SDKConfig.ToponAppkey))
+            // The init is skipped when either the id or the key is empty. Both must be set for the
+            // init to go ahead.
+            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) || string.IsNullOrEmpty(SDKConfig.ToponAppkey))
             {
                 eBAJzGXz.D2GqxHdk(b.a.kzDbQsPT());
                 return;
@@ -648,7 +648,7 @@ namespace ValdaVio{
                 return;
             }
 
-            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) && string.IsNullOrEmpty(SDKConfig.ToponAppkey))
+            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) || string.IsNullOrEmpty(SDKConfig.ToponAppkey))
             {
                 eBAJzGXz.D2GqxHdk(b.a.kzDbQsPT());
                 return;
@@ -697,7 +697,7 @@ namespace ValdaVio{
                 return;
             }
 
-            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) && string.IsNullOrEmpty(SDKConfig.ToponAppkey))
+            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) || string.IsNullOrEmpty(SDKConfig.ToponAppkey))
             {
                 eBAJzGXz.D2GqxHdk(b.a.c6JRe80z());
                 return;
@@ -864,7 +864,7 @@ namespace ValdaVio{
                 return;
             }
 
-            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) && string.IsNullOrEmpty(SDKConfig.ToponAppkey))
+            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) || string.IsNullOrEmpty(SDKConfig.ToponAppkey))
             {
                 eBAJzGXz.D2GqxHdk(b.a.k9Qvxs9Q());
                 return;
@@ -919,7 +919,7 @@ namespace ValdaVio{
                 return;
             }
 
-            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) && string.IsNullOrEmpty(SDKConfig.ToponAppkey))
+            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) || string.IsNullOrEmpty(SDKConfig.ToponAppkey))
             {
                 eBAJzGXz.D2GqxHdk(b.a.k9Qvxs9Q());
                 return;
@@ -953,7 +953,7 @@ namespace ValdaVio{
                 return;
             }
 
-            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) && string.IsNullOrEmpty(SDKConfig.ToponAppkey))
+            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) || string.IsNullOrEmpty(SDKConfig.ToponAppkey))
             {
                 eBAJzGXz.D2GqxHdk(b.a.kzDbQsPT());
                 return;
@@ -1018,7 +1018,7 @@ namespace ValdaVio{
                 return;
             }
 
-            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) && string.IsNullOrEmpty(SDKConfig.ToponAppkey))
+            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) || string.IsNullOrEmpty(SDKConfig.ToponAppkey))
             {
                 eBAJzGXz.D2GqxHdk(b.a.hZnIwmvi());
                 return;
@@ -1052,7 +1052,7 @@ namespace ValdaVio{
                 return;
             }
 
-            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) && string.IsNullOrEmpty(SDKConfig.ToponAppkey))
+            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) || string.IsNullOrEmpty(SDKConfig.ToponAppkey))
             {
                 eBAJzGXz.D2GqxHdk(b.a.Z0fGo4yz());
                 return;
@@ -1260,7 +1260,7 @@ namespace ValdaVio{
                 return;
             }
 
-            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) && string.IsNullOrEmpty(SDKConfig.ToponAppkey))
+            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) || string.IsNullOrEmpty(SDKConfig.ToponAppkey))
             {
                 eBAJzGXz.D2GqxHdk(b.a.hZnIwmvi());
                 return;
@@ -1499,7 +1499,7 @@ namespace ValdaVio{
                 return;
             }
 
-            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) && string.IsNullOrEmpty(SDKConfig.ToponAppkey))
+            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) || string.IsNullOrEmpty(SDKConfig.ToponAppkey))
             {
                 eBAJzGXz.D2GqxHdk(b.a.Z0fGo4yz());
                 return;
@@ -1844,7 +1844,7 @@ namespace ValdaVio{
                 return;
             }
 
-            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) && string.IsNullOrEmpty(SDKConfig.ToponAppkey))
+            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) || string.IsNullOrEmpty(SDKConfig.ToponAppkey))
             {
                 eBAJzGXz.D2GqxHdk(b.a.Z0fGo4yz());
                 return;
@@ -2121,7 +2121,7 @@ namespace ValdaVio{
                 return;
             }
 
-            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) && string.IsNullOrEmpty(SDKConfig.ToponAppkey))
+            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) || string.IsNullOrEmpty(SDKConfig.ToponAppkey))
             {
                 eBAJzGXz.D2GqxHdk(b.a.hZnIwmvi());
                 return;
@@ -2176,7 +2176,7 @@ namespace ValdaVio{
                 return;
             }
 
-            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) && string.IsNullOrEmpty(SDKConfig.ToponAppkey))
+            if (string.IsNullOrEmpty(SDKConfig.ToponAppId) || string.IsNullOrEmpty(SDKConfig.ToponAppkey))
             {
                 eBAJzGXz.D2GqxHdk(b.a.k9Qvxs9Q());
                 return;
