@@ -911,6 +911,7 @@ namespace ValdaVio
 						this.cIygWnuf += (long)num;
 						this.DIRB0oMD = (float)this.cIygWnuf / (float)this.pRGqz8vX;
 					}
+					this.fileStream.Flush();
 					bool flag3 = this.pnQKWl4u != null;
 					if (flag3)
 					{
@@ -1011,6 +1012,7 @@ namespace ValdaVio
 								this.cIygWnuf += (long)num;
 								this.DIRB0oMD = (float)this.cIygWnuf / (float)this.pRGqz8vX;
 							}
+							this.fileStream.Flush();
 							bool flag5 = this.pnQKWl4u != null;
 							if (flag5)
 							{
