@@ -62,15 +62,13 @@ namespace ValdaVio
 		public virtual void __nbcf6bfd9cadcf292d6bf997b(string emW1fKrn, string XGzOwBiB, egMyww2Q uEM62DMd = egMyww2Q.hdvPICfL, Vpmga4f3 UNaQvRj4 = null, BR4NBhYa iKc0wEXb = null, d1YISgXP a = null, RAXOtfCb YU_BNbGU = null)
 		{
 			base.vL6MADua(emW1fKrn, XGzOwBiB, uEM62DMd, UNaQvRj4, iKc0wEXb, a, YU_BNbGU);
-			bool flag = uEM62DMd == egMyww2Q.hdvPICfL;
-			if (flag)
+			if (uEM62DMd == egMyww2Q.hdvPICfL)
 			{
 				this.BeginDownload();
 			}
 			else
 			{
-				bool flag2 = uEM62DMd == egMyww2Q.lErUJlAj;
-				if (flag2)
+				if (uEM62DMd == egMyww2Q.lErUJlAj)
 				{
 					this.StartResumeDownload();
 				}
@@ -85,33 +83,28 @@ namespace ValdaVio
 		/// </summary>
 		public virtual void __na2009744d74b3ae386114d59()
 		{
-			bool flag = this.responseStream != null;
-			if (flag)
+			if (this.responseStream != null)
 			{
 				this.responseStream.Close();
 				this.responseStream = null;
 			}
-			bool flag2 = this.response != null;
-			if (flag2)
+			if (this.response != null)
 			{
 				this.response.Close();
 				this.response = null;
 			}
-			bool flag3 = this.request != null;
-			if (flag3)
+			if (this.request != null)
 			{
 				this.request.Abort();
 				this.request = null;
 			}
-			bool flag4 = this.fileStream != null;
-			if (flag4)
+			if (this.fileStream != null)
 			{
 				this.fileStream.Flush();
 				this.fileStream.Close();
 				this.fileStream = null;
 			}
-			bool flag5 = this.downloadThread != null;
-			if (flag5)
+			if (this.downloadThread != null)
 			{
 				this.downloadThread.Abort();
 				this.downloadThread = null;
@@ -156,33 +149,28 @@ namespace ValdaVio
 
 		public virtual void CNyylJPI()
 		{
-			bool flag = this.responseStream != null;
-			if (flag)
+			if (this.responseStream != null)
 			{
 				this.responseStream.Close();
 				this.responseStream = null;
 			}
-			bool flag2 = this.response != null;
-			if (flag2)
+			if (this.response != null)
 			{
 				this.response.Close();
 				this.response = null;
 			}
-			bool flag3 = this.request != null;
-			if (flag3)
+			if (this.request != null)
 			{
 				this.request.Abort();
 				this.request = null;
 			}
-			bool flag4 = this.fileStream != null;
-			if (flag4)
+			if (this.fileStream != null)
 			{
 				this.fileStream.Flush();
 				this.fileStream.Close();
 				this.fileStream = null;
 			}
-			bool flag5 = this.downloadThread != null;
-			if (flag5)
+			if (this.downloadThread != null)
 			{
 				this.downloadThread.Abort();
 				this.downloadThread = null;
@@ -191,33 +179,28 @@ namespace ValdaVio
 
 		public virtual void ALCrywmS()
 		{
-			bool flag = this.responseStream != null;
-			if (flag)
+			if (this.responseStream != null)
 			{
 				this.responseStream.Close();
 				this.responseStream = null;
 			}
-			bool flag2 = this.response != null;
-			if (flag2)
+			if (this.response != null)
 			{
 				this.response.Close();
 				this.response = null;
 			}
-			bool flag3 = this.request != null;
-			if (flag3)
+			if (this.request != null)
 			{
 				this.request.Abort();
 				this.request = null;
 			}
-			bool flag4 = this.fileStream != null;
-			if (flag4)
+			if (this.fileStream != null)
 			{
 				this.fileStream.Flush();
 				this.fileStream.Close();
 				this.fileStream = null;
 			}
-			bool flag5 = this.downloadThread != null;
-			if (flag5)
+			if (this.downloadThread != null)
 			{
 				this.downloadThread.Abort();
 				this.downloadThread = null;
@@ -274,33 +257,28 @@ namespace ValdaVio
 
 		public virtual void __XrsVPy()
 		{
-			bool flag = this.responseStream != null;
-			if (flag)
+			if (this.responseStream != null)
 			{
 				this.responseStream.Close();
 				this.responseStream = null;
 			}
-			bool flag2 = this.response != null;
-			if (flag2)
+			if (this.response != null)
 			{
 				this.response.Close();
 				this.response = null;
 			}
-			bool flag3 = this.request != null;
-			if (flag3)
+			if (this.request != null)
 			{
 				this.request.Abort();
 				this.request = null;
 			}
-			bool flag4 = this.fileStream != null;
-			if (flag4)
+			if (this.fileStream != null)
 			{
 				this.fileStream.Flush();
 				this.fileStream.Close();
 				this.fileStream = null;
 			}
-			bool flag5 = this.downloadThread != null;
-			if (flag5)
+			if (this.downloadThread != null)
 			{
 				this.downloadThread.Abort();
 				this.downloadThread = null;
@@ -309,33 +287,28 @@ namespace ValdaVio
 
 		public virtual void n0kln_EL()
 		{
-			bool flag = this.responseStream != null;
-			if (flag)
+			if (this.responseStream != null)
 			{
 				this.responseStream.Close();
 				this.responseStream = null;
 			}
-			bool flag2 = this.response != null;
-			if (flag2)
+			if (this.response != null)
 			{
 				this.response.Close();
 				this.response = null;
 			}
-			bool flag3 = this.request != null;
-			if (flag3)
+			if (this.request != null)
 			{
 				this.request.Abort();
 				this.request = null;
 			}
-			bool flag4 = this.fileStream != null;
-			if (flag4)
+			if (this.fileStream != null)
 			{
 				this.fileStream.Flush();
 				this.fileStream.Close();
 				this.fileStream = null;
 			}
-			bool flag5 = this.downloadThread != null;
-			if (flag5)
+			if (this.downloadThread != null)
 			{
 				this.downloadThread.Abort();
 				this.downloadThread = null;
@@ -344,33 +317,28 @@ namespace ValdaVio
 
 		public virtual void O3cdwH6f()
 		{
-			bool flag = this.responseStream != null;
-			if (flag)
+			if (this.responseStream != null)
 			{
 				this.responseStream.Close();
 				this.responseStream = null;
 			}
-			bool flag2 = this.response != null;
-			if (flag2)
+			if (this.response != null)
 			{
 				this.response.Close();
 				this.response = null;
 			}
-			bool flag3 = this.request != null;
-			if (flag3)
+			if (this.request != null)
 			{
 				this.request.Abort();
 				this.request = null;
 			}
-			bool flag4 = this.fileStream != null;
-			if (flag4)
+			if (this.fileStream != null)
 			{
 				this.fileStream.Flush();
 				this.fileStream.Close();
 				this.fileStream = null;
 			}
-			bool flag5 = this.downloadThread != null;
-			if (flag5)
+			if (this.downloadThread != null)
 			{
 				this.downloadThread.Abort();
 				this.downloadThread = null;
@@ -379,33 +347,28 @@ namespace ValdaVio
 
 		public virtual void uyAcN2wU()
 		{
-			bool flag = this.responseStream != null;
-			if (flag)
+			if (this.responseStream != null)
 			{
 				this.responseStream.Close();
 				this.responseStream = null;
 			}
-			bool flag2 = this.response != null;
-			if (flag2)
+			if (this.response != null)
 			{
 				this.response.Close();
 				this.response = null;
 			}
-			bool flag3 = this.request != null;
-			if (flag3)
+			if (this.request != null)
 			{
 				this.request.Abort();
 				this.request = null;
 			}
-			bool flag4 = this.fileStream != null;
-			if (flag4)
+			if (this.fileStream != null)
 			{
 				this.fileStream.Flush();
 				this.fileStream.Close();
 				this.fileStream = null;
 			}
-			bool flag5 = this.downloadThread != null;
-			if (flag5)
+			if (this.downloadThread != null)
 			{
 				this.downloadThread.Abort();
 				this.downloadThread = null;
@@ -426,33 +389,28 @@ namespace ValdaVio
 
 		public virtual void __n8130708e490ed577a1001abe()
 		{
-			bool flag = this.responseStream != null;
-			if (flag)
+			if (this.responseStream != null)
 			{
 				this.responseStream.Close();
 				this.responseStream = null;
 			}
-			bool flag2 = this.response != null;
-			if (flag2)
+			if (this.response != null)
 			{
 				this.response.Close();
 				this.response = null;
 			}
-			bool flag3 = this.request != null;
-			if (flag3)
+			if (this.request != null)
 			{
 				this.request.Abort();
 				this.request = null;
 			}
-			bool flag4 = this.fileStream != null;
-			if (flag4)
+			if (this.fileStream != null)
 			{
 				this.fileStream.Flush();
 				this.fileStream.Close();
 				this.fileStream = null;
 			}
-			bool flag5 = this.downloadThread != null;
-			if (flag5)
+			if (this.downloadThread != null)
 			{
 				this.downloadThread.Abort();
 				this.downloadThread = null;
@@ -474,15 +432,13 @@ namespace ValdaVio
 		public virtual void ch66bll5(string emW1fKrn, string XGzOwBiB, egMyww2Q uEM62DMd = egMyww2Q.hdvPICfL, Vpmga4f3 UNaQvRj4 = null, BR4NBhYa iKc0wEXb = null, d1YISgXP a = null, RAXOtfCb YU_BNbGU = null)
 		{
 			base.vL6MADua(emW1fKrn, XGzOwBiB, uEM62DMd, UNaQvRj4, iKc0wEXb, a, YU_BNbGU);
-			bool flag = uEM62DMd == egMyww2Q.hdvPICfL;
-			if (flag)
+			if (uEM62DMd == egMyww2Q.hdvPICfL)
 			{
 				this.BeginDownload();
 			}
 			else
 			{
-				bool flag2 = uEM62DMd == egMyww2Q.lErUJlAj;
-				if (flag2)
+				if (uEM62DMd == egMyww2Q.lErUJlAj)
 				{
 					this.StartResumeDownload();
 				}
@@ -492,15 +448,13 @@ namespace ValdaVio
 		public virtual void NXlNsGYZ(string emW1fKrn, string XGzOwBiB, egMyww2Q uEM62DMd = egMyww2Q.hdvPICfL, Vpmga4f3 UNaQvRj4 = null, BR4NBhYa iKc0wEXb = null, d1YISgXP a = null, RAXOtfCb YU_BNbGU = null)
 		{
 			base.vL6MADua(emW1fKrn, XGzOwBiB, uEM62DMd, UNaQvRj4, iKc0wEXb, a, YU_BNbGU);
-			bool flag = uEM62DMd == egMyww2Q.hdvPICfL;
-			if (flag)
+			if (uEM62DMd == egMyww2Q.hdvPICfL)
 			{
 				this.BeginDownload();
 			}
 			else
 			{
-				bool flag2 = uEM62DMd == egMyww2Q.lErUJlAj;
-				if (flag2)
+				if (uEM62DMd == egMyww2Q.lErUJlAj)
 				{
 					this.StartResumeDownload();
 				}
@@ -581,33 +535,28 @@ namespace ValdaVio
 
 		public virtual void toMTA4IP()
 		{
-			bool flag = this.responseStream != null;
-			if (flag)
+			if (this.responseStream != null)
 			{
 				this.responseStream.Close();
 				this.responseStream = null;
 			}
-			bool flag2 = this.response != null;
-			if (flag2)
+			if (this.response != null)
 			{
 				this.response.Close();
 				this.response = null;
 			}
-			bool flag3 = this.request != null;
-			if (flag3)
+			if (this.request != null)
 			{
 				this.request.Abort();
 				this.request = null;
 			}
-			bool flag4 = this.fileStream != null;
-			if (flag4)
+			if (this.fileStream != null)
 			{
 				this.fileStream.Flush();
 				this.fileStream.Close();
 				this.fileStream = null;
 			}
-			bool flag5 = this.downloadThread != null;
-			if (flag5)
+			if (this.downloadThread != null)
 			{
 				this.downloadThread.Abort();
 				this.downloadThread = null;
@@ -645,8 +594,7 @@ namespace ValdaVio
 				(ex as WebException)?.Response?.Close();
 				item2 = ex.Message;
 			}
-			bool flag = item2 != string.Empty;
-			if (flag)
+			if (item2 != string.Empty)
 			{
 				Debug.LogError(item2);
 			}
@@ -688,8 +636,7 @@ namespace ValdaVio
 				(ex as WebException)?.Response?.Close();
 				item2 = ex.Message;
 			}
-			bool flag = item2 != string.Empty;
-			if (flag)
+			if (item2 != string.Empty)
 			{
 				Debug.LogError(item2);
 			}
@@ -740,15 +687,13 @@ namespace ValdaVio
 		public override void vL6MADua(string emW1fKrn, string XGzOwBiB, egMyww2Q uEM62DMd = egMyww2Q.hdvPICfL, Vpmga4f3 UNaQvRj4 = null, BR4NBhYa iKc0wEXb = null, d1YISgXP a = null, RAXOtfCb YU_BNbGU = null)
 		{
 			base.vL6MADua(emW1fKrn, XGzOwBiB, uEM62DMd, UNaQvRj4, iKc0wEXb, a, YU_BNbGU);
-			bool flag = uEM62DMd == egMyww2Q.hdvPICfL;
-			if (flag)
+			if (uEM62DMd == egMyww2Q.hdvPICfL)
 			{
 				this.BeginDownload();
 			}
 			else
 			{
-				bool flag2 = uEM62DMd == egMyww2Q.lErUJlAj;
-				if (flag2)
+				if (uEM62DMd == egMyww2Q.lErUJlAj)
 				{
 					this.StartResumeDownload();
 				}
@@ -785,33 +730,28 @@ namespace ValdaVio
 		/// </summary>
 		public override void SIXN_7EL()
 		{
-			bool flag = this.responseStream != null;
-			if (flag)
+			if (this.responseStream != null)
 			{
 				this.responseStream.Close();
 				this.responseStream = null;
 			}
-			bool flag2 = this.response != null;
-			if (flag2)
+			if (this.response != null)
 			{
 				this.response.Close();
 				this.response = null;
 			}
-			bool flag3 = this.request != null;
-			if (flag3)
+			if (this.request != null)
 			{
 				this.request.Abort();
 				this.request = null;
 			}
-			bool flag4 = this.fileStream != null;
-			if (flag4)
+			if (this.fileStream != null)
 			{
 				this.fileStream.Flush();
 				this.fileStream.Close();
 				this.fileStream = null;
 			}
-			bool flag5 = this.downloadThread != null;
-			if (flag5)
+			if (this.downloadThread != null)
 			{
 				// The download thread ends by itself: this runs on it, in its finally block.
 				this.downloadThread = null;
@@ -842,8 +782,7 @@ namespace ValdaVio
 				this.request.Timeout = this.aiFqvkq4;
 				this.request.Method = this.Ua8iCT0v;
 				this.request.BeginGetResponse(new AsyncCallback(this.OnDownloadResponse), null);
-				bool flag = this.JZc8ddeN != null;
-				if (flag)
+				if (this.JZc8ddeN != null)
 				{
 					this.JZc8ddeN();
 				}
@@ -852,13 +791,11 @@ namespace ValdaVio
 			{
 				// Failures that happen while the request is being created or started are reported
 				// as their message. The request is aborted so no response callback follows.
-				bool flag2 = this.hYyOJ5Gs != null;
-				if (flag2)
+				if (this.hYyOJ5Gs != null)
 				{
 					this.hYyOJ5Gs(ex.Message);
 				}
-				bool flag3 = this.request != null;
-				if (flag3)
+				if (this.request != null)
 				{
 					this.request.Abort();
 				}
@@ -876,13 +813,11 @@ namespace ValdaVio
 			{
 				this.response = (this.request.EndGetResponse(PdA53pAI) as HttpWebResponse);
 				this.pRGqz8vX = this.response.ContentLength;
-				bool flag = this.response.StatusCode == HttpStatusCode.OK;
-				if (flag)
+				if (this.response.StatusCode == HttpStatusCode.OK)
 				{
 					// A fresh download always starts from an empty file. Any partial file at the
 					// target path is deleted, so cIygWnuf reads 0 and progress starts at 0.
-					bool flag2 = File.Exists(this.CklZ1bmY);
-					if (flag2)
+					if (File.Exists(this.CklZ1bmY))
 					{
 						File.Delete(this.CklZ1bmY);
 					}
@@ -912,16 +847,14 @@ namespace ValdaVio
 						this.DIRB0oMD = (float)this.cIygWnuf / (float)this.pRGqz8vX;
 					}
 					this.fileStream.Flush();
-					bool flag3 = this.pnQKWl4u != null;
-					if (flag3)
+					if (this.pnQKWl4u != null)
 					{
 						this.pnQKWl4u();
 					}
 				}
 				else
 				{
-					bool flag4 = this.hYyOJ5Gs != null;
-					if (flag4)
+					if (this.hYyOJ5Gs != null)
 					{
 						this.hYyOJ5Gs(this.response.StatusDescription);
 					}
@@ -930,8 +863,7 @@ namespace ValdaVio
 			catch (Exception ex)
 			{
 				(ex as WebException)?.Response?.Close();
-				bool flag5 = this.hYyOJ5Gs != null;
-				if (flag5)
+				if (this.hYyOJ5Gs != null)
 				{
 					this.hYyOJ5Gs(ex.Message);
 				}
@@ -958,13 +890,11 @@ namespace ValdaVio
 				this.request.Method = b.a.sY0taQMo();
 				this.request.Timeout = this.aiFqvkq4;
 				this.response = (this.request.GetResponse() as HttpWebResponse);
-				bool flag = this.response.StatusCode == HttpStatusCode.OK;
-				if (flag)
+				if (this.response.StatusCode == HttpStatusCode.OK)
 				{
 					this.pRGqz8vX = this.response.ContentLength;
 					this.DIRB0oMD = (float)this.cIygWnuf / (float)this.pRGqz8vX;
-					bool flag2 = this.JZc8ddeN != null;
-					if (flag2)
+					if (this.JZc8ddeN != null)
 					{
 						this.JZc8ddeN();
 					}
@@ -972,8 +902,7 @@ namespace ValdaVio
 					// reported size, so no second request is made. Example: 10000 bytes on disk
 					// against a ContentLength of 10000 gives 1.0, and completion is reported
 					// straight away.
-					bool flag3 = this.DIRB0oMD < 1f;
-					if (flag3)
+					if (this.DIRB0oMD < 1f)
 					{
 						// The write position moves to the end of the existing bytes so the ranged
 						// body is appended rather than overwriting the start of the file.
@@ -987,8 +916,7 @@ namespace ValdaVio
 						// Both 200 and 206 are accepted as a good reply to the ranged request. A 200
 						// carries the whole body, so the file is emptied and written from the start.
 						// Any other status goes to the error callback with its description.
-						bool flag4 = this.response.StatusCode == HttpStatusCode.OK || this.response.StatusCode == HttpStatusCode.PartialContent;
-						if (flag4)
+						if (this.response.StatusCode == HttpStatusCode.OK || this.response.StatusCode == HttpStatusCode.PartialContent)
 						{
 							bool fullBody = this.response.StatusCode == HttpStatusCode.OK;
 							if (fullBody)
@@ -1013,16 +941,14 @@ namespace ValdaVio
 								this.DIRB0oMD = (float)this.cIygWnuf / (float)this.pRGqz8vX;
 							}
 							this.fileStream.Flush();
-							bool flag5 = this.pnQKWl4u != null;
-							if (flag5)
+							if (this.pnQKWl4u != null)
 							{
 								this.pnQKWl4u();
 							}
 						}
 						else
 						{
-							bool flag6 = this.hYyOJ5Gs != null;
-							if (flag6)
+							if (this.hYyOJ5Gs != null)
 							{
 								this.hYyOJ5Gs(this.response.StatusDescription);
 							}
@@ -1031,8 +957,7 @@ namespace ValdaVio
 					else
 					{
 						this.DIRB0oMD = 1f;
-						bool flag7 = this.pnQKWl4u != null;
-						if (flag7)
+						if (this.pnQKWl4u != null)
 						{
 							this.pnQKWl4u();
 						}
@@ -1040,8 +965,7 @@ namespace ValdaVio
 				}
 				else
 				{
-					bool flag8 = this.hYyOJ5Gs != null;
-					if (flag8)
+					if (this.hYyOJ5Gs != null)
 					{
 						this.hYyOJ5Gs(this.response.StatusDescription);
 					}
@@ -1053,8 +977,7 @@ namespace ValdaVio
 			catch (Exception ex)
 			{
 				(ex as WebException)?.Response?.Close();
-				bool flag9 = this.hYyOJ5Gs != null;
-				if (flag9)
+				if (this.hYyOJ5Gs != null)
 				{
 					this.hYyOJ5Gs(ex.Message);
 				}
