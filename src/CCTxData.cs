@@ -72,9 +72,7 @@ public class CCTxData
 
         eventParams.Add(b.a.K7lBWT1z(), properties);
 
-        var eventParamsSDKTemplate = eventParams;
-        // The alias adds nothing; the same dictionary instance is passed on.
-        Log_EventSDKInittTemplate(b.a.q_neIJN3(), eventParamsSDKTemplate);
+        Log_EventSDKInittTemplate(b.a.q_neIJN3(), eventParams);
 
         // Stops the repeating routine that the matching start event launched. If no start event
         // ran first, this passes whatever value routineHandle still holds, which is 0 when it has

@@ -407,8 +407,7 @@ namespace ValdaVio
             var e = (JArray)JArray.Parse(json).DeepClone();
             foreach (var jToken in e)
             {
-                var item = jToken;
-                foreach (var jToken1 in (JArray)item["activityIds"])
+                foreach (var jToken1 in (JArray)jToken["activityIds"])
                 {
                     var jObject = (JObject)jToken1;
                     jObject.Remove("activityName");

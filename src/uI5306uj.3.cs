@@ -28,8 +28,7 @@ namespace ValdaVio
             {
                 Dictionary<string, string> dictionary = new Dictionary<string, string>();
                 dictionary.Add(b.a.rJAiB2yx(), b.a.Z0ul75Li());
-                Dictionary<string, string> map = dictionary;
-                KMkicznz(string.Format(b.a.J8jkb5ul(), value), map);
+                KMkicznz(string.Format(b.a.J8jkb5ul(), value), dictionary);
                 // The new value is saved and flushed right after the event is sent, so repeating
                 // the same value later never sends a duplicate.
                 num = value;
@@ -49,8 +48,7 @@ namespace ValdaVio
             // Invariant formatting keeps the decimal point the same whatever the device locale.
             dictionary.Add(b.a.cpd(), value.ToString(CultureInfo.InvariantCulture));
             dictionary.Add(b.a.G7zbnnHk(), info);
-            Dictionary<string, string> map = dictionary;
-            KMkicznz(b.a.wK1qaW6H(), map);
+            KMkicznz(b.a.wK1qaW6H(), dictionary);
         }
 
         public static void OZ4AdAcn(string name, float value, string info, int count)
@@ -60,8 +58,7 @@ namespace ValdaVio
             dictionary.Add(b.a.A32SitBZ(), name);
             dictionary.Add(b.a.cpd(), value.ToString(CultureInfo.InvariantCulture));
             dictionary.Add(b.a.G7zbnnHk(), info);
-            Dictionary<string, string> map = dictionary;
-            KMkicznz(b.a.wK1qaW6H(), map);
+            KMkicznz(b.a.wK1qaW6H(), dictionary);
         }
 
         /// <summary>
@@ -74,8 +71,7 @@ namespace ValdaVio
             dictionary.Add(b.a.eypUpQZz(), name);
             dictionary.Add(b.a.U5YLUCW_(), value.ToString(CultureInfo.InvariantCulture));
             dictionary.Add(b.a.e21IUssU(), info);
-            Dictionary<string, string> map = dictionary;
-            KMkicznz(b.a.IIxMcvtb(), map);
+            KMkicznz(b.a.IIxMcvtb(), dictionary);
         }
 
         public static void L4Ke9YXG(string first, string second, string third, string fourth)
@@ -199,8 +195,7 @@ namespace ValdaVio
             // call, and the next entry holds the current one.
             dictionary.Add(b.a.JjLMW3tC(), lastTimestamp.ToString());
             dictionary.Add(b.a.Fg1z7lfx(), MobileData.HUOlibN4().ToString());
-            Dictionary<string, string> map = dictionary;
-            KMkicznz(b.a.q_neIJN3(), map);
+            KMkicznz(b.a.q_neIJN3(), dictionary);
         }
 
         /// <summary>
@@ -231,8 +226,7 @@ namespace ValdaVio
                 dictionary.Add(b.a.aY6Jzs6M(), b.a.GfAjd3dW());
                 dictionary.Add(b.a.cnk(), num2.ToString(b.a.KuIxl2zC(), CultureInfo.InvariantCulture));
                 dictionary.Add(b.a.mcrx2S9L(), b.a.pb3HkWNN());
-                Dictionary<string, string> map = dictionary;
-                KMkicznz(b.a.HO7y9Kla(), map);
+                KMkicznz(b.a.HO7y9Kla(), dictionary);
                 // Only the reported amount is subtracted, so the leftover fraction (0.0079 in that
                 // example) carries into later calls and is never lost.
                 num -= num2;
@@ -260,8 +254,7 @@ namespace ValdaVio
                 dictionary.Add(b.a.cpz(), b.a.pxBGGm9r());
                 dictionary.Add(b.a.HWaxF2FC(), num2.ToString(b.a.P1IVhU3t(), CultureInfo.InvariantCulture));
                 dictionary.Add(b.a.uRQnXWbe(), b.a.cwb05fUu());
-                Dictionary<string, string> map = dictionary;
-                KMkicznz(b.a.l5f54rsC(), map);
+                KMkicznz(b.a.l5f54rsC(), dictionary);
                 num -= num2;
             }
             PlayerPrefs.SetString(b.a.W550MjS7(), num.ToString(b.a.lndlNUoK(), CultureInfo.InvariantCulture));
@@ -285,8 +278,7 @@ namespace ValdaVio
                 dictionary.Add(b.a.i7aXJh_X(), b.a.dSwjiSNT());
                 dictionary.Add(b.a.Aqji1bYY(), num2.ToString(b.a.eoqmrL9G(), CultureInfo.InvariantCulture));
                 dictionary.Add(b.a.ymlqBLRV(), b.a.LQedOGkq());
-                Dictionary<string, string> map = dictionary;
-                KMkicznz(b.a.LfNy2bBb(), map);
+                KMkicznz(b.a.LfNy2bBb(), dictionary);
                 num -= num2;
             }
             PlayerPrefs.SetString(b.a.ncxJBRcX(), num.ToString(b.a.cqa(), CultureInfo.InvariantCulture));
@@ -310,8 +302,7 @@ namespace ValdaVio
                 dictionary.Add(b.a.cpz(), b.a.pxBGGm9r());
                 dictionary.Add(b.a.HWaxF2FC(), num2.ToString(b.a.P1IVhU3t(), CultureInfo.InvariantCulture));
                 dictionary.Add(b.a.uRQnXWbe(), b.a.cwb05fUu());
-                Dictionary<string, string> map = dictionary;
-                KMkicznz(b.a.l5f54rsC(), map);
+                KMkicznz(b.a.l5f54rsC(), dictionary);
                 num -= num2;
             }
             PlayerPrefs.SetString(b.a.W550MjS7(), num.ToString(b.a.lndlNUoK(), CultureInfo.InvariantCulture));
@@ -329,16 +320,14 @@ namespace ValdaVio
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(b.a.cpv(), b.a.cpw());
             dictionary.Add(b.a.ejXu15aG(), num.ToString(CultureInfo.InvariantCulture));
-            Dictionary<string, string> map = dictionary;
-            KMkicznz(b.a.sjpWbhGi(), map);
+            KMkicznz(b.a.sjpWbhGi(), dictionary);
         }
 
         public static void qp()
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(b.a.ILrzspcv(), b.a.MLsyxipu());
-            Dictionary<string, string> map = dictionary;
-            KMkicznz(b.a.yYzGDDC2(), map);
+            KMkicznz(b.a.yYzGDDC2(), dictionary);
             // Records the current MobileData.HUOlibN4() value after the event is sent. FcQzDvFo
             // later reports this stored value next to a fresh reading.
             lastTimestamp = MobileData.HUOlibN4();
@@ -348,8 +337,7 @@ namespace ValdaVio
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(b.a.dkhDTTxa(), b.a.PqNpW6UB());
-            Dictionary<string, string> map = dictionary;
-            KMkicznz(b.a.kWP6Dxyv(), map);
+            KMkicznz(b.a.kWP6Dxyv(), dictionary);
             lastTimestamp = MobileData.HUOlibN4();
         }
 
@@ -357,8 +345,7 @@ namespace ValdaVio
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(b.a.OQ_YqnJ9(), b.a.Cqggv5Bs());
-            Dictionary<string, string> map = dictionary;
-            KMkicznz(b.a.Nabj4ka8(), map);
+            KMkicznz(b.a.Nabj4ka8(), dictionary);
             lastTimestamp = MobileData.HUOlibN4();
         }
 
@@ -366,8 +353,7 @@ namespace ValdaVio
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(b.a.OQ_YqnJ9(), b.a.Cqggv5Bs());
-            Dictionary<string, string> map = dictionary;
-            KMkicznz(b.a.Nabj4ka8(), map);
+            KMkicznz(b.a.Nabj4ka8(), dictionary);
             lastTimestamp = MobileData.HUOlibN4();
         }
 
@@ -375,24 +361,21 @@ namespace ValdaVio
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(b.a.WaPK7Agg(), b.a.vcqdBjzK());
-            Dictionary<string, string> map = dictionary;
-            KMkicznz(b.a.coi(), map);
+            KMkicznz(b.a.coi(), dictionary);
         }
 
         public static void OkFREUQ4()
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(b.a.LVgDXirl(), b.a.Mw3aAMy0());
-            Dictionary<string, string> map = dictionary;
-            KMkicznz(b.a.FjLeUR3n(), map);
+            KMkicznz(b.a.FjLeUR3n(), dictionary);
         }
 
         public static void Ok_ffRz1()
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add(b.a.ZhfSESR6(), b.a.pb3HkWNN());
-            Dictionary<string, string> map = dictionary;
-            KMkicznz(b.a.cmz(), map);
+            KMkicznz(b.a.cmz(), dictionary);
         }
 
         /// <summary>
@@ -409,8 +392,7 @@ namespace ValdaVio
             dictionary.Add(b.a.OJCCjF8D(), startTime.ToString(CultureInfo.InvariantCulture));
             dictionary.Add(b.a.s39sEIp0(), endTime.ToString(CultureInfo.InvariantCulture));
             dictionary.Add(b.a.MEK0QEJx(), (endTime - startTime).ToString(CultureInfo.InvariantCulture));
-            Dictionary<string, string> map = dictionary;
-            KMkicznz(b.a.cop(), map);
+            KMkicznz(b.a.cop(), dictionary);
         }
 
         /// <summary>
@@ -429,13 +411,12 @@ namespace ValdaVio
             dictionary.Add(b.a.cpj(), b.a.vT5bTbSp());
             dictionary.Add(b.a.inr_bWkn(), extra1);
             dictionary.Add(b.a.IKrhK7V_(), extra2);
-            Dictionary<string, string> map = dictionary;
-            // The three extra maps are built from map before any send, so each starts from the
+            // The three extra maps are built from dictionary before any send, so each starts from the
             // entries filled in above.
-            Dictionary<string, string> map2 = SYQLwUCO.Vj5ZvZSR<string, string>(map);
-            Dictionary<string, string> map3 = SYQLwUCO.Vj5ZvZSR<string, string>(map);
-            Dictionary<string, string> map4 = SYQLwUCO.Vj5ZvZSR<string, string>(map);
-            KMkicznz(b.a.EzbDzF3D(), map);
+            Dictionary<string, string> map2 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
+            Dictionary<string, string> map3 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
+            Dictionary<string, string> map4 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
+            KMkicznz(b.a.EzbDzF3D(), dictionary);
             KMkicznz(b.a.FdXYQTXG(), map2);
             KMkicznz(b.a.MvSJfqWy(), map3);
             KMkicznz(b.a.J0dRlO3o(), map4);
@@ -514,8 +495,7 @@ namespace ValdaVio
             dictionary.Add(b.a.Z48C6wQf(), placement.ToString());
             dictionary.Add(b.a.aS5TKNHk(), precision);
             dictionary.Add(b.a.E5iiJuEu(), extra);
-            Dictionary<string, string> map = dictionary;
-            KMkicznz(b.a.jxaqAoto(), map);
+            KMkicznz(b.a.jxaqAoto(), dictionary);
         }
 
         /// <summary>
@@ -534,11 +514,10 @@ namespace ValdaVio
             dictionary.Add(b.a.ogzMxNOY(), b.a.f4SxJLxd());
             dictionary.Add(b.a.EIVKbYlL(), extra1);
             dictionary.Add(b.a.XrNMffY5(), extra2);
-            Dictionary<string, string> map = dictionary;
-            Dictionary<string, string> map2 = SYQLwUCO.Vj5ZvZSR<string, string>(map);
-            Dictionary<string, string> map3 = SYQLwUCO.Vj5ZvZSR<string, string>(map);
-            Dictionary<string, string> map4 = SYQLwUCO.Vj5ZvZSR<string, string>(map);
-            KMkicznz(b.a.yRHg_5qT(), map);
+            Dictionary<string, string> map2 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
+            Dictionary<string, string> map3 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
+            Dictionary<string, string> map4 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
+            KMkicznz(b.a.yRHg_5qT(), dictionary);
             KMkicznz(b.a.tfUnz_BU(), map2);
             KMkicznz(b.a.cof(), map3);
             KMkicznz(b.a.cog(), map4);
@@ -571,8 +550,7 @@ namespace ValdaVio
             dictionary.Add(b.a.fBh9tXeK(), placement.ToString());
             dictionary.Add(b.a.T48qARW5(), precision);
             dictionary.Add(b.a.rfupW9wL(), extra);
-            Dictionary<string, string> map = dictionary;
-            KMkicznz(b.a.Txu6CuO7(), map);
+            KMkicznz(b.a.Txu6CuO7(), dictionary);
         }
 
         /// <summary>
@@ -599,8 +577,7 @@ namespace ValdaVio
             dictionary.Add(b.a.KJsmVmaW(), placement.ToString());
             dictionary.Add(b.a.TRzGL3KG(), precision);
             dictionary.Add(b.a.CG5LzWUa(), extra);
-            Dictionary<string, string> map = dictionary;
-            KMkicznz(b.a.GT0ZwC02(), map);
+            KMkicznz(b.a.GT0ZwC02(), dictionary);
         }
     }
 }

@@ -355,7 +355,6 @@ namespace ValdaVio
             double revenueValue = revenue;
             
             var origin = revenueValue.ToString(CultureInfo.InvariantCulture);
-            var newValue = origin;
             var baseParams = new Dictionary<string, string>
             {
                 {  b.a.bVUx6sKJ(), b.a.bK37coDQ() },
@@ -364,7 +363,7 @@ namespace ValdaVio
                 {  b.a.OKC0aMfE(), a },
                 {  b.a.V0Do_nCs(), YoWYfLKV },
                 {  b.a.bVTqWWWa(), VzrIynRb },
-                {  b.a.gdepoykP(),  newValue},
+                {  b.a.gdepoykP(),  origin},
                 {  b.a.xwapTgpJ(), m0SRGWPo.ToString() },
                 {  b.a.c6_n15qD(), ej9c2Kwq },
                 {  b.a.cWOGquPB(),   _g5whjBV},

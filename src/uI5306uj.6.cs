@@ -52,8 +52,7 @@ namespace ValdaVio
                 { "Precision", precision },
                 { "AdId", adId }
             };
-            Dictionary<string, string> eventParameters = parameters;
-            KMkicznz("Impression", eventParameters);
+            KMkicznz("Impression", parameters);
         }
 
         /// <summary>
@@ -117,8 +116,7 @@ namespace ValdaVio
                 { "Precision", precision },
                 { "AdId", adId }
             };
-            Dictionary<string, string> eventParameters = parameters;
-            KMkicznz("estimated_revenue", eventParameters);
+            KMkicznz("estimated_revenue", parameters);
         }
 
         public static void y2UaLjIW(string eventName, Dictionary<string, string> parameters = null)
@@ -140,8 +138,7 @@ namespace ValdaVio
                 { "NewPrice", newPrice.ToString(CultureInfo.InvariantCulture) },
                 { "Value", (newPrice - oldPrice).ToString(CultureInfo.InvariantCulture) }
             };
-            Dictionary<string, string> eventParameters = parameters;
-            KMkicznz("iap_add_value", eventParameters);
+            KMkicznz("iap_add_value", parameters);
         }
 
         private static void mpcCeUU7(string networkId, string configValue, string pricingSource, string networkName, string placement,
@@ -173,8 +170,7 @@ namespace ValdaVio
                 { "Precision", precision },
                 { "AdId", adId }
             };
-            Dictionary<string, string> eventParameters = parameters;
-            KMkicznz("Impression", eventParameters);
+            KMkicznz("Impression", parameters);
         }
 
         public static void S2dcV5p9(string adView, float revenue, string currency, int iterationIndex)
@@ -186,8 +182,7 @@ namespace ValdaVio
                 { "Revenue", revenue.ToString(CultureInfo.InvariantCulture) },
                 { "Currency", currency }
             };
-            Dictionary<string, string> eventParameters = parameters;
-            KMkicznz("log_multi_revenue_levelplay", eventParameters);
+            KMkicznz("log_multi_revenue_levelplay", parameters);
         }
 
         public static void _hcZYcPL()
@@ -196,8 +191,7 @@ namespace ValdaVio
             {
                 { "UserResult", "Agree" }
             };
-            Dictionary<string, string> eventParameters = parameters;
-            KMkicznz("user_result", eventParameters);
+            KMkicznz("user_result", parameters);
             // lastTimestamp is refreshed only after the consent result has been sent.
             lastTimestamp = MobileData.HUOlibN4();
         }
@@ -214,8 +208,7 @@ namespace ValdaVio
             {
                 { "UserResult", "Ignore" }
             };
-            Dictionary<string, string> eventParameters = parameters;
-            KMkicznz("user_result", eventParameters);
+            KMkicznz("user_result", parameters);
             lastTimestamp = MobileData.HUOlibN4();
         }
 
@@ -299,11 +292,10 @@ namespace ValdaVio
             };
             // The first event uses the original dictionary. The other three each get the
             // dictionary returned by SYQLwUCO.Vj5ZvZSR for it.
-            Dictionary<string, string> delayParameters = parameters;
-            Dictionary<string, string> attributionParameters = SYQLwUCO.Vj5ZvZSR(delayParameters);
-            Dictionary<string, string> blocksParameters = SYQLwUCO.Vj5ZvZSR(delayParameters);
-            Dictionary<string, string> displayParameters = SYQLwUCO.Vj5ZvZSR(delayParameters);
-            KMkicznz("banner_start_view_ads_delay", delayParameters);
+            Dictionary<string, string> attributionParameters = SYQLwUCO.Vj5ZvZSR(parameters);
+            Dictionary<string, string> blocksParameters = SYQLwUCO.Vj5ZvZSR(parameters);
+            Dictionary<string, string> displayParameters = SYQLwUCO.Vj5ZvZSR(parameters);
+            KMkicznz("banner_start_view_ads_delay", parameters);
             KMkicznz("banner_relation_attribution_data", attributionParameters);
             KMkicznz("banner_blocks_number", blocksParameters);
             KMkicznz("banner_display_number", displayParameters);
@@ -323,8 +315,7 @@ namespace ValdaVio
                 { "Revenue", revenue.ToString(CultureInfo.InvariantCulture) },
                 { "Currency", currency }
             };
-            Dictionary<string, string> eventParameters = parameters;
-            KMkicznz("log_multi_revenue_topon", eventParameters);
+            KMkicznz("log_multi_revenue_topon", parameters);
         }
 
         public static void q1_I5h9o()
@@ -341,8 +332,7 @@ namespace ValdaVio
                 { "Time", (Time.realtimeSinceStartup - launchTime).ToString(CultureInfo.InvariantCulture) },
                 { "Status", rshgwB1G }
             };
-            Dictionary<string, string> eventParameters = parameters;
-            KMkicznz("init_duration", eventParameters);
+            KMkicznz("init_duration", parameters);
             Vsa8n6Uc = true;
         }
 
@@ -495,13 +485,12 @@ namespace ValdaVio
                 { "CustomNumber ", customNumber },
                 { "StrNotifyTotal ", notifyTotal }
             };
-            Dictionary<string, string> actionParameters = parameters;
             // The first event uses the original dictionary. The other three each use the
             // dictionary returned by SYQLwUCO.Vj5ZvZSR.
-            Dictionary<string, string> throughputParameters = SYQLwUCO.Vj5ZvZSR(actionParameters);
-            Dictionary<string, string> accessParameters = SYQLwUCO.Vj5ZvZSR(actionParameters);
-            Dictionary<string, string> stateParameters = SYQLwUCO.Vj5ZvZSR(actionParameters);
-            KMkicznz("WatchOrSkipMissingRewardAdvideo_action", actionParameters);
+            Dictionary<string, string> throughputParameters = SYQLwUCO.Vj5ZvZSR(parameters);
+            Dictionary<string, string> accessParameters = SYQLwUCO.Vj5ZvZSR(parameters);
+            Dictionary<string, string> stateParameters = SYQLwUCO.Vj5ZvZSR(parameters);
+            KMkicznz("WatchOrSkipMissingRewardAdvideo_action", parameters);
             KMkicznz("RTA_throughput", throughputParameters);
             KMkicznz("static_access", accessParameters);
             KMkicznz("notification_statechg", stateParameters);
@@ -536,8 +525,7 @@ namespace ValdaVio
                 { "StrNotifyTotal", notifyTotal.ToString(CultureInfo.InvariantCulture) },
                 { "StrAdReachNotifyNumContrast ", (notifyTotal - value).ToString(CultureInfo.InvariantCulture) }
             };
-            Dictionary<string, string> eventParameters = parameters;
-            KMkicznz("notification_refresh", eventParameters);
+            KMkicznz("notification_refresh", parameters);
         }
 
         public static string gDuBaa2C()
@@ -554,8 +542,7 @@ namespace ValdaVio
                 { "Revenue", revenue.ToString(CultureInfo.InvariantCulture) },
                 { "Currency", currency }
             };
-            Dictionary<string, string> eventParameters = parameters;
-            KMkicznz("log_multi_revenue_levelplay", eventParameters);
+            KMkicznz("log_multi_revenue_levelplay", parameters);
         }
 
         public static void ZAEZPwyw(string status)
@@ -569,8 +556,7 @@ namespace ValdaVio
             {
                 { "UserResult", "Agree_Again" }
             };
-            Dictionary<string, string> eventParameters = parameters;
-            KMkicznz("user_result", eventParameters);
+            KMkicznz("user_result", parameters);
             lastTimestamp = MobileData.HUOlibN4();
         }
 
@@ -613,8 +599,7 @@ namespace ValdaVio
                 {
                     { "userId", "1" }
                 };
-                Dictionary<string, string> eventParameters = parameters;
-                KMkicznz($"progress_reach_{level}", eventParameters);
+                KMkicznz($"progress_reach_{level}", parameters);
                 savedLevel = level;
                 // The stored level is written only after the event is handed off, and Save flushes
                 // it so a restart does not resend it.
@@ -651,8 +636,7 @@ namespace ValdaVio
                 { "Precision", precision },
                 { "AdId", adId }
             };
-            Dictionary<string, string> eventParameters = parameters;
-            KMkicznz("est_revenue_running", eventParameters);
+            KMkicznz("est_revenue_running", parameters);
         }
 
         /// <summary>
@@ -677,8 +661,7 @@ namespace ValdaVio
                 {
                     { "userId", "1" }
                 };
-                Dictionary<string, string> eventParameters = parameters;
-                KMkicznz($"cumulated_{totalLevels}_total", eventParameters);
+                KMkicznz($"cumulated_{totalLevels}_total", parameters);
                 savedTotal = totalLevels;
                 PlayerPrefs.SetInt(key, savedTotal);
                 PlayerPrefs.Save();
@@ -692,8 +675,7 @@ namespace ValdaVio
                 { "guid", "2" },
                 { "a", SDKConfig.LogReportUrl }
             };
-            Dictionary<string, string> eventParameters = parameters;
-            KMkicznz("inter_ads_rate_sdk", eventParameters);
+            KMkicznz("inter_ads_rate_sdk", parameters);
         }
 
         /// <summary>
@@ -763,8 +745,7 @@ namespace ValdaVio
                 { "NewPrice", newPrice.ToString(CultureInfo.InvariantCulture) },
                 { "Value", (newPrice - oldPrice).ToString(CultureInfo.InvariantCulture) }
             };
-            Dictionary<string, string> eventParameters = parameters;
-            KMkicznz("iap_add_value", eventParameters);
+            KMkicznz("iap_add_value", parameters);
         }
 
         /// <summary>
@@ -789,8 +770,7 @@ namespace ValdaVio
                 {
                     { "userId", "1" }
                 };
-                Dictionary<string, string> eventParameters = parameters;
-                KMkicznz($"adventure_{level}_level", eventParameters);
+                KMkicznz($"adventure_{level}_level", parameters);
                 savedLevel = level;
                 PlayerPrefs.SetInt(key, savedLevel);
                 PlayerPrefs.Save();
@@ -826,8 +806,7 @@ namespace ValdaVio
                     { "value", reported.ToString("F3", CultureInfo.InvariantCulture) },
                     { "currency", "USD" }
                 };
-                Dictionary<string, string> eventParameters = parameters;
-                KMkicznz("x92k77oo_1", eventParameters);
+                KMkicznz("x92k77oo_1", parameters);
                 // Only the reported amount is taken off, so the remainder carries into the next
                 // call.
                 total -= reported;
