@@ -672,7 +672,7 @@ namespace ValdaVio
             if (bid != null)
             {
                 eBAJzGXz.DRLwe9Yc(string.Format(b.a.Iryoo2g9(), winInfo.CXvdYDHw, winInfo._wAJcKPt));
-                bid.notifyWin((double)winInfo.CXvdYDHw * 1000, b.a.Kuw0rg9H());
+                bid.notifyWin(winInfo.CXvdYDHw * 1000, b.a.Kuw0rg9H());
             }
         }
         public void uMBGlYv1()
@@ -894,7 +894,7 @@ namespace ValdaVio
                 eBAJzGXz.DRLwe9Yc(string.Format(b.a.ctz(), lossInfo.l69XXrz9, lossInfo.KXXHy6yx));
                 // Same 1000 factor as the win notice; the loss reason is always reported as being
                 // lower than the highest price.
-                bid.notifyLoss((double)lossInfo.l69XXrz9 * 1000, b.a.Kuw0rg9H(), BGAdLossReason.LowerThanHighestPrice);
+                bid.notifyLoss(lossInfo.l69XXrz9 * 1000, b.a.Kuw0rg9H(), BGAdLossReason.LowerThanHighestPrice);
             }
         }
         public double hK3rEhog()

@@ -843,7 +843,7 @@ namespace ValdaVio
 						// Only the first num bytes are written, because Read may fill the buffer
 						// only partly on the last chunk.
 						this.fileStream.Write(buffer, 0, num);
-						this.cIygWnuf += (long)num;
+						this.cIygWnuf += num;
 						this.DIRB0oMD = (float)this.cIygWnuf / (float)this.pRGqz8vX;
 					}
 					this.fileStream.Flush();
@@ -937,7 +937,7 @@ namespace ValdaVio
 									return;
 								}
 								this.fileStream.Write(buffer, 0, num);
-								this.cIygWnuf += (long)num;
+								this.cIygWnuf += num;
 								this.DIRB0oMD = (float)this.cIygWnuf / (float)this.pRGqz8vX;
 							}
 							this.fileStream.Flush();
