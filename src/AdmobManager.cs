@@ -219,7 +219,7 @@ namespace ValdaVio
             // The start time is paired with an end time read in the init callback, and both are
             // passed on together. Moving this line after Initialize would shorten the measured
             // span.
-            initStartTime = global::qsNTt3os.j5b5vpP3;
+            initStartTime = Time.realtimeSinceStartup;
             adsReadyCallback = onAdsReady;
             // The SDK may call back off the Unity main thread. The handler is posted to the
             // main-thread dispatcher because it creates ad objects and touches PlayerPrefs-backed
@@ -680,7 +680,7 @@ namespace ValdaVio
             adsReadyCallback = null;
             // The end time is taken here, after all ads were created, so the span covers SDK init
             // plus ad setup.
-            uI5306uj.rk(GsgmumE2.srb9rIlx, initStartTime, global::qsNTt3os.j5b5vpP3);
+            uI5306uj.rk(GsgmumE2.srb9rIlx, initStartTime, Time.realtimeSinceStartup);
         }
 
         internal static void OnAdmobInitialized3(InitializationStatus initStatus)
@@ -741,7 +741,7 @@ namespace ValdaVio
 
             adsReadyCallback?.Invoke(openAd, interAd, rewardedAd);
             adsReadyCallback = null;
-            uI5306uj.rk(GsgmumE2.srb9rIlx, initStartTime, global::qsNTt3os.j5b5vpP3);
+            uI5306uj.rk(GsgmumE2.srb9rIlx, initStartTime, Time.realtimeSinceStartup);
         }
 
         internal static void OnAdmobInitialized6(InitializationStatus initStatus)
@@ -792,7 +792,7 @@ namespace ValdaVio
 
             adsReadyCallback?.Invoke(openAd, interAd, rewardedAd);
             adsReadyCallback = null;
-            uI5306uj.rk(GsgmumE2.srb9rIlx, initStartTime, global::qsNTt3os.j5b5vpP3);
+            uI5306uj.rk(GsgmumE2.srb9rIlx, initStartTime, Time.realtimeSinceStartup);
         }
 
         internal static void OnAdmobInitialized9(InitializationStatus initStatus)
@@ -838,7 +838,7 @@ namespace ValdaVio
 
             adsReadyCallback?.Invoke(openAd, interAd, rewardedAd);
             adsReadyCallback = null;
-            uI5306uj.rk(GsgmumE2.srb9rIlx, initStartTime, global::qsNTt3os.j5b5vpP3);
+            uI5306uj.rk(GsgmumE2.srb9rIlx, initStartTime, Time.realtimeSinceStartup);
         }
 
         internal static void OnAdmobInitialized11(InitializationStatus initStatus)
@@ -889,7 +889,7 @@ namespace ValdaVio
 
             adsReadyCallback?.Invoke(openAd, interAd, rewardedAd);
             adsReadyCallback = null;
-            uI5306uj.rk(GsgmumE2.srb9rIlx, initStartTime, global::qsNTt3os.j5b5vpP3);
+            uI5306uj.rk(GsgmumE2.srb9rIlx, initStartTime, Time.realtimeSinceStartup);
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using GoogleMobileAds.Api;
+using UnityEngine;
 
 namespace ValdaVio
 {
@@ -138,7 +139,7 @@ namespace ValdaVio
             requestId = SYQLwUCO.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
-            loadStartTime = global::qsNTt3os.j5b5vpP3;
+            loadStartTime = Time.realtimeSinceStartup;
             Load(UnitId, (ad, error) =>
             {
                 if (serial != loadSerial)
@@ -168,7 +169,7 @@ namespace ValdaVio
             adInfo.LK2pcXxy = adInfo.WFvU_0IJ;
             eBAJzGXz.DRLwe9Yc(string.Format(CultureInfo.InvariantCulture, "{0} loaded {1} price {2}", __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, adInfo.WFvU_0IJ));
             Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), UnitId, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
-            Y3dBokX0.xyHtsGyX(adInfo.o3Px6Wbn, loadStartTime, global::qsNTt3os.j5b5vpP3, adInfo.aAlfDNmm);
+            Y3dBokX0.xyHtsGyX(adInfo.o3Px6Wbn, loadStartTime, Time.realtimeSinceStartup, adInfo.aAlfDNmm);
         }
 
         private void OnAdLoadFailed(LoadAdError error)

@@ -254,7 +254,7 @@ namespace ValdaVio
             _adData.QeBdzKX1 = _lastAdData;
             Y3dBokX0.cVQbkyWb(_adData.aAlfDNmm, _placeId, _lastAdData, _adData.o3Px6Wbn, _adData.W1ZSqFKp, _adData.WQOVJUCz, _adData.BKSRuWAu, b.a.cht());
             // The load start time is kept so that OnAdLoaded can report how long the load took.
-            _loadStartTime = global::qsNTt3os.j5b5vpP3;
+            _loadStartTime = Time.realtimeSinceStartup;
         }
 
         public void wK7QA6Xg(Action<bool> onVideoClosed)
@@ -781,7 +781,7 @@ namespace ValdaVio
             _lastAdData = SYQLwUCO.XhwGuMuA();
             _adData.QeBdzKX1 = _lastAdData;
             Y3dBokX0.cVQbkyWb(_adData.aAlfDNmm, _placeId, _lastAdData, _adData.o3Px6Wbn, _adData.W1ZSqFKp, _adData.WQOVJUCz, _adData.BKSRuWAu, b.a.dox());
-            _loadStartTime = global::qsNTt3os.j5b5vpP3;
+            _loadStartTime = Time.realtimeSinceStartup;
         }
 
         public void aXswM2lx(yRwYTjOY config)
@@ -1312,7 +1312,7 @@ namespace ValdaVio
             r7PjLFDb();
             Y3dBokX0.FrRbQheP(_adData.aAlfDNmm, _placeId, _lastAdData, _adData.BKSRuWAu, xnjVoocm.efbXad0K(_adData.WFvU_0IJ), e.placementId, _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
             // Load time is the span from _loadStartTime, set in Osl5b8oR, to now.
-            Y3dBokX0.xyHtsGyX(_adData.o3Px6Wbn, _loadStartTime, global::qsNTt3os.j5b5vpP3, _adData.aAlfDNmm);
+            Y3dBokX0.xyHtsGyX(_adData.o3Px6Wbn, _loadStartTime, Time.realtimeSinceStartup, _adData.aAlfDNmm);
         }
 
         private void OnAdLoadFailed(object sender, ATAdErrorEventArgs e)

@@ -259,7 +259,7 @@ namespace ValdaVio
 			// and adInfo agree on it.
 			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placementName, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
 			// The load start time is kept so that OnAdLoaded can report how long the load took.
-			loadStartTime = global::qsNTt3os.j5b5vpP3;
+			loadStartTime = Time.realtimeSinceStartup;
 		}
 
 		public void oONdjLbG()
@@ -332,7 +332,7 @@ namespace ValdaVio
 			// The load report is sent after fsSZizge so it carries the network name taken from the
 			// freshly loaded cache.
 			Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placementName, requestId, adInfo.BKSRuWAu, xnjVoocm.efbXad0K(e.callbackInfo.adsource_price), e.placementId, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
-			Y3dBokX0.xyHtsGyX(adInfo.o3Px6Wbn, loadStartTime, global::qsNTt3os.j5b5vpP3, adInfo.aAlfDNmm);
+			Y3dBokX0.xyHtsGyX(adInfo.o3Px6Wbn, loadStartTime, Time.realtimeSinceStartup, adInfo.aAlfDNmm);
 		}
 		private void OnAdLoadFailed(object sender, ATAdErrorEventArgs e)
 		{
@@ -589,7 +589,7 @@ namespace ValdaVio
 			requestId = SYQLwUCO.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
 			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placementName, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.abMZDI08());
-			loadStartTime = global::qsNTt3os.j5b5vpP3;
+			loadStartTime = Time.realtimeSinceStartup;
 		}
 		public bool Xep5Ee6U()
 		{
@@ -715,7 +715,7 @@ namespace ValdaVio
 			requestId = SYQLwUCO.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
 			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placementName, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
-			loadStartTime = global::qsNTt3os.j5b5vpP3;
+			loadStartTime = Time.realtimeSinceStartup;
 		}
 		public void __nea80815f73867cac55e3e778(PFUvXnym Jmat57Cg)
 		{

@@ -50,7 +50,7 @@ namespace ValdaVio{
                 xnjVoocm.onInitialized = null;
                 // This reports the time taken by the init, measured from the start time recorded
                 // when initSDK was called.
-                uI5306uj.rk(GsgmumE2.A_7ekxJN, xnjVoocm.initStartTime, global::qsNTt3os.j5b5vpP3);
+                uI5306uj.rk(GsgmumE2.A_7ekxJN, xnjVoocm.initStartTime, Time.realtimeSinceStartup);
             }
 
             public void initFail(string message)
@@ -208,7 +208,7 @@ namespace ValdaVio{
             ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
             // This records the start time used by the success callback to report the init
             // duration.
-            xnjVoocm.initStartTime = global::qsNTt3os.j5b5vpP3;
+            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static double GxgBiz9m()
@@ -659,7 +659,7 @@ namespace ValdaVio{
             eBAJzGXz.DRLwe9Yc(b.a.IuKJFO2j() + SDKConfig.ToponAppId + b.a.dnj() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
             ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = global::qsNTt3os.j5b5vpP3;
+            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static string N4XNDkk3(double value)
@@ -708,7 +708,7 @@ namespace ValdaVio{
             eBAJzGXz.DRLwe9Yc(b.a.dnu() + SDKConfig.ToponAppId + b.a.rfcbrMFS() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
             ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = global::qsNTt3os.j5b5vpP3;
+            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static string S_7iEK32(double value)
@@ -875,7 +875,7 @@ namespace ValdaVio{
             eBAJzGXz.DRLwe9Yc(b.a.xg8rl8AC() + SDKConfig.ToponAppId + b.a.fY9kUIwa() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
             ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = global::qsNTt3os.j5b5vpP3;
+            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static void pHo1AXsd(double value)
@@ -930,7 +930,7 @@ namespace ValdaVio{
             eBAJzGXz.DRLwe9Yc(b.a.xg8rl8AC() + SDKConfig.ToponAppId + b.a.fY9kUIwa() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
             ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = global::qsNTt3os.j5b5vpP3;
+            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static void khU4BLS3(System.Action<v8xYCYIP, aw> onReady)
@@ -964,7 +964,7 @@ namespace ValdaVio{
             eBAJzGXz.DRLwe9Yc(b.a.IuKJFO2j() + SDKConfig.ToponAppId + b.a.dnj() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
             ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = global::qsNTt3os.j5b5vpP3;
+            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static void fy5Rpia9(double value)
@@ -1029,7 +1029,7 @@ namespace ValdaVio{
             eBAJzGXz.DRLwe9Yc(b.a.Fid9zPE4() + SDKConfig.ToponAppId + b.a.orYKXuvs() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
             ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = global::qsNTt3os.j5b5vpP3;
+            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static void q8bRf0f1(System.Action<v8xYCYIP, aw> onReady)
@@ -1063,7 +1063,7 @@ namespace ValdaVio{
             eBAJzGXz.DRLwe9Yc(b.a.McFU6LED() + SDKConfig.ToponAppId + b.a.ixVW8taO() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
             ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = global::qsNTt3os.j5b5vpP3;
+            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static void SKEurz3Z(double value)
@@ -1271,7 +1271,7 @@ namespace ValdaVio{
             eBAJzGXz.DRLwe9Yc(b.a.Fid9zPE4() + SDKConfig.ToponAppId + b.a.orYKXuvs() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
             ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = global::qsNTt3os.j5b5vpP3;
+            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static double bysW0GBM()
@@ -1510,7 +1510,7 @@ namespace ValdaVio{
             eBAJzGXz.DRLwe9Yc(b.a.McFU6LED() + SDKConfig.ToponAppId + b.a.ixVW8taO() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
             ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = global::qsNTt3os.j5b5vpP3;
+            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static void p8zPdOIc(bool value)
@@ -1855,7 +1855,7 @@ namespace ValdaVio{
             eBAJzGXz.DRLwe9Yc(b.a.McFU6LED() + SDKConfig.ToponAppId + b.a.ixVW8taO() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
             ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = global::qsNTt3os.j5b5vpP3;
+            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static bool BJ0WLqfQ()
@@ -2132,7 +2132,7 @@ namespace ValdaVio{
             eBAJzGXz.DRLwe9Yc(b.a.Fid9zPE4() + SDKConfig.ToponAppId + b.a.orYKXuvs() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
             ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = global::qsNTt3os.j5b5vpP3;
+            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static double g1XVbHsk()
@@ -2187,7 +2187,7 @@ namespace ValdaVio{
             eBAJzGXz.DRLwe9Yc(b.a.xg8rl8AC() + SDKConfig.ToponAppId + b.a.fY9kUIwa() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
             ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = global::qsNTt3os.j5b5vpP3;
+            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
         }
     }
 }
