@@ -32,7 +32,7 @@ namespace ValdaVio
         /// </summary>
         public static bool HasRevenueLevel()
         {
-            return zv0oN4Lk.DODYxsSA(GsgmumE2.srb9rIlx + GsgmumE2.yWezghCd);
+            return PlayerPrefs.HasKey(GsgmumE2.srb9rIlx + GsgmumE2.yWezghCd);
         }
 
         public static bool HasRevenueLevel2()
@@ -121,7 +121,7 @@ namespace ValdaVio
         /// </summary>
         public static void LogRevenueLevel()
         {
-            int level = zv0oN4Lk.YkdA0P73(GsgmumE2.srb9rIlx + GsgmumE2.yWezghCd);
+            int level = PlayerPrefs.GetInt(GsgmumE2.srb9rIlx + GsgmumE2.yWezghCd);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.fw_ouDsm(), level));
         }
 
@@ -1531,7 +1531,7 @@ namespace ValdaVio
                 string levelText = levelValue.ToString();
                 if (int.TryParse(levelText, out int result))
                 {
-                    zv0oN4Lk.GwrJa03L(GsgmumE2.srb9rIlx + GsgmumE2.yWezghCd, result);
+                    PlayerPrefs.SetInt(GsgmumE2.srb9rIlx + GsgmumE2.yWezghCd, result);
                 }
                 else
                 {

@@ -363,7 +363,7 @@ namespace ValdaVio{
                 // logged, and the previous stored number is kept.
                 if (int.TryParse(text, out int number))
                 {
-                    zv0oN4Lk.GwrJa03L(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
+                    PlayerPrefs.SetInt(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
                 }
                 else
                 {
@@ -480,7 +480,7 @@ namespace ValdaVio{
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
                 {
-                    zv0oN4Lk.GwrJa03L(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
+                    PlayerPrefs.SetInt(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
                 }
                 else
                 {
@@ -548,7 +548,7 @@ namespace ValdaVio{
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
                 {
-                    zv0oN4Lk.GwrJa03L(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
+                    PlayerPrefs.SetInt(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
                 }
                 else
                 {
@@ -774,7 +774,7 @@ namespace ValdaVio{
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
                 {
-                    zv0oN4Lk.GwrJa03L(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
+                    PlayerPrefs.SetInt(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
                 }
                 else
                 {
@@ -1157,7 +1157,7 @@ namespace ValdaVio{
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
                 {
-                    zv0oN4Lk.GwrJa03L(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
+                    PlayerPrefs.SetInt(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
                 }
                 else
                 {
@@ -1220,7 +1220,7 @@ namespace ValdaVio{
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
                 {
-                    zv0oN4Lk.GwrJa03L(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
+                    PlayerPrefs.SetInt(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
                 }
                 else
                 {
@@ -1453,7 +1453,7 @@ namespace ValdaVio{
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
                 {
-                    zv0oN4Lk.GwrJa03L(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
+                    PlayerPrefs.SetInt(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
                 }
                 else
                 {
@@ -1718,7 +1718,7 @@ namespace ValdaVio{
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
                 {
-                    zv0oN4Lk.GwrJa03L(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
+                    PlayerPrefs.SetInt(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
                 }
                 else
                 {
@@ -1804,7 +1804,7 @@ namespace ValdaVio{
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
                 {
-                    zv0oN4Lk.GwrJa03L(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
+                    PlayerPrefs.SetInt(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
                 }
                 else
                 {
@@ -1906,7 +1906,7 @@ namespace ValdaVio{
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
                 {
-                    zv0oN4Lk.GwrJa03L(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
+                    PlayerPrefs.SetInt(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
                 }
                 else
                 {
@@ -1990,7 +1990,7 @@ namespace ValdaVio{
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
                 {
-                    zv0oN4Lk.GwrJa03L(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
+                    PlayerPrefs.SetInt(GsgmumE2.A_7ekxJN + GsgmumE2.yWezghCd, number);
                 }
                 else
                 {
