@@ -476,7 +476,7 @@ namespace ValdaVio {
             }
 
             try {
-                AdSourceData data = HbL_gLAx.uOJtxwAl(json);
+                AdSourceData data = JsonConvert.DeserializeObject<AdSourceData>(json);
                 if (data != null) {
                     // Listeners are called only for a non-null parse result.
                     YmGM69D5?.Invoke(data);

@@ -186,7 +186,7 @@ public class tJEjWNCv
 	[SpecialName]
 	public static string bki()
 	{
-		return F4Wq7D_u.c_Pjy8go();
+		return SystemInfo.deviceUniqueIdentifier;
 	}
 
 	[SpecialName]
@@ -214,7 +214,7 @@ public class tJEjWNCv
 	[SpecialName]
 	public static string xgSYb5fi()
 	{
-		return F4Wq7D_u.c_Pjy8go();
+		return SystemInfo.deviceUniqueIdentifier;
 	}
 
 	[SpecialName]
@@ -318,7 +318,7 @@ public class tJEjWNCv
 	[SpecialName]
 	public static string bko()
 	{
-		return F4Wq7D_u.c_Pjy8go();
+		return SystemInfo.deviceUniqueIdentifier;
 	}
 
 	[SpecialName]
@@ -356,7 +356,7 @@ public class tJEjWNCv
 		return text;
 	}
 
-	public static string oQ_YW7g2 => F4Wq7D_u.c_Pjy8go();
+	public static string oQ_YW7g2 => SystemInfo.deviceUniqueIdentifier;
 
 	/// <summary>
 	/// HasKey and GetString take their keys from different helpers, m_1AoebQ() and pEnYmueg().
@@ -375,7 +375,7 @@ public class tJEjWNCv
 	[SpecialName]
 	public static string xVFsYBAs()
 	{
-		return F4Wq7D_u.c_Pjy8go();
+		return SystemInfo.deviceUniqueIdentifier;
 	}
 
 	[SpecialName]
@@ -403,7 +403,7 @@ public class tJEjWNCv
 	[SpecialName]
 	public static string bkq()
 	{
-		return F4Wq7D_u.c_Pjy8go();
+		return SystemInfo.deviceUniqueIdentifier;
 	}
 
 	public static string ykRGmcYO()
@@ -543,7 +543,7 @@ public class tJEjWNCv
 	[SpecialName]
 	public static string lMWHnJv5()
 	{
-		return F4Wq7D_u.c_Pjy8go();
+		return SystemInfo.deviceUniqueIdentifier;
 	}
 
 	public static string MCqkNdMJ()
@@ -1012,13 +1012,13 @@ public class tJEjWNCv
 	[SpecialName]
 	public static string ap8EEeMQ()
 	{
-		return F4Wq7D_u.c_Pjy8go();
+		return SystemInfo.deviceUniqueIdentifier;
 	}
 
 	[SpecialName]
 	public static string pftMPHqV()
 	{
-		return F4Wq7D_u.c_Pjy8go();
+		return SystemInfo.deviceUniqueIdentifier;
 	}
 
 	[SpecialName]
@@ -1041,7 +1041,7 @@ public class tJEjWNCv
 	[SpecialName]
 	public static string kNLlPl5J()
 	{
-		return F4Wq7D_u.c_Pjy8go();
+		return SystemInfo.deviceUniqueIdentifier;
 	}
 
 	internal static string bky()
@@ -1065,7 +1065,7 @@ public class tJEjWNCv
 	[SpecialName]
 	public static string YCiCEqJE()
 	{
-		return F4Wq7D_u.c_Pjy8go();
+		return SystemInfo.deviceUniqueIdentifier;
 	}
 
 	[SpecialName]
@@ -1088,7 +1088,7 @@ public class tJEjWNCv
 	[SpecialName]
 	public static string zkjq5i1V()
 	{
-		return F4Wq7D_u.c_Pjy8go();
+		return SystemInfo.deviceUniqueIdentifier;
 	}
 
 	public static string bkz()
@@ -1133,7 +1133,7 @@ public class tJEjWNCv
 	[SpecialName]
 	public static string Fymv9TkA()
 	{
-		return F4Wq7D_u.c_Pjy8go();
+		return SystemInfo.deviceUniqueIdentifier;
 	}
 
 	[SpecialName]
@@ -1172,7 +1172,7 @@ public class tJEjWNCv
 	[SpecialName]
 	public static string blb()
 	{
-		return F4Wq7D_u.c_Pjy8go();
+		return SystemInfo.deviceUniqueIdentifier;
 	}
 
 	public static string ZQMWdFKI()
