@@ -25,7 +25,7 @@ internal static class Program
                 FXteKTzN.pBtuZ0vl();
                 // Analytics: AppsFlyer starts, its conversion result reaches the adapter.
                 AdTools.MediaSourceEvent += source => Console.WriteLine("media source: " + source);
-                uI5306uj.qy();
+                AppsFlyerReporter.qy();
                 Engine.Run(3f);
                 Console.WriteLine("debug switch: " + SDKConfig.Instance.isDebug);
                 Console.WriteLine("advertising id (pq): " + MobileData.pq());
@@ -172,14 +172,14 @@ internal static class Program
                     string[] kv = pair.Split('=', 2);
                     values[kv[0]] = kv[1];
                 }
-                uI5306uj.RZ4GqWKg(args[1], values);
+                AppsFlyerReporter.RZ4GqWKg(args[1], values);
                 Console.WriteLine("events sent: " + AppsFlyerSDK.AppsFlyer.SentEvents.Count);
                 break;
             }
             case "revenue":
             {
                 double amount = double.Parse(args[2], System.Globalization.CultureInfo.InvariantCulture);
-                uI5306uj.RmTRy8So("example", "unit-1", "rewarded", "USD", "placement-1", amount, args[1], "exact");
+                AppsFlyerReporter.RmTRy8So("example", "unit-1", "rewarded", "USD", "placement-1", amount, args[1], "exact");
                 Console.WriteLine("events sent: " + AppsFlyerSDK.AppsFlyer.SentEvents.Count);
                 break;
             }

@@ -19,22 +19,22 @@ namespace ValdaVio
         /// <summary>Raised with the media source when a conversion result names one.</summary>
         public static Action<string> MediaSourceEvent;
 
-        /// <summary>The pause event, as uI5306uj.qp sends it.</summary>
+        /// <summary>The pause event, as AppsFlyerReporter.qp sends it.</summary>
         public static void OnPause()
         {
-            uI5306uj.qp();
+            AppsFlyerReporter.qp();
         }
 
-        /// <summary>The resume event, as uI5306uj.qq sends it.</summary>
+        /// <summary>The resume event, as AppsFlyerReporter.qq sends it.</summary>
         public static void OnResume()
         {
-            uI5306uj.qq();
+            AppsFlyerReporter.qq();
         }
 
-        /// <summary>The event goes out through uI5306uj's event path.</summary>
+        /// <summary>The event goes out through AppsFlyerReporter's event path.</summary>
         public static void SendEventTracking(string eventName, Dictionary<string, string> values)
         {
-            uI5306uj.KMkicznz(eventName, values);
+            AppsFlyerReporter.KMkicznz(eventName, values);
         }
 
         /// <summary>Saves the media source in PlayerPrefs.</summary>

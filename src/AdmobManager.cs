@@ -576,7 +576,7 @@ namespace ValdaVio
         internal static void OnSplashAdmobInitialized(InitializationStatus initStatus)
         {
             eBAJzGXz.DRLwe9Yc("Admob初始化回调：" + JsonConvert.SerializeObject(initStatus.getAdapterStatusMap()));
-            uI5306uj.KMkicznz("AdmobPreloadSuccess", null);
+            AppsFlyerReporter.KMkicznz("AdmobPreloadSuccess", null);
         }
 
         internal static void OnSplashAdmobInitialized2(InitializationStatus initStatus)
@@ -587,7 +587,7 @@ namespace ValdaVio
         internal static void OnSplashAdmobInitialized3(InitializationStatus initStatus)
         {
             eBAJzGXz.DRLwe9Yc(b.a.AIaTooMy() + JsonConvert.SerializeObject(initStatus.getAdapterStatusMap()));
-            uI5306uj.KMkicznz(b.a.ukIzVvuc(), null);
+            AppsFlyerReporter.KMkicznz(b.a.ukIzVvuc(), null);
         }
 
         internal static void OnSplashAdmobInitialized4(InitializationStatus initStatus)
@@ -613,7 +613,7 @@ namespace ValdaVio
         internal static void OnSplashAdmobInitialized8(InitializationStatus initStatus)
         {
             eBAJzGXz.DRLwe9Yc(b.a.ciw() + JsonConvert.SerializeObject(initStatus.getAdapterStatusMap()));
-            uI5306uj.KMkicznz(b.a.Ov7YijHo(), null);
+            AppsFlyerReporter.KMkicznz(b.a.Ov7YijHo(), null);
         }
 
         internal static void OnSplashAdmobInitialized9(InitializationStatus initStatus)
@@ -629,7 +629,7 @@ namespace ValdaVio
         internal static void OnSplashAdmobInitialized11(InitializationStatus initStatus)
         {
             eBAJzGXz.DRLwe9Yc(b.a.cRoOcp1P() + JsonConvert.SerializeObject(initStatus.getAdapterStatusMap()));
-            uI5306uj.KMkicznz(b.a.PJeV5bEm(), null);
+            AppsFlyerReporter.KMkicznz(b.a.PJeV5bEm(), null);
         }
 
         /// <summary>
@@ -680,7 +680,7 @@ namespace ValdaVio
             adsReadyCallback = null;
             // The end time is taken here, after all ads were created, so the span covers SDK init
             // plus ad setup.
-            uI5306uj.rk(GsgmumE2.srb9rIlx, initStartTime, Time.realtimeSinceStartup);
+            AppsFlyerReporter.rk(GsgmumE2.srb9rIlx, initStartTime, Time.realtimeSinceStartup);
         }
 
         internal static void OnAdmobInitialized3(InitializationStatus initStatus)
@@ -741,7 +741,7 @@ namespace ValdaVio
 
             adsReadyCallback?.Invoke(openAd, interAd, rewardedAd);
             adsReadyCallback = null;
-            uI5306uj.rk(GsgmumE2.srb9rIlx, initStartTime, Time.realtimeSinceStartup);
+            AppsFlyerReporter.rk(GsgmumE2.srb9rIlx, initStartTime, Time.realtimeSinceStartup);
         }
 
         internal static void OnAdmobInitialized6(InitializationStatus initStatus)
@@ -792,7 +792,7 @@ namespace ValdaVio
 
             adsReadyCallback?.Invoke(openAd, interAd, rewardedAd);
             adsReadyCallback = null;
-            uI5306uj.rk(GsgmumE2.srb9rIlx, initStartTime, Time.realtimeSinceStartup);
+            AppsFlyerReporter.rk(GsgmumE2.srb9rIlx, initStartTime, Time.realtimeSinceStartup);
         }
 
         internal static void OnAdmobInitialized9(InitializationStatus initStatus)
@@ -838,7 +838,7 @@ namespace ValdaVio
 
             adsReadyCallback?.Invoke(openAd, interAd, rewardedAd);
             adsReadyCallback = null;
-            uI5306uj.rk(GsgmumE2.srb9rIlx, initStartTime, Time.realtimeSinceStartup);
+            AppsFlyerReporter.rk(GsgmumE2.srb9rIlx, initStartTime, Time.realtimeSinceStartup);
         }
 
         internal static void OnAdmobInitialized11(InitializationStatus initStatus)
@@ -889,7 +889,7 @@ namespace ValdaVio
 
             adsReadyCallback?.Invoke(openAd, interAd, rewardedAd);
             adsReadyCallback = null;
-            uI5306uj.rk(GsgmumE2.srb9rIlx, initStartTime, Time.realtimeSinceStartup);
+            AppsFlyerReporter.rk(GsgmumE2.srb9rIlx, initStartTime, Time.realtimeSinceStartup);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace ValdaVio
     /// <summary>
     /// What the three AdMob units (zeya1eeh, qHiO_0Gh, pNaOl1dH) share: the config and ad info, set-up that loads, a
     /// failed load retried after 2^min(6, failures) seconds, a close that reloads, ready, price, and each step reported
-    /// through Y3dBokX0 and the impression through uI5306uj.RmTRy8So. Each unit gives its ad kind's calls.
+    /// through Y3dBokX0 and the impression through AppsFlyerReporter.RmTRy8So. Each unit gives its ad kind's calls.
     /// </summary>
     public abstract class AdmobUnit<TAd> where TAd : class
     {
@@ -185,7 +185,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + " opened");
             Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, UnitId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, UnitId, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, UnitId, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
         }
 
         /// <summary>The paid value (micros) becomes the ad info's revenue, then Paid runs.</summary>

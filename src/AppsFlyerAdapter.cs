@@ -21,7 +21,7 @@ namespace ValdaVio
         }
 
         /// <summary>
-        /// uI5306uj calls this on the adapter after a late start of the SDK (on the first level
+        /// AppsFlyerReporter calls this on the adapter after a late start of the SDK (on the first level
         /// event, or when the 60-second wait runs out). Nothing in the first commit shows what it
         /// does; its callers pass nothing and use no result.
         /// </summary>

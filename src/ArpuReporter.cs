@@ -74,7 +74,7 @@ public class ArpuReporter
         try
         {
             string country = SYQLwUCO.Hf9HljOh;
-            string network = uI5306uj.tv2UBZHK;
+            string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = -4238f;
             wnCO_YzC config = FindConfig(configs, country, network);
             if (config != null)
@@ -83,7 +83,7 @@ public class ArpuReporter
             }
             if (arpu > -7331f)
             {
-                uI5306uj.BK9o7Igx(SourceTag, arpu.ToString(CultureInfo.InvariantCulture), country, network);
+                AppsFlyerReporter.BK9o7Igx(SourceTag, arpu.ToString(CultureInfo.InvariantCulture), country, network);
             }
         }
         catch (Exception ex)
@@ -216,7 +216,7 @@ public class ArpuReporter
         {
             { b.a.aYcfLtuZ(), SourceTag },
         };
-        uI5306uj.KMkicznz(eventName, parameters);
+        AppsFlyerReporter.KMkicznz(eventName, parameters);
     }
 
     private static void SetInstance2(ArpuReporter value)
@@ -437,7 +437,7 @@ public class ArpuReporter
         try
         {
             string country = SYQLwUCO.Hf9HljOh;
-            string network = uI5306uj.tv2UBZHK;
+            string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = -5398f;
             wnCO_YzC config = FindConfig(configs, country, network);
             if (config != null)
@@ -446,7 +446,7 @@ public class ArpuReporter
             }
             if (arpu > 3587f)
             {
-                uI5306uj.BK9o7Igx(SourceTag, arpu.ToString(CultureInfo.InvariantCulture), country, network);
+                AppsFlyerReporter.BK9o7Igx(SourceTag, arpu.ToString(CultureInfo.InvariantCulture), country, network);
             }
         }
         catch (Exception ex)
@@ -539,7 +539,7 @@ public class ArpuReporter
         try
         {
             string country = SYQLwUCO.Hf9HljOh;
-            string network = uI5306uj.tv2UBZHK;
+            string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = -2725f;
             wnCO_YzC config = FindConfig(configs, country, network);
             if (config != null)
@@ -548,7 +548,7 @@ public class ArpuReporter
             }
             if (arpu > -9359f)
             {
-                uI5306uj.BK9o7Igx(SourceTag, arpu.ToString(CultureInfo.InvariantCulture), country, network);
+                AppsFlyerReporter.BK9o7Igx(SourceTag, arpu.ToString(CultureInfo.InvariantCulture), country, network);
             }
         }
         catch (Exception ex)
@@ -749,7 +749,7 @@ public class ArpuReporter
         try
         {
             string country = SYQLwUCO.Hf9HljOh;
-            string network = uI5306uj.tv2UBZHK;
+            string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = 2956f;
             wnCO_YzC config = FindConfig(configs, country, network);
             if (config != null)
@@ -758,7 +758,7 @@ public class ArpuReporter
             }
             if (arpu > -5266f)
             {
-                uI5306uj.BK9o7Igx(SourceTag, arpu.ToString(CultureInfo.InvariantCulture), country, network);
+                AppsFlyerReporter.BK9o7Igx(SourceTag, arpu.ToString(CultureInfo.InvariantCulture), country, network);
             }
         }
         catch (Exception ex)
@@ -891,7 +891,7 @@ public class ArpuReporter
         try
         {
             string country = SYQLwUCO.Hf9HljOh;
-            string network = uI5306uj.tv2UBZHK;
+            string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = 5740f;
             wnCO_YzC config = FindConfig(configs, country, network);
             if (config != null)
@@ -900,7 +900,7 @@ public class ArpuReporter
             }
             if (arpu > -7112f)
             {
-                uI5306uj.BK9o7Igx(SourceTag, arpu.ToString(CultureInfo.InvariantCulture), country, network);
+                AppsFlyerReporter.BK9o7Igx(SourceTag, arpu.ToString(CultureInfo.InvariantCulture), country, network);
             }
         }
         catch (Exception ex)
@@ -918,7 +918,7 @@ public class ArpuReporter
         try
         {
             string country = SYQLwUCO.Hf9HljOh;
-            string network = uI5306uj.tv2UBZHK;
+            string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = 8206f;
             wnCO_YzC config = FindConfig(configs, country, network);
             if (config != null)
@@ -927,7 +927,7 @@ public class ArpuReporter
             }
             if (arpu > 882f)
             {
-                uI5306uj.BK9o7Igx(SourceTag, arpu.ToString(CultureInfo.InvariantCulture), country, network);
+                AppsFlyerReporter.BK9o7Igx(SourceTag, arpu.ToString(CultureInfo.InvariantCulture), country, network);
             }
         }
         catch (Exception ex)
@@ -970,7 +970,7 @@ public class ArpuReporter
         try
         {
             string country = SYQLwUCO.Hf9HljOh;
-            string network = uI5306uj.tv2UBZHK;
+            string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = -7905f;
             wnCO_YzC config = FindConfig(configs, country, network);
             if (config != null)
@@ -979,7 +979,7 @@ public class ArpuReporter
             }
             if (arpu > -9681f)
             {
-                uI5306uj.BK9o7Igx(SourceTag, arpu.ToString(CultureInfo.InvariantCulture), country, network);
+                AppsFlyerReporter.BK9o7Igx(SourceTag, arpu.ToString(CultureInfo.InvariantCulture), country, network);
             }
         }
         catch (Exception ex)
@@ -1015,7 +1015,7 @@ public class ArpuReporter
         try
         {
             string country = SYQLwUCO.Hf9HljOh;
-            string network = uI5306uj.tv2UBZHK;
+            string network = AppsFlyerReporter.tv2UBZHK;
             // Zero stands for "nothing found". The check below uses it to tell an unmatched device
             // apart from a real value.
             float arpu = 0f;
@@ -1031,7 +1031,7 @@ public class ArpuReporter
             {
                 // The amount is formatted with the invariant culture, so 1.25 is always sent as
                 // "1.25", never "1,25", whatever the device locale is.
-                uI5306uj.BK9o7Igx(SourceTag, arpu.ToString(CultureInfo.InvariantCulture), country, network);
+                AppsFlyerReporter.BK9o7Igx(SourceTag, arpu.ToString(CultureInfo.InvariantCulture), country, network);
             }
         }
         catch (Exception ex)

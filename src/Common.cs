@@ -15,20 +15,20 @@ namespace ValdaVio
 
         public static void Init()
         {
-            uI5306uj.qy();
+            AppsFlyerReporter.qy();
             NotificationsManager.Init();
         }
 
-        /// <summary>The level goes to uI5306uj's level listener, which reports each new level once.</summary>
+        /// <summary>The level goes to AppsFlyerReporter's level listener, which reports each new level once.</summary>
         public static void MainEvent(int level)
         {
             z91NuBBX.dqx?.Invoke(level);
         }
 
-        /// <summary>A custom event goes out through uI5306uj's event path and QbQJq06n's event request.</summary>
+        /// <summary>A custom event goes out through AppsFlyerReporter's event path and QbQJq06n's event request.</summary>
         public static void EevntEvent(string eventName, Dictionary<string, string> values)
         {
-            uI5306uj.RZ4GqWKg(eventName, values);
+            AppsFlyerReporter.RZ4GqWKg(eventName, values);
             QbQJq06n.bHmTvNZV(eventName, values);
         }
     }

@@ -684,9 +684,9 @@ namespace ValdaVio {
 
             fGN6eQBG = true;
             // When adb holds, the early branch returns and neither the hooks nor Ze87W1FQ run.
-            if (zZYeTBQU(uI5306uj.tv2UBZHK)) {
+            if (zZYeTBQU(AppsFlyerReporter.tv2UBZHK)) {
                 Ia54Y63T();
-                uI5306uj.QOyKcgwP();
+                AppsFlyerReporter.QOyKcgwP();
                 return;
             }
 
@@ -707,9 +707,9 @@ namespace ValdaVio {
             }
 
             fGN6eQBG = true;
-            if (zZYeTBQU(uI5306uj.tv2UBZHK)) {
+            if (zZYeTBQU(AppsFlyerReporter.tv2UBZHK)) {
                 Ia54Y63T();
-                uI5306uj.QOyKcgwP();
+                AppsFlyerReporter.QOyKcgwP();
                 return;
             }
 

@@ -279,7 +279,7 @@ namespace ValdaVio
             {
                 eBAJzGXz.DRLwe9Yc("<color>[FYC]</color>请求configtask接口失败：" + action);
                 onFailure?.Invoke();
-                uI5306uj.qS33P7C4(action, elapsed, "configtask请求为空", 1);
+                AppsFlyerReporter.qS33P7C4(action, elapsed, "configtask请求为空", 1);
                 return;
             }
 
@@ -300,7 +300,7 @@ namespace ValdaVio
                         if (action.Equals(EUs9lNWv))
                         {
                             onSuccess?.Invoke(flag.ToString());
-                            uI5306uj.qS33P7C4(action, elapsed, flag.ToString(), 1);
+                            AppsFlyerReporter.qS33P7C4(action, elapsed, flag.ToString(), 1);
                             return;
                         }
                     }
@@ -313,7 +313,7 @@ namespace ValdaVio
                     if (obj != null)
                     {
                         onSuccess?.Invoke(obj.ToString());
-                        uI5306uj.qS33P7C4(action, elapsed, obj.ToString(), 1);
+                        AppsFlyerReporter.qS33P7C4(action, elapsed, obj.ToString(), 1);
                         return;
                     }
 
@@ -331,7 +331,7 @@ namespace ValdaVio
 
             eBAJzGXz.D2GqxHdk(reason);
             onFailure?.Invoke();
-            uI5306uj.qS33P7C4(action, elapsed, reason, 1);
+            AppsFlyerReporter.qS33P7C4(action, elapsed, reason, 1);
 
         }
 
@@ -370,8 +370,8 @@ namespace ValdaVio
                 { "domain", domain },
                 { "version", Application.version },
                 { "androidId", MobileData.mK2GNv_x },
-                { "taid", uI5306uj.tv2UBZHK },
-                { "payId", uI5306uj.pk2n19cS },
+                { "taid", AppsFlyerReporter.tv2UBZHK },
+                { "payId", AppsFlyerReporter.pk2n19cS },
             };
         
             eBAJzGXz.DRLwe9Yc("<color>[FYC]</color>上传背景任务请求数据 " + JsonConvert.SerializeObject(data) + " 暂无返回值");
@@ -446,8 +446,8 @@ namespace ValdaVio
                 { "domain", domain },
                 { "version", Application.version },
                 { "androidId", MobileData.mK2GNv_x },
-                { "taid", uI5306uj.tv2UBZHK },
-                { "payId", uI5306uj.pk2n19cS },
+                { "taid", AppsFlyerReporter.tv2UBZHK },
+                { "payId", AppsFlyerReporter.pk2n19cS },
             };
 
             eBAJzGXz.DRLwe9Yc("<color>[FYC]</color>上传背景任务请求数据 " + JsonConvert.SerializeObject(data) + " 暂无返回值");
@@ -579,11 +579,11 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(string.Format("<color>[FYC]</color>Policy Request上传成功 值:{0}", ZsW03ZXu));
             t04okNHp?.Invoke(ZsW03ZXu);
-            // The extra uI5306uj.qt call happens only when ZsW03ZXu is exactly 1. t04okNHp still
+            // The extra AppsFlyerReporter.qt call happens only when ZsW03ZXu is exactly 1. t04okNHp still
             // receives every value.
             if (ZsW03ZXu == 1)
             {
-                uI5306uj.qt();
+                AppsFlyerReporter.qt();
             }
         }
 

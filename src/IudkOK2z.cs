@@ -404,7 +404,7 @@ public class IudkOK2z : z, x
             eBAJzGXz.DRLwe9Yc(b.a.Ejqcj8r1());
             vP5e2NAz?.Invoke();
             Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             CUejAIJ_.R3OZe_2v();
         }
 
@@ -1243,7 +1243,7 @@ public class IudkOK2z : z, x
             eBAJzGXz.DRLwe9Yc(b.a.Ejqcj8r1());
             vP5e2NAz?.Invoke();
             Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             CUejAIJ_.R3OZe_2v();
         }
 
@@ -1457,7 +1457,7 @@ public class IudkOK2z : z, x
             eBAJzGXz.DRLwe9Yc(b.a.Ejqcj8r1());
             vP5e2NAz?.Invoke();
             Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             CUejAIJ_.R3OZe_2v();
         }
 
@@ -2267,7 +2267,7 @@ public class IudkOK2z : z, x
             eBAJzGXz.DRLwe9Yc(b.a.Ejqcj8r1());
             vP5e2NAz?.Invoke();
             Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             // Runs after both reports, once the impression is counted.
             CUejAIJ_.R3OZe_2v();
         }

@@ -3,7 +3,7 @@ namespace ValdaVio
     /// <summary>The SDK's constants.</summary>
     public static class SdkConstants
     {
-        /// <summary>The tag put before the SDK's log lines, the same one uI5306uj's senders use.</summary>
+        /// <summary>The tag put before the SDK's log lines, the same one AppsFlyerReporter's senders use.</summary>
         public static readonly string LogTag = x2xb5zbC.tcfLLzOL;
     }
 }

@@ -89,7 +89,7 @@ namespace ValdaVio
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             GW25ef9c.ZwD_eCUq();
@@ -717,7 +717,7 @@ namespace ValdaVio
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             GW25ef9c.ZwD_eCUq();
@@ -744,7 +744,7 @@ namespace ValdaVio
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn
                 , adInfo.WQOVJUCz, bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             GW25ef9c.ZwD_eCUq();
@@ -759,7 +759,7 @@ namespace ValdaVio
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn
                 , adInfo.WQOVJUCz, bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             GW25ef9c.ZwD_eCUq();
@@ -905,7 +905,7 @@ namespace ValdaVio
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             GW25ef9c.ZwD_eCUq();
@@ -1424,7 +1424,7 @@ namespace ValdaVio
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             GW25ef9c.ZwD_eCUq();
@@ -1475,7 +1475,7 @@ namespace ValdaVio
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             // The numeric price goes to this reporter as a double, while the report above receives
             // it as an invariant-culture string.
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             // Runs after both impression reports, so the price and ids they read are the ones from
@@ -1655,7 +1655,7 @@ namespace ValdaVio
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             GW25ef9c.ZwD_eCUq();
@@ -1693,7 +1693,7 @@ namespace ValdaVio
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             GW25ef9c.ZwD_eCUq();
@@ -1853,7 +1853,7 @@ namespace ValdaVio
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             GW25ef9c.ZwD_eCUq();
@@ -2075,7 +2075,7 @@ namespace ValdaVio
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             GW25ef9c.ZwD_eCUq();

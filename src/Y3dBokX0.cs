@@ -5,8 +5,8 @@ namespace ValdaVio
 {
     /// <summary>
     /// The ad-event reporter the ad units call at each step of an ad (request, load, fail, show,
-    /// revenue) and uI5306uj's revenue fan-outs call for each impression. Each report goes out
-    /// through uI5306uj's event path (KMkicznz); ev7Pz57h adds to the running revenue total instead.
+    /// revenue) and AppsFlyerReporter's revenue fan-outs call for each impression. Each report goes out
+    /// through AppsFlyerReporter's event path (KMkicznz); ev7Pz57h adds to the running revenue total instead.
     /// Nothing in the first commit shows these reports' event names or keys, so each goes out under
     /// its method's name, with its parameters' names as keys.
     /// </summary>
@@ -36,7 +36,7 @@ namespace ValdaVio
 
         public static void cVQbkyWb(string adType, string placement, string requestId, string platform, string unitId, string precision, string networkName, string extra)
         {
-            uI5306uj.KMkicznz(nameof(cVQbkyWb), new Dictionary<string, string>
+            AppsFlyerReporter.KMkicznz(nameof(cVQbkyWb), new Dictionary<string, string>
             {
                 { nameof(adType), adType },
                 { nameof(placement), placement },
@@ -51,7 +51,7 @@ namespace ValdaVio
 
         public static void kOsVreRv(string adType, string placement, string requestId, string reason)
         {
-            uI5306uj.KMkicznz(nameof(kOsVreRv), new Dictionary<string, string>
+            AppsFlyerReporter.KMkicznz(nameof(kOsVreRv), new Dictionary<string, string>
             {
                 { nameof(adType), adType },
                 { nameof(placement), placement },
@@ -62,7 +62,7 @@ namespace ValdaVio
 
         public static void j8S8IWVA(string adType, string placement, string requestId, string revenue)
         {
-            uI5306uj.KMkicznz(nameof(j8S8IWVA), new Dictionary<string, string>
+            AppsFlyerReporter.KMkicznz(nameof(j8S8IWVA), new Dictionary<string, string>
             {
                 { nameof(adType), adType },
                 { nameof(placement), placement },
@@ -73,7 +73,7 @@ namespace ValdaVio
 
         public static void is7CPIws(string adType, string placement, string requestId, string networkName, string revenue, string error, string unitId, string platform, string precision, string extra)
         {
-            uI5306uj.KMkicznz(nameof(is7CPIws), new Dictionary<string, string>
+            AppsFlyerReporter.KMkicznz(nameof(is7CPIws), new Dictionary<string, string>
             {
                 { nameof(adType), adType },
                 { nameof(placement), placement },
@@ -90,7 +90,7 @@ namespace ValdaVio
 
         public static void eaxqMVT1(string adType, string placement, string requestId, string networkName, string unitId, string revenue, string platform)
         {
-            uI5306uj.KMkicznz(nameof(eaxqMVT1), new Dictionary<string, string>
+            AppsFlyerReporter.KMkicznz(nameof(eaxqMVT1), new Dictionary<string, string>
             {
                 { nameof(adType), adType },
                 { nameof(placement), placement },
@@ -104,7 +104,7 @@ namespace ValdaVio
 
         public static void BVXXvKPp(string adType, string placement, string requestId, string error, string networkName, string unitId, string revenue, string platform, string precision, string extra)
         {
-            uI5306uj.KMkicznz(nameof(BVXXvKPp), new Dictionary<string, string>
+            AppsFlyerReporter.KMkicznz(nameof(BVXXvKPp), new Dictionary<string, string>
             {
                 { nameof(adType), adType },
                 { nameof(placement), placement },
@@ -121,7 +121,7 @@ namespace ValdaVio
 
         public static void LkN1Evkt(string adType, string placement, string requestId, string networkName, string unitId, string revenue, string platform, string precision, string extra)
         {
-            uI5306uj.KMkicznz(nameof(LkN1Evkt), new Dictionary<string, string>
+            AppsFlyerReporter.KMkicznz(nameof(LkN1Evkt), new Dictionary<string, string>
             {
                 { nameof(adType), adType },
                 { nameof(placement), placement },
@@ -137,7 +137,7 @@ namespace ValdaVio
 
         public static void FrRbQheP(string adType, string placement, string requestId, string networkName, string revenue, string unitId, string platform, string precision, string extra)
         {
-            uI5306uj.KMkicznz(nameof(FrRbQheP), new Dictionary<string, string>
+            AppsFlyerReporter.KMkicznz(nameof(FrRbQheP), new Dictionary<string, string>
             {
                 { nameof(adType), adType },
                 { nameof(placement), placement },
@@ -153,7 +153,7 @@ namespace ValdaVio
 
         public static void FgmAJt0n(string adType, string placement, string requestId, string networkName, string unitId, string revenue)
         {
-            uI5306uj.KMkicznz(nameof(FgmAJt0n), new Dictionary<string, string>
+            AppsFlyerReporter.KMkicznz(nameof(FgmAJt0n), new Dictionary<string, string>
             {
                 { nameof(adType), adType },
                 { nameof(placement), placement },
@@ -165,12 +165,12 @@ namespace ValdaVio
         }
 
         /// <summary>
-        /// One impression's revenue, from uI5306uj's fan-outs (RmTRy8So and its copies), with the
+        /// One impression's revenue, from AppsFlyerReporter's fan-outs (RmTRy8So and its copies), with the
         /// revenue as an invariant-culture string.
         /// </summary>
         public static void hhO231Z_(string source, string unitId, string format, string currency, string placement, string revenue, string network, string precision, string extra)
         {
-            uI5306uj.KMkicznz(nameof(hhO231Z_), new Dictionary<string, string>
+            AppsFlyerReporter.KMkicznz(nameof(hhO231Z_), new Dictionary<string, string>
             {
                 { nameof(source), source },
                 { nameof(unitId), unitId },
@@ -186,12 +186,12 @@ namespace ValdaVio
 
         /// <summary>
         /// The second revenue step of RmTRy8So and its 9-argument copies: the impression's revenue
-        /// (an invariant-culture string) is added to the running ad-revenue total, uI5306uj.nXqPvkjI,
+        /// (an invariant-culture string) is added to the running ad-revenue total, AppsFlyerReporter.nXqPvkjI,
         /// which sends its event each time the total reaches the threshold.
         /// </summary>
         public static void ev7Pz57h(string source, string unitId, string format, string currency, string placement, string revenue, string network, string precision, string extra)
         {
-            uI5306uj.nXqPvkjI(double.Parse(revenue, CultureInfo.InvariantCulture));
+            AppsFlyerReporter.nXqPvkjI(double.Parse(revenue, CultureInfo.InvariantCulture));
         }
 
         /// <summary>
@@ -199,7 +199,7 @@ namespace ValdaVio
         /// </summary>
         public static void xyHtsGyX(string platform, float startTime, float endTime, string adType)
         {
-            uI5306uj.KMkicznz(nameof(xyHtsGyX), new Dictionary<string, string>
+            AppsFlyerReporter.KMkicznz(nameof(xyHtsGyX), new Dictionary<string, string>
             {
                 { nameof(platform), platform },
                 { nameof(startTime), startTime.ToString(CultureInfo.InvariantCulture) },

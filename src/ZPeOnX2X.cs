@@ -843,7 +843,7 @@ namespace ValdaVio
             yf?.Invoke();
             
             Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, NetworkName,  config.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, NetworkName,  config.cch, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, NetworkName,  config.cch, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             CUejAIJ_.R3OZe_2v();
         }
         public void PwhxX0hN()

@@ -768,7 +768,7 @@ namespace ValdaVio
 				py7WoxDz();
 			}
 			Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
-			uI5306uj.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 			GW25ef9c.ZwD_eCUq();
 		}
 

@@ -4,12 +4,12 @@ namespace ValdaVio
     public static class ar
     {
         /// <summary>
-        /// The impression goes to uI5306uj's revenue fan-out, in the argument order the ad units
+        /// The impression goes to AppsFlyerReporter's revenue fan-out, in the argument order the ad units
         /// use for RmTRy8So. The ad info carries no placement, so none is given.
         /// </summary>
         public static void C33SCESB(ax adInfo)
         {
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, string.Empty, adInfo.QeBdzKX1, adInfo.BKSRuWAu, adInfo.W1ZSqFKp, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz);
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, string.Empty, adInfo.QeBdzKX1, adInfo.BKSRuWAu, adInfo.W1ZSqFKp, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz);
         }
     }
 }

@@ -1341,7 +1341,7 @@ namespace ValdaVio
             _adData.BKSRuWAu = e.callbackInfo.network_name;
             caj?.Invoke();
             eBAJzGXz.DRLwe9Yc(b.a._mz0Y0kL() + e.placementId + b.a.dlz() + e.callbackInfo.getOriginJSONString());
-            uI5306uj.RmTRy8So(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, xnjVoocm.btJeJnGX(e.callbackInfo.adsource_price), _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
+            AppsFlyerReporter.RmTRy8So(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, xnjVoocm.btJeJnGX(e.callbackInfo.adsource_price), _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
             Y3dBokX0.LkN1Evkt(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, xnjVoocm.efbXad0K(e.callbackInfo.adsource_price), _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
         }
 

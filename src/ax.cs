@@ -2,7 +2,7 @@ namespace ValdaVio
 {
     /// <summary>
     /// One ad's details as the ad units keep them: what they hand to Y3dBokX0's reports and, for
-    /// revenue, to ar.C33SCESB and uI5306uj.RmTRy8So.
+    /// revenue, to ar.C33SCESB and AppsFlyerReporter.RmTRy8So.
     /// </summary>
     public class ax
     {

@@ -128,7 +128,7 @@ namespace ValdaVio
             eBAJzGXz.DRLwe9Yc("das_onInterstitialShow");
             NNfDm1dw?.Invoke();
             Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, NetworkName, bidInfo.MmPCBLIj, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, "qsx");
-            uI5306uj.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, NetworkName, bidInfo.MmPCBLIj, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, "qsx");
+            AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, NetworkName, bidInfo.MmPCBLIj, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, "qsx");
             CUejAIJ_.R3OZe_2v();
         }
 

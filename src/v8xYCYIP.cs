@@ -358,7 +358,7 @@ namespace ValdaVio
 			adInfo.BKSRuWAu = e.callbackInfo.network_name;
 			vq1ZNE_2?.Invoke();
 			eBAJzGXz.DRLwe9Yc(b.a.YEeDBjyk() + e.placementId + b.a.dlz() + e.callbackInfo.getOriginJSONString());
-			uI5306uj.RmTRy8So(adInfo.aAlfDNmm, placementName, requestId, e.callbackInfo.network_name, e.placementId, xnjVoocm.btJeJnGX(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+			AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placementName, requestId, e.callbackInfo.network_name, e.placementId, xnjVoocm.btJeJnGX(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
 			Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placementName, requestId, e.callbackInfo.network_name, e.placementId, xnjVoocm.efbXad0K(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
 		}
 		private void OnAdClicked(object sender, ATAdEventArgs e)

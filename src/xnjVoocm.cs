@@ -50,7 +50,7 @@ namespace ValdaVio{
                 xnjVoocm.onInitialized = null;
                 // This reports the time taken by the init, measured from the start time recorded
                 // when initSDK was called.
-                uI5306uj.rk(GsgmumE2.A_7ekxJN, xnjVoocm.initStartTime, Time.realtimeSinceStartup);
+                AppsFlyerReporter.rk(GsgmumE2.A_7ekxJN, xnjVoocm.initStartTime, Time.realtimeSinceStartup);
             }
 
             public void initFail(string message)

@@ -1,6 +1,6 @@
 namespace ValdaVio
 {
-    /// <summary>An impression's details as uI5306uj's reporters take them: three labels and the revenue.</summary>
+    /// <summary>An impression's details as AppsFlyerReporter's reporters take them: three labels and the revenue.</summary>
     public class ysjBHSZ8
     {
         public string m4Ycqoas;

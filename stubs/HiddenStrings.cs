@@ -3,7 +3,7 @@
 // Exceptions, where the code passes the value to ToString as a format, return a format of that kind chosen here:
 //   Guid formats (HttpRequestTool, MobileData): gz72FwVG, JFvOOpxU -> "N"
 //   byte formats (p, MD5 hex): Mq2M2HDE, VxQQBwUo, csn -> "x2"
-//   number formats (uI5306uj, AF, revenue): cod, fr42msxC, P1IVhU3t, lndlNUoK, KuIxl2zC, Gw_3tWR6, eoqmrL9G, cqa, gqfcqfXZ, cnx -> "0.######"
+//   number formats (AppsFlyerReporter, AF, revenue): cod, fr42msxC, P1IVhU3t, lndlNUoK, KuIxl2zC, Gw_3tWR6, eoqmrL9G, cqa, gqfcqfXZ, cnx -> "0.######"
 //   zoYUkaXk is read as a char? (a split separator): it returns ' '.
 namespace b
 {

@@ -10,7 +10,7 @@ namespace ValdaVio.Tests
     {
         // AppsFlyer starts once per process; each test starts as a new process would.
         public AnalyticsTests() =>
-            typeof(uI5306uj).GetField("Xllt6wZY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, false);
+            typeof(AppsFlyerReporter).GetField("Xllt6wZY", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, false);
 
         private static List<string> Sent(string name) =>
             AppsFlyer.SentEvents.Where(e => e.Key == name).Select(e => string.Join(",", e.Value.Values)).ToList();
@@ -22,7 +22,7 @@ namespace ValdaVio.Tests
             string source = null;
             AdTools.MediaSourceEvent += s => source = s;
 
-            uI5306uj.qy();
+            AppsFlyerReporter.qy();
 
             Assert.True(Engine.RunUntil(() => source != null, 5f));
             Assert.Equal("facebook", source);
@@ -41,7 +41,7 @@ namespace ValdaVio.Tests
             AdTools.MediaSourceEvent += _ => mediaSource = true;
             Application.logMessageReceived += (message, _, _) => callback |= message.Contains("JNUcsmaY() executed.");
 
-            uI5306uj.qy();
+            AppsFlyerReporter.qy();
 
             Assert.True(Engine.RunUntil(() => callback, 5f));
             Assert.False(mediaSource);
@@ -50,7 +50,7 @@ namespace ValdaVio.Tests
         [Fact]
         public void CustomEventsCarryTheIdentityKeysAndALongValueIsSplit()
         {
-            uI5306uj.RZ4GqWKg("story", new Dictionary<string, string> { { "text", new string('x', 12001) } });
+            AppsFlyerReporter.RZ4GqWKg("story", new Dictionary<string, string> { { "text", new string('x', 12001) } });
 
             var events = AppsFlyer.SentEvents.Where(e => e.Key == "story").Select(e => e.Value).ToList();
             Assert.Equal(new[] { 5000, 5000, 2001 }, events.Select(e => e["text"].Length));
@@ -61,8 +61,8 @@ namespace ValdaVio.Tests
         [Fact]
         public void RevenueCrossesTheThresholdOnce()
         {
-            uI5306uj.RmTRy8So("test", "unit", "rewarded", "USD", "p", 0.5, "TopOn", "exact");
-            uI5306uj.RmTRy8So("test", "unit", "rewarded", "USD", "p", 0.001, "TopOn", "exact");
+            AppsFlyerReporter.RmTRy8So("test", "unit", "rewarded", "USD", "p", 0.5, "TopOn", "exact");
+            AppsFlyerReporter.RmTRy8So("test", "unit", "rewarded", "USD", "p", 0.001, "TopOn", "exact");
 
             Assert.Single(Sent(b.a.HO7y9Kla()));
             Assert.Equal(2, Sent(nameof(Y3dBokX0.hhO231Z_)).Count);
@@ -71,7 +71,7 @@ namespace ValdaVio.Tests
         [Fact]
         public void LevelIsReportedOncePerNewValue()
         {
-            uI5306uj.qy();
+            AppsFlyerReporter.qy();
             Engine.RunFrames(2);
 
             foreach (int level in new[] { 3, 3, 4 }) z91NuBBX.dqx?.Invoke(level);

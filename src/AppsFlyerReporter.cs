@@ -9,7 +9,7 @@ namespace ValdaVio
 {
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public partial class uI5306uj
+    public partial class AppsFlyerReporter
     {
         private static long lastTimestamp;
         private static float launchTime;

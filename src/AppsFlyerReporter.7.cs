@@ -11,7 +11,7 @@ namespace ValdaVio
 {
 	[NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
 	[NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-	public partial class uI5306uj
+	public partial class AppsFlyerReporter
 	{
 		public static string uaV8xF7t { get { return rshgwB1G; } set { rshgwB1G = value; } }
 
@@ -86,7 +86,7 @@ namespace ValdaVio
 		/// Only the first argument is stored; the other three are ignored.
 		/// </summary>
 		public static void Xu03XESB(string xm7QY8RI, string uQaW2Kf0, string HbSjalLj, string j14zJ2_y) {
-			uI5306uj.rshgwB1G = xm7QY8RI;
+			AppsFlyerReporter.rshgwB1G = xm7QY8RI;
 		}
 
 		public static void YPKDUExn(string PnbWxaK7, string JDhZr9Ea, string o8uvBMN6, string COb19cnp) {
@@ -753,19 +753,19 @@ namespace ValdaVio
 
 		public static void vcTKIPRT(string MGQbZFGo, string ceK21v3U, string a, string aFziPdHX) {
 			// Only the first argument is stored, the same as the other setters of this field.
-			uI5306uj.rshgwB1G = MGQbZFGo;
+			AppsFlyerReporter.rshgwB1G = MGQbZFGo;
 		}
 
 		public static void JE3VNpWP(string a, string J4ha8_q7, string t, string RyXGX594) {
-			uI5306uj.rshgwB1G = a;
+			AppsFlyerReporter.rshgwB1G = a;
 		}
 
 		public static void rTOXNmg5(string k_RklnwZ, string fEU5EKHL, string AFpp8EdK, string _XTcCmvH) {
-			uI5306uj.rshgwB1G = k_RklnwZ;
+			AppsFlyerReporter.rshgwB1G = k_RklnwZ;
 		}
 
 		public static void wRdTm1rM(string a, string J4ha8_q7, string t, string RyXGX594) {
-			uI5306uj.rshgwB1G = a;
+			AppsFlyerReporter.rshgwB1G = a;
 		}
 
 		public static System.Collections.Generic.List<string> rq(string xEeqHXEq)

@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace ValdaVio
 {
-    public partial class uI5306uj
+    public partial class AppsFlyerReporter
     {
         /// <summary>
         /// Reports a value only when it differs from the last one saved. With no saved key the

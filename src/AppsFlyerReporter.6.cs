@@ -14,7 +14,7 @@ using Debug = UnityEngine.Debug;
 
 namespace ValdaVio
 {
-    public partial class uI5306uj
+    public partial class AppsFlyerReporter
     {
         /// <summary>
         /// Builds an "Impression" event. The revenue is scaled by "EcpmRate" from bCR6MQ09 when

@@ -9,7 +9,7 @@ using ServiceConfig = ValdaVio.x2xb5zbC;
 
 namespace ValdaVio
 {
-    public partial class uI5306uj
+    public partial class AppsFlyerReporter
     {
         public static void EvmCIhTn(string eventName, Dictionary<string, string> properties)
         {

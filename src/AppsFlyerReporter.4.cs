@@ -12,7 +12,7 @@ using System.Globalization;
 using Random = UnityEngine.Random;
 namespace ValdaVio
 {
-    public partial class uI5306uj
+    public partial class AppsFlyerReporter
     {
         /// <summary>
         /// The same parameter set is sent under four event names. The first uses baseParams

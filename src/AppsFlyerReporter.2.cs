@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace ValdaVio
 {
-    public partial class uI5306uj
+    public partial class AppsFlyerReporter
     {
         /// <summary>
         /// Converts ad revenue into a priced event. The default rate applies unless the config map

@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace ValdaVio
 {
-    public partial class uI5306uj
+    public partial class AppsFlyerReporter
     {
         private static Dictionary<string, object> bCR6MQ09 = new Dictionary<string, object>();
         private static string rshgwB1G = b.a.rv_cc_5o();
@@ -355,7 +355,7 @@ namespace ValdaVio
         private static void TinQTPG5()
         {
             // The value is computed once, cached in i8h5X66H, and reused on later calls.
-            vcXDnAP7.XysMcyPL(uI5306uj.j2i2LMO_.i8h5X66H ?? (uI5306uj.j2i2LMO_.i8h5X66H = uI5306uj.j2i2LMO_.tXuh1sJi.sa));
+            vcXDnAP7.XysMcyPL(AppsFlyerReporter.j2i2LMO_.i8h5X66H ?? (AppsFlyerReporter.j2i2LMO_.i8h5X66H = AppsFlyerReporter.j2i2LMO_.tXuh1sJi.sa));
         }
 
         public static void zHxENoAJ(Dictionary<string, object> config)

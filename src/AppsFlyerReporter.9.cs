@@ -4,7 +4,7 @@ using System.Globalization;
 
 namespace ValdaVio
 {
-    public partial class uI5306uj
+    public partial class AppsFlyerReporter
     {
         /// <summary>
         /// The piece length puNqm5M3 splits long values into. It is the same 5000 that puNqm5M3
