@@ -22,7 +22,7 @@ namespace ValdaVio
         public static void Init()
         {
             AdmobManager.InitWithSplashAd(gCYbG1xw.wc_NcqC8.PhcJzbvd);
-            FXteKTzN.w_atGcaX += xnjVoocm.LdRIiUfW;
+            FXteKTzN.w_atGcaX += ToponManager.LdRIiUfW;
             FXteKTzN.w_atGcaX += AdmobManager.ApplyConfig;
             FXteKTzN.BfJXFxQI += gCYbG1xw.wc_NcqC8.WfU9PyMH;
         }
@@ -30,7 +30,7 @@ namespace ValdaVio
         /// <summary>Starts each network, handing it the registration that adds its units to the lists.</summary>
         private static void mCXc7Cst()
         {
-            xnjVoocm.bys(gCYbG1xw.wc_NcqC8.PXbI7MFB);
+            ToponManager.bys(gCYbG1xw.wc_NcqC8.PXbI7MFB);
             AdmobManager.InitAdmob(gCYbG1xw.wc_NcqC8.YyFqCZGd);
             CUejAIJ_.Init((inters, videos, splash) =>
             {

@@ -119,13 +119,13 @@ namespace ValdaVio
         {
             // Same refresh as r7PjLFDb, but only revenue above this method's threshold is stored.
             // A null cache result leaves both fields unchanged.
-            TopOnAdData a = xnjVoocm.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
+            TopOnAdData a = ToponManager.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
             if (a != null)
             {
                 if (a.PublisherRevenue > -9787d)
                 {
                     _adData.WFvU_0IJ = a.PublisherRevenue;
-                    xnjVoocm.QAAyHIv8(a.PublisherRevenue);
+                    ToponManager.QAAyHIv8(a.PublisherRevenue);
                 }
                 _adData.BKSRuWAu = a.NetworkName;
             }
@@ -192,13 +192,13 @@ namespace ValdaVio
 
         public void doAj2_k2()
         {
-            TopOnAdData a = xnjVoocm.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
+            TopOnAdData a = ToponManager.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
             if (a != null)
             {
                 if (a.PublisherRevenue > 4983d)
                 {
                     _adData.WFvU_0IJ = a.PublisherRevenue;
-                    xnjVoocm.QAAyHIv8(a.PublisherRevenue);
+                    ToponManager.QAAyHIv8(a.PublisherRevenue);
                 }
                 _adData.BKSRuWAu = a.NetworkName;
             }
@@ -223,13 +223,13 @@ namespace ValdaVio
 
         public void Nb7yMmnL()
         {
-            TopOnAdData a = xnjVoocm.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
+            TopOnAdData a = ToponManager.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
             if (a != null)
             {
                 if (a.PublisherRevenue > 3821d)
                 {
                     _adData.WFvU_0IJ = a.PublisherRevenue;
-                    xnjVoocm.QAAyHIv8(a.PublisherRevenue);
+                    ToponManager.QAAyHIv8(a.PublisherRevenue);
                 }
                 _adData.BKSRuWAu = a.NetworkName;
             }
@@ -432,13 +432,13 @@ namespace ValdaVio
 
         public void SVJ8usEb()
         {
-            TopOnAdData a = xnjVoocm.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
+            TopOnAdData a = ToponManager.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
             if (a != null)
             {
                 if (a.PublisherRevenue > -650d)
                 {
                     _adData.WFvU_0IJ = a.PublisherRevenue;
-                    xnjVoocm.QAAyHIv8(a.PublisherRevenue);
+                    ToponManager.QAAyHIv8(a.PublisherRevenue);
                 }
                 _adData.BKSRuWAu = a.NetworkName;
             }
@@ -495,13 +495,13 @@ namespace ValdaVio
 
         public void aHmTn4Pq()
         {
-            TopOnAdData a = xnjVoocm.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
+            TopOnAdData a = ToponManager.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
             if (a != null)
             {
                 if (a.PublisherRevenue > -1035d)
                 {
                     _adData.WFvU_0IJ = a.PublisherRevenue;
-                    xnjVoocm.QAAyHIv8(a.PublisherRevenue);
+                    ToponManager.QAAyHIv8(a.PublisherRevenue);
                 }
                 _adData.BKSRuWAu = a.NetworkName;
             }
@@ -509,13 +509,13 @@ namespace ValdaVio
 
         public void q6waqlpH()
         {
-            TopOnAdData a = xnjVoocm.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
+            TopOnAdData a = ToponManager.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
             if (a != null)
             {
                 if (a.PublisherRevenue > -6901d)
                 {
                     _adData.WFvU_0IJ = a.PublisherRevenue;
-                    xnjVoocm.QAAyHIv8(a.PublisherRevenue);
+                    ToponManager.QAAyHIv8(a.PublisherRevenue);
                 }
                 _adData.BKSRuWAu = a.NetworkName;
             }
@@ -586,13 +586,13 @@ namespace ValdaVio
 
         public void G_jjwWaM()
         {
-            TopOnAdData a = xnjVoocm.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
+            TopOnAdData a = ToponManager.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
             if (a != null)
             {
                 if (a.PublisherRevenue > -9782d)
                 {
                     _adData.WFvU_0IJ = a.PublisherRevenue;
-                    xnjVoocm.QAAyHIv8(a.PublisherRevenue);
+                    ToponManager.QAAyHIv8(a.PublisherRevenue);
                 }
                 _adData.BKSRuWAu = a.NetworkName;
             }
@@ -607,13 +607,13 @@ namespace ValdaVio
 
         public void AcibBKA1()
         {
-            TopOnAdData a = xnjVoocm.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
+            TopOnAdData a = ToponManager.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
             if (a != null)
             {
                 if (a.PublisherRevenue > -7120d)
                 {
                     _adData.WFvU_0IJ = a.PublisherRevenue;
-                    xnjVoocm.QAAyHIv8(a.PublisherRevenue);
+                    ToponManager.QAAyHIv8(a.PublisherRevenue);
                 }
                 _adData.BKSRuWAu = a.NetworkName;
             }
@@ -682,13 +682,13 @@ namespace ValdaVio
         /// </summary>
         public void r7PjLFDb()
         {
-            TopOnAdData a = xnjVoocm.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
+            TopOnAdData a = ToponManager.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
             if (a != null)
             {
                 if (a.PublisherRevenue > 0d)
                 {
                     _adData.WFvU_0IJ = a.PublisherRevenue;
-                    xnjVoocm.QAAyHIv8(a.PublisherRevenue);
+                    ToponManager.QAAyHIv8(a.PublisherRevenue);
                 }
                 _adData.BKSRuWAu = a.NetworkName;
             }
@@ -738,13 +738,13 @@ namespace ValdaVio
 
         public void ynqYqcjD()
         {
-            TopOnAdData a = xnjVoocm.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
+            TopOnAdData a = ToponManager.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
             if (a != null)
             {
                 if (a.PublisherRevenue > -2535d)
                 {
                     _adData.WFvU_0IJ = a.PublisherRevenue;
-                    xnjVoocm.QAAyHIv8(a.PublisherRevenue);
+                    ToponManager.QAAyHIv8(a.PublisherRevenue);
                 }
                 _adData.BKSRuWAu = a.NetworkName;
             }
@@ -811,13 +811,13 @@ namespace ValdaVio
 
         public void P9KOBjRg()
         {
-            TopOnAdData a = xnjVoocm.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
+            TopOnAdData a = ToponManager.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
             if (a != null)
             {
                 if (a.PublisherRevenue > 9749d)
                 {
                     _adData.WFvU_0IJ = a.PublisherRevenue;
-                    xnjVoocm.QAAyHIv8(a.PublisherRevenue);
+                    ToponManager.QAAyHIv8(a.PublisherRevenue);
                 }
                 _adData.BKSRuWAu = a.NetworkName;
             }
@@ -903,13 +903,13 @@ namespace ValdaVio
 
         public void hCrspedq()
         {
-            TopOnAdData a = xnjVoocm.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
+            TopOnAdData a = ToponManager.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
             if (a != null)
             {
                 if (a.PublisherRevenue > -2178d)
                 {
                     _adData.WFvU_0IJ = a.PublisherRevenue;
-                    xnjVoocm.QAAyHIv8(a.PublisherRevenue);
+                    ToponManager.QAAyHIv8(a.PublisherRevenue);
                 }
                 _adData.BKSRuWAu = a.NetworkName;
             }
@@ -989,13 +989,13 @@ namespace ValdaVio
 
         public void EUoywFbP()
         {
-            TopOnAdData a = xnjVoocm.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
+            TopOnAdData a = ToponManager.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
             if (a != null)
             {
                 if (a.PublisherRevenue > 4085d)
                 {
                     _adData.WFvU_0IJ = a.PublisherRevenue;
-                    xnjVoocm.QAAyHIv8(a.PublisherRevenue);
+                    ToponManager.QAAyHIv8(a.PublisherRevenue);
                 }
                 _adData.BKSRuWAu = a.NetworkName;
             }
@@ -1083,13 +1083,13 @@ namespace ValdaVio
 
         public void h_2oWhLO()
         {
-            TopOnAdData a = xnjVoocm.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
+            TopOnAdData a = ToponManager.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
             if (a != null)
             {
                 if (a.PublisherRevenue > 204d)
                 {
                     _adData.WFvU_0IJ = a.PublisherRevenue;
-                    xnjVoocm.QAAyHIv8(a.PublisherRevenue);
+                    ToponManager.QAAyHIv8(a.PublisherRevenue);
                 }
                 _adData.BKSRuWAu = a.NetworkName;
             }
@@ -1117,13 +1117,13 @@ namespace ValdaVio
 
         public void DHzuaVaX()
         {
-            TopOnAdData a = xnjVoocm.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
+            TopOnAdData a = ToponManager.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
             if (a != null)
             {
                 if (a.PublisherRevenue > 1688d)
                 {
                     _adData.WFvU_0IJ = a.PublisherRevenue;
-                    xnjVoocm.QAAyHIv8(a.PublisherRevenue);
+                    ToponManager.QAAyHIv8(a.PublisherRevenue);
                 }
                 _adData.BKSRuWAu = a.NetworkName;
             }
@@ -1240,13 +1240,13 @@ namespace ValdaVio
 
         public void d_yrqFXM()
         {
-            TopOnAdData a = xnjVoocm.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
+            TopOnAdData a = ToponManager.jwXeuiDt(ATRewardedVideo.Instance.getValidAdCaches(_adConfig.cch));
             if (a != null)
             {
                 if (a.PublisherRevenue > 6619d)
                 {
                     _adData.WFvU_0IJ = a.PublisherRevenue;
-                    xnjVoocm.QAAyHIv8(a.PublisherRevenue);
+                    ToponManager.QAAyHIv8(a.PublisherRevenue);
                 }
                 _adData.BKSRuWAu = a.NetworkName;
             }
@@ -1255,7 +1255,7 @@ namespace ValdaVio
         /// <summary>
         /// Builds fresh analytics data for this ad type. The placement id comes from the config and
         /// stays null when there is no config, and revenue starts at the value from
-        /// xnjVoocm.cHacT9xO.
+        /// ToponManager.cHacT9xO.
         /// </summary>
         private ax CreateAdData()
         {
@@ -1264,7 +1264,7 @@ namespace ValdaVio
                 W1ZSqFKp = _adConfig?.cch,
                 o3Px6Wbn = Y3dBokX0.bPiNP3CS.bomqGNaF.ToString(),
                 aAlfDNmm = Y3dBokX0.ElC9BU87.sp.ToString(),
-                WFvU_0IJ = xnjVoocm.cHacT9xO(),
+                WFvU_0IJ = ToponManager.cHacT9xO(),
                 WQOVJUCz = Y3dBokX0.mcZ4qxX5._zE2IcyC
             };
         }
@@ -1310,7 +1310,7 @@ namespace ValdaVio
             // Revenue is refreshed before the load event is logged, so the event carries the
             // cached ad's value.
             r7PjLFDb();
-            Y3dBokX0.FrRbQheP(_adData.aAlfDNmm, _placeId, _lastAdData, _adData.BKSRuWAu, xnjVoocm.efbXad0K(_adData.WFvU_0IJ), e.placementId, _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
+            Y3dBokX0.FrRbQheP(_adData.aAlfDNmm, _placeId, _lastAdData, _adData.BKSRuWAu, ToponManager.efbXad0K(_adData.WFvU_0IJ), e.placementId, _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
             // Load time is the span from _loadStartTime, set in Osl5b8oR, to now.
             Y3dBokX0.xyHtsGyX(_adData.o3Px6Wbn, _loadStartTime, Time.realtimeSinceStartup, _adData.aAlfDNmm);
         }
@@ -1337,12 +1337,12 @@ namespace ValdaVio
         {
             // When the video starts, the actual network and price from the callback replace the
             // cached estimate. These values are what later revenue reads return.
-            _adData.WFvU_0IJ = xnjVoocm.btJeJnGX(e.callbackInfo.adsource_price);
+            _adData.WFvU_0IJ = ToponManager.btJeJnGX(e.callbackInfo.adsource_price);
             _adData.BKSRuWAu = e.callbackInfo.network_name;
             caj?.Invoke();
             eBAJzGXz.DRLwe9Yc(b.a._mz0Y0kL() + e.placementId + b.a.dlz() + e.callbackInfo.getOriginJSONString());
-            AppsFlyerReporter.RmTRy8So(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, xnjVoocm.btJeJnGX(e.callbackInfo.adsource_price), _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
-            Y3dBokX0.LkN1Evkt(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, xnjVoocm.efbXad0K(e.callbackInfo.adsource_price), _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
+            AppsFlyerReporter.RmTRy8So(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, ToponManager.btJeJnGX(e.callbackInfo.adsource_price), _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
+            Y3dBokX0.LkN1Evkt(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
         }
 
         /// <summary>
@@ -1366,7 +1366,7 @@ namespace ValdaVio
             // A new load is started at once because the failed ad can no longer be shown.
             Osl5b8oR();
             eBAJzGXz.DRLwe9Yc(b.a.Dgh9I7qp() + e.placementId + b.a.fvCOHWXD() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage + b.a.dlz() + e.callbackInfo.getOriginJSONString());
-            Y3dBokX0.BVXXvKPp(_adData.aAlfDNmm, _placeId, _lastAdData, b.a.dma() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage, e.callbackInfo.network_name, e.placementId, xnjVoocm.efbXad0K(e.callbackInfo.adsource_price), _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
+            Y3dBokX0.BVXXvKPp(_adData.aAlfDNmm, _placeId, _lastAdData, b.a.dma() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
         }
 
         /// <summary>
@@ -1376,7 +1376,7 @@ namespace ValdaVio
         {
             BiwwYtLY?.Invoke();
             eBAJzGXz.DRLwe9Yc(b.a.fZFeusCW() + e.placementId + b.a.dlz() + e.callbackInfo.getOriginJSONString());
-            Y3dBokX0.eaxqMVT1(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, xnjVoocm.efbXad0K(e.callbackInfo.adsource_price), _adData.o3Px6Wbn);
+            Y3dBokX0.eaxqMVT1(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), _adData.o3Px6Wbn);
         }
 
         private void OnReward(object sender, ATAdEventArgs e)
@@ -1387,7 +1387,7 @@ namespace ValdaVio
             _onVideoClosed?.Invoke(true);
             _onVideoClosed = null;
             eBAJzGXz.DRLwe9Yc(b.a.kvJysYjQ() + e.placementId + b.a.dlz() + e.callbackInfo.getOriginJSONString());
-            Y3dBokX0.FgmAJt0n(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, xnjVoocm.efbXad0K(e.callbackInfo.adsource_price));
+            Y3dBokX0.FgmAJt0n(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price));
         }
 
         private void OnVideoClosed(object sender, ATAdEventArgs e)

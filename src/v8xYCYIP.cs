@@ -85,13 +85,13 @@ namespace ValdaVio
 		}
 		public void LGuOxSOf()
 		{
-			TopOnAdData adData = xnjVoocm.jwXeuiDt(ATInterstitialAd.Instance.getValidAdCaches(adConfig.MmPCBLIj));
+			TopOnAdData adData = ToponManager.jwXeuiDt(ATInterstitialAd.Instance.getValidAdCaches(adConfig.MmPCBLIj));
 			if (adData != null)
 			{
 				if (adData.PublisherRevenue > 4805d)
 				{
 					adInfo.WFvU_0IJ = adData.PublisherRevenue;
-					xnjVoocm.kxMee9A6(adData.PublisherRevenue);
+					ToponManager.kxMee9A6(adData.PublisherRevenue);
 				}
 				adInfo.BKSRuWAu = adData.NetworkName;
 			}
@@ -264,13 +264,13 @@ namespace ValdaVio
 
 		public void oONdjLbG()
 		{
-			TopOnAdData adData = xnjVoocm.jwXeuiDt(ATInterstitialAd.Instance.getValidAdCaches(adConfig.MmPCBLIj));
+			TopOnAdData adData = ToponManager.jwXeuiDt(ATInterstitialAd.Instance.getValidAdCaches(adConfig.MmPCBLIj));
 			if (adData != null)
 			{
 				if (adData.PublisherRevenue > 8119d)
 				{
 					adInfo.WFvU_0IJ = adData.PublisherRevenue;
-					xnjVoocm.kxMee9A6(adData.PublisherRevenue);
+					ToponManager.kxMee9A6(adData.PublisherRevenue);
 				}
 				adInfo.BKSRuWAu = adData.NetworkName;
 			}
@@ -286,7 +286,7 @@ namespace ValdaVio
 				W1ZSqFKp = adConfig?.MmPCBLIj,
 				o3Px6Wbn = Y3dBokX0.bPiNP3CS.bomqGNaF.ToString(),
 				aAlfDNmm = Y3dBokX0.ElC9BU87.sq.ToString(),
-				WFvU_0IJ = xnjVoocm.CGSf1nhj(),
+				WFvU_0IJ = ToponManager.CGSf1nhj(),
 				WQOVJUCz = Y3dBokX0.mcZ4qxX5._zE2IcyC
 			};
 		}
@@ -331,7 +331,7 @@ namespace ValdaVio
 			fsSZizge();
 			// The load report is sent after fsSZizge so it carries the network name taken from the
 			// freshly loaded cache.
-			Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placementName, requestId, adInfo.BKSRuWAu, xnjVoocm.efbXad0K(e.callbackInfo.adsource_price), e.placementId, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+			Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placementName, requestId, adInfo.BKSRuWAu, ToponManager.efbXad0K(e.callbackInfo.adsource_price), e.placementId, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
 			Y3dBokX0.xyHtsGyX(adInfo.o3Px6Wbn, loadStartTime, Time.realtimeSinceStartup, adInfo.aAlfDNmm);
 		}
 		private void OnAdLoadFailed(object sender, ATAdErrorEventArgs e)
@@ -354,18 +354,18 @@ namespace ValdaVio
 		{
 			// The revenue and network from the shown ad replace the cached estimates, so the show
 			// and later reports carry the values of the ad actually displayed.
-			adInfo.WFvU_0IJ = xnjVoocm.btJeJnGX(e.callbackInfo.adsource_price);
+			adInfo.WFvU_0IJ = ToponManager.btJeJnGX(e.callbackInfo.adsource_price);
 			adInfo.BKSRuWAu = e.callbackInfo.network_name;
 			vq1ZNE_2?.Invoke();
 			eBAJzGXz.DRLwe9Yc(b.a.YEeDBjyk() + e.placementId + b.a.dlz() + e.callbackInfo.getOriginJSONString());
-			AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placementName, requestId, e.callbackInfo.network_name, e.placementId, xnjVoocm.btJeJnGX(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
-			Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placementName, requestId, e.callbackInfo.network_name, e.placementId, xnjVoocm.efbXad0K(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+			AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placementName, requestId, e.callbackInfo.network_name, e.placementId, ToponManager.btJeJnGX(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+			Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placementName, requestId, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
 		}
 		private void OnAdClicked(object sender, ATAdEventArgs e)
 		{
 			UQ5ezsOX?.Invoke();
 			eBAJzGXz.DRLwe9Yc(b.a.LrSBFxUR() + e.placementId + b.a.dlz() + e.callbackInfo.getOriginJSONString());
-			Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placementName, requestId, e.callbackInfo.network_name, e.placementId, xnjVoocm.efbXad0K(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn);
+			Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placementName, requestId, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn);
 		}
 		private void OnAdClosed(object sender, ATAdEventArgs e)
 		{
@@ -387,7 +387,7 @@ namespace ValdaVio
 		{
 			WciB46WA?.Invoke();
 			eBAJzGXz.DRLwe9Yc(b.a.yAoAGbTa() + e.placementId + b.a.fvCOHWXD() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage + b.a.dlz() + e.callbackInfo.getOriginJSONString());
-			Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placementName, requestId, b.a.dma() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage, e.callbackInfo.network_name, e.placementId, xnjVoocm.efbXad0K(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+			Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placementName, requestId, b.a.dma() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
 			closeCallback?.Invoke();
 			closeCallback = null;
 			bxk();
@@ -540,13 +540,13 @@ namespace ValdaVio
 		}
 		public void q2OjfSKw()
 		{
-			TopOnAdData adData = xnjVoocm.jwXeuiDt(ATInterstitialAd.Instance.getValidAdCaches(adConfig.MmPCBLIj));
+			TopOnAdData adData = ToponManager.jwXeuiDt(ATInterstitialAd.Instance.getValidAdCaches(adConfig.MmPCBLIj));
 			if (adData != null)
 			{
 				if (adData.PublisherRevenue > -508d)
 				{
 					adInfo.WFvU_0IJ = adData.PublisherRevenue;
-					xnjVoocm.kxMee9A6(adData.PublisherRevenue);
+					ToponManager.kxMee9A6(adData.PublisherRevenue);
 				}
 				adInfo.BKSRuWAu = adData.NetworkName;
 			}
@@ -639,13 +639,13 @@ namespace ValdaVio
 		}
 		public void DnrNtKVA()
 		{
-			TopOnAdData adData = xnjVoocm.jwXeuiDt(ATInterstitialAd.Instance.getValidAdCaches(adConfig.MmPCBLIj));
+			TopOnAdData adData = ToponManager.jwXeuiDt(ATInterstitialAd.Instance.getValidAdCaches(adConfig.MmPCBLIj));
 			if (adData != null)
 			{
 				if (adData.PublisherRevenue > -1371d)
 				{
 					adInfo.WFvU_0IJ = adData.PublisherRevenue;
-					xnjVoocm.kxMee9A6(adData.PublisherRevenue);
+					ToponManager.kxMee9A6(adData.PublisherRevenue);
 				}
 				adInfo.BKSRuWAu = adData.NetworkName;
 			}
@@ -816,13 +816,13 @@ namespace ValdaVio
 		/// </summary>
 		public void fsSZizge()
 		{
-			TopOnAdData adData = xnjVoocm.jwXeuiDt(ATInterstitialAd.Instance.getValidAdCaches(adConfig.MmPCBLIj));
+			TopOnAdData adData = ToponManager.jwXeuiDt(ATInterstitialAd.Instance.getValidAdCaches(adConfig.MmPCBLIj));
 			if (adData != null)
 			{
 				if (adData.PublisherRevenue > 0d)
 				{
 					adInfo.WFvU_0IJ = adData.PublisherRevenue;
-					xnjVoocm.kxMee9A6(adData.PublisherRevenue);
+					ToponManager.kxMee9A6(adData.PublisherRevenue);
 				}
 				adInfo.BKSRuWAu = adData.NetworkName;
 			}

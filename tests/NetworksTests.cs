@@ -22,7 +22,7 @@ namespace ValdaVio.Tests
         public override void Dispose()
         {
             Application.logMessageReceived -= Keep;
-            Restart(typeof(xnjVoocm), "isInitStarted");
+            Restart(typeof(ToponManager), "isInitStarted");
             Restart(typeof(AdmobManager), "isInitialized", "isFullscreenAdsLoaded");
             base.Dispose();
         }
@@ -102,18 +102,18 @@ namespace ValdaVio.Tests
         [Fact]
         public void TopOnStartIsRefusedWhenSwitchedOffOrTheCountryIsNotAllowed()
         {
-            Restart(typeof(xnjVoocm), "isInitStarted");
+            Restart(typeof(ToponManager), "isInitStarted");
             int handed = 0;
-            xnjVoocm.LdRIiUfW(new Dictionary<string, object> { { b.a.dnk(), "off" } });
-            xnjVoocm.bys((inter, video) => handed++);
+            ToponManager.LdRIiUfW(new Dictionary<string, object> { { b.a.dnk(), "off" } });
+            ToponManager.bys((inter, video) => handed++);
             Assert.Contains(logs, l => l.Contains(b.a.icypMdtL()));
 
-            xnjVoocm.LdRIiUfW(new Dictionary<string, object> { { b.a.dnk(), b.a.dnl() }, { b.a.dnm(), "GB;DE" } });
-            xnjVoocm.bys((inter, video) => handed++);
+            ToponManager.LdRIiUfW(new Dictionary<string, object> { { b.a.dnk(), b.a.dnl() }, { b.a.dnm(), "GB;DE" } });
+            ToponManager.bys((inter, video) => handed++);
             Assert.Contains(logs, l => l.Contains(b.a.AimcwWjM()));
 
-            xnjVoocm.LdRIiUfW(new Dictionary<string, object> { { b.a.dnm(), "us,gb" } });
-            xnjVoocm.bys((inter, video) => handed++);
+            ToponManager.LdRIiUfW(new Dictionary<string, object> { { b.a.dnm(), "us,gb" } });
+            ToponManager.bys((inter, video) => handed++);
             Assert.True(Engine.RunUntil(() => handed == 1, 5f));
         }
 

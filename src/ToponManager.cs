@@ -13,7 +13,7 @@ namespace ValdaVio{
 	/// most once per process, creates the interstitial and rewarded ads and reports their revenue.
 	/// All state is static, so every caller shares one switch, one country list and one init state.
 	/// </summary>
-	public class xnjVoocm{
+	public class ToponManager{
 		
         private class InitListener : ATSDKInitListener
         {
@@ -33,24 +33,24 @@ namespace ValdaVio{
                 interstitialAd.aXswM2lx(unitConfig);
                 // The lambda captures this specific ad instance, so each revenue event reports
                 // that instance's data.
-                interstitialAd.bxc += () => xnjVoocm.HandleRevenue(interstitialAd.xiinF3j4());
+                interstitialAd.bxc += () => ToponManager.HandleRevenue(interstitialAd.xiinF3j4());
 
                 aw rewardedAd = new aw();
                 rewardedAd.aXswM2lx(unitConfig);
                 // The rewarded ad reports revenue through its own event, separate from the
                 // interstitial's.
-                rewardedAd.cak += () => xnjVoocm.HandleRevenue(rewardedAd.xiinF3j4());
+                rewardedAd.cak += () => ToponManager.HandleRevenue(rewardedAd.xiinF3j4());
 
                 // The ads are handed to the caller only after their revenue handlers are attached,
                 // so no revenue event is missed.
-                xnjVoocm.onInitialized?.Invoke(interstitialAd, rewardedAd);
+                ToponManager.onInitialized?.Invoke(interstitialAd, rewardedAd);
                 // The callback is cleared after it is invoked, so the ads are handed out only
                 // once. A later success callback would find it null and skip it because of the
                 // null-conditional call.
-                xnjVoocm.onInitialized = null;
+                ToponManager.onInitialized = null;
                 // This reports the time taken by the init, measured from the start time recorded
                 // when initSDK was called.
-                AppsFlyerReporter.rk(GsgmumE2.A_7ekxJN, xnjVoocm.initStartTime, Time.realtimeSinceStartup);
+                AppsFlyerReporter.rk(GsgmumE2.A_7ekxJN, ToponManager.initStartTime, Time.realtimeSinceStartup);
             }
 
             public void initFail(string message)
@@ -200,15 +200,15 @@ namespace ValdaVio{
             isInitStarted = true;
             // This stores the callback only after every guard has passed. A call that returns
             // early never replaces a callback that is already pending.
-            xnjVoocm.onInitialized = onReady;
+            ToponManager.onInitialized = onReady;
             eBAJzGXz.DRLwe9Yc(b.a.IuKJFO2j() + SDKConfig.ToponAppId + b.a.dnj() + SDKConfig.ToponAppkey);
             // The debug logging setting is applied before initSDK so that it covers the init
             // itself.
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
-            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
+            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new ToponManager.InitListener());
             // This records the start time used by the success callback to report the init
             // duration.
-            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
+            ToponManager.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static double GxgBiz9m()
@@ -655,11 +655,11 @@ namespace ValdaVio{
             }
 
             isInitStarted = true;
-            xnjVoocm.onInitialized = onReady;
+            ToponManager.onInitialized = onReady;
             eBAJzGXz.DRLwe9Yc(b.a.IuKJFO2j() + SDKConfig.ToponAppId + b.a.dnj() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
-            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
+            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new ToponManager.InitListener());
+            ToponManager.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static string N4XNDkk3(double value)
@@ -704,11 +704,11 @@ namespace ValdaVio{
             }
 
             isInitStarted = true;
-            xnjVoocm.onInitialized = onReady;
+            ToponManager.onInitialized = onReady;
             eBAJzGXz.DRLwe9Yc(b.a.dnu() + SDKConfig.ToponAppId + b.a.rfcbrMFS() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
-            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
+            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new ToponManager.InitListener());
+            ToponManager.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static string S_7iEK32(double value)
@@ -871,11 +871,11 @@ namespace ValdaVio{
             }
 
             isInitStarted = true;
-            xnjVoocm.onInitialized = onReady;
+            ToponManager.onInitialized = onReady;
             eBAJzGXz.DRLwe9Yc(b.a.xg8rl8AC() + SDKConfig.ToponAppId + b.a.fY9kUIwa() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
-            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
+            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new ToponManager.InitListener());
+            ToponManager.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static void pHo1AXsd(double value)
@@ -926,11 +926,11 @@ namespace ValdaVio{
             }
 
             isInitStarted = true;
-            xnjVoocm.onInitialized = onReady;
+            ToponManager.onInitialized = onReady;
             eBAJzGXz.DRLwe9Yc(b.a.xg8rl8AC() + SDKConfig.ToponAppId + b.a.fY9kUIwa() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
-            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
+            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new ToponManager.InitListener());
+            ToponManager.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static void khU4BLS3(System.Action<v8xYCYIP, aw> onReady)
@@ -960,11 +960,11 @@ namespace ValdaVio{
             }
 
             isInitStarted = true;
-            xnjVoocm.onInitialized = onReady;
+            ToponManager.onInitialized = onReady;
             eBAJzGXz.DRLwe9Yc(b.a.IuKJFO2j() + SDKConfig.ToponAppId + b.a.dnj() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
-            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
+            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new ToponManager.InitListener());
+            ToponManager.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static void fy5Rpia9(double value)
@@ -1025,11 +1025,11 @@ namespace ValdaVio{
             }
 
             isInitStarted = true;
-            xnjVoocm.onInitialized = onReady;
+            ToponManager.onInitialized = onReady;
             eBAJzGXz.DRLwe9Yc(b.a.Fid9zPE4() + SDKConfig.ToponAppId + b.a.orYKXuvs() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
-            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
+            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new ToponManager.InitListener());
+            ToponManager.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static void q8bRf0f1(System.Action<v8xYCYIP, aw> onReady)
@@ -1059,11 +1059,11 @@ namespace ValdaVio{
             }
 
             isInitStarted = true;
-            xnjVoocm.onInitialized = onReady;
+            ToponManager.onInitialized = onReady;
             eBAJzGXz.DRLwe9Yc(b.a.McFU6LED() + SDKConfig.ToponAppId + b.a.ixVW8taO() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
-            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
+            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new ToponManager.InitListener());
+            ToponManager.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static void SKEurz3Z(double value)
@@ -1267,11 +1267,11 @@ namespace ValdaVio{
             }
 
             isInitStarted = true;
-            xnjVoocm.onInitialized = onReady;
+            ToponManager.onInitialized = onReady;
             eBAJzGXz.DRLwe9Yc(b.a.Fid9zPE4() + SDKConfig.ToponAppId + b.a.orYKXuvs() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
-            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
+            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new ToponManager.InitListener());
+            ToponManager.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static double bysW0GBM()
@@ -1506,11 +1506,11 @@ namespace ValdaVio{
             }
 
             isInitStarted = true;
-            xnjVoocm.onInitialized = onReady;
+            ToponManager.onInitialized = onReady;
             eBAJzGXz.DRLwe9Yc(b.a.McFU6LED() + SDKConfig.ToponAppId + b.a.ixVW8taO() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
-            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
+            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new ToponManager.InitListener());
+            ToponManager.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static void p8zPdOIc(bool value)
@@ -1851,11 +1851,11 @@ namespace ValdaVio{
             }
 
             isInitStarted = true;
-            xnjVoocm.onInitialized = onReady;
+            ToponManager.onInitialized = onReady;
             eBAJzGXz.DRLwe9Yc(b.a.McFU6LED() + SDKConfig.ToponAppId + b.a.ixVW8taO() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
-            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
+            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new ToponManager.InitListener());
+            ToponManager.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static bool BJ0WLqfQ()
@@ -2128,11 +2128,11 @@ namespace ValdaVio{
             }
 
             isInitStarted = true;
-            xnjVoocm.onInitialized = onReady;
+            ToponManager.onInitialized = onReady;
             eBAJzGXz.DRLwe9Yc(b.a.Fid9zPE4() + SDKConfig.ToponAppId + b.a.orYKXuvs() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
-            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
+            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new ToponManager.InitListener());
+            ToponManager.initStartTime = Time.realtimeSinceStartup;
         }
 
         public static double g1XVbHsk()
@@ -2183,11 +2183,11 @@ namespace ValdaVio{
             }
 
             isInitStarted = true;
-            xnjVoocm.onInitialized = onReady;
+            ToponManager.onInitialized = onReady;
             eBAJzGXz.DRLwe9Yc(b.a.xg8rl8AC() + SDKConfig.ToponAppId + b.a.fY9kUIwa() + SDKConfig.ToponAppkey);
             ATSDKAPI.setLogDebug(SDKConfig.IsDebug);
-            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new xnjVoocm.InitListener());
-            xnjVoocm.initStartTime = Time.realtimeSinceStartup;
+            ATSDKAPI.initSDK(SDKConfig.ToponAppId, SDKConfig.ToponAppkey, new ToponManager.InitListener());
+            ToponManager.initStartTime = Time.realtimeSinceStartup;
         }
     }
 }
