@@ -308,7 +308,7 @@ public class IudkOK2z : z, x
     
         public double qkdaCyAz()
         {
-            if (CUejAIJ_.xf())
+            if (BigoManager.xf())
                     {
                         if (adInfo != null && Nkuyc3Y8())
                         {
@@ -405,7 +405,7 @@ public class IudkOK2z : z, x
             vP5e2NAz?.Invoke();
             Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
-            CUejAIJ_.R3OZe_2v();
+            BigoManager.R3OZe_2v();
         }
 
         private void OnAdDismissedVariant2()
@@ -428,7 +428,7 @@ public class IudkOK2z : z, x
     
         public double ZrhH4mAC()
                 {
-                    if (CUejAIJ_.xf())
+                    if (BigoManager.xf())
                     {
                         if (adInfo != null && Nkuyc3Y8())
                         {
@@ -578,7 +578,7 @@ public class IudkOK2z : z, x
     
         public double U7pUit3U()
         {
-            if (CUejAIJ_.xf())
+            if (BigoManager.xf())
                     {
                         if (adInfo != null && Nkuyc3Y8())
                         {
@@ -605,7 +605,7 @@ public class IudkOK2z : z, x
                 {
                     // When this check fails, an error is logged and 0.0 is returned instead of a
                     // price.
-                    if (CUejAIJ_.xf())
+                    if (BigoManager.xf())
                     {
                         if (adInfo != null && Nkuyc3Y8())
                         {
@@ -658,7 +658,7 @@ public class IudkOK2z : z, x
     
         public double inCkUmYX()
         {
-            if (CUejAIJ_.xf())
+            if (BigoManager.xf())
                     {
                         if (adInfo != null && Nkuyc3Y8())
                         {
@@ -759,7 +759,7 @@ public class IudkOK2z : z, x
     
         public double q7xclyvC()
                 {
-                    if (CUejAIJ_.xf())
+                    if (BigoManager.xf())
                     {
                         if (adInfo != null && Nkuyc3Y8())
                         {
@@ -813,7 +813,7 @@ public class IudkOK2z : z, x
     
         public double Ut7p1VMO()
                 {
-                    if (CUejAIJ_.xf())
+                    if (BigoManager.xf())
                     {
                         if (adInfo != null && Nkuyc3Y8())
                         {
@@ -962,7 +962,7 @@ public class IudkOK2z : z, x
     
         public double ksE4vW0j()
         {
-            if (CUejAIJ_.xf())
+            if (BigoManager.xf())
                     {
                         if (adInfo != null && Nkuyc3Y8())
                         {
@@ -1115,7 +1115,7 @@ public class IudkOK2z : z, x
     
         public double YhxQ7Jem()
                 {
-                    if (CUejAIJ_.xf())
+                    if (BigoManager.xf())
                     {
                         if (adInfo != null && Nkuyc3Y8())
                         {
@@ -1200,7 +1200,7 @@ public class IudkOK2z : z, x
     
         public double LZMrwgmA()
                 {
-                    if (CUejAIJ_.xf())
+                    if (BigoManager.xf())
                     {
                         if (adInfo != null && Nkuyc3Y8())
                         {
@@ -1244,7 +1244,7 @@ public class IudkOK2z : z, x
             vP5e2NAz?.Invoke();
             Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
-            CUejAIJ_.R3OZe_2v();
+            BigoManager.R3OZe_2v();
         }
 
         private void OnLoadFailedVariant6(int code, string message)
@@ -1337,7 +1337,7 @@ public class IudkOK2z : z, x
     
         public double YOMoKTGg()
                 {
-                    if (CUejAIJ_.xf())
+                    if (BigoManager.xf())
                     {
                         if (adInfo != null && Nkuyc3Y8())
                         {
@@ -1381,7 +1381,7 @@ public class IudkOK2z : z, x
     
         public double t41OEwWE()
                 {
-                    if (CUejAIJ_.xf())
+                    if (BigoManager.xf())
                     {
                         if (adInfo != null && Nkuyc3Y8())
                         {
@@ -1458,7 +1458,7 @@ public class IudkOK2z : z, x
             vP5e2NAz?.Invoke();
             Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
-            CUejAIJ_.R3OZe_2v();
+            BigoManager.R3OZe_2v();
         }
 
     
@@ -1681,7 +1681,7 @@ public class IudkOK2z : z, x
     
         public double xkZMpWJz()
                 {
-                    if (CUejAIJ_.xf())
+                    if (BigoManager.xf())
                     {
                         if (adInfo != null && Nkuyc3Y8())
                         {
@@ -1782,7 +1782,7 @@ public class IudkOK2z : z, x
     
         public double RISFHYXp()
                 {
-                    if (CUejAIJ_.xf())
+                    if (BigoManager.xf())
                     {
                         if (adInfo != null && Nkuyc3Y8())
                         {
@@ -1882,7 +1882,7 @@ public class IudkOK2z : z, x
     
         public double __nf1e0523ba83c217daebc6084()
                 {
-                    if (CUejAIJ_.xf())
+                    if (BigoManager.xf())
                     {
                         if (adInfo != null && Nkuyc3Y8())
                         {
@@ -2095,7 +2095,7 @@ public class IudkOK2z : z, x
     
         public double qSTERHvH()
                 {
-                    if (CUejAIJ_.xf())
+                    if (BigoManager.xf())
                     {
                         if (adInfo != null && Nkuyc3Y8())
                         {
@@ -2269,7 +2269,7 @@ public class IudkOK2z : z, x
             Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             // Runs after both reports, once the impression is counted.
-            CUejAIJ_.R3OZe_2v();
+            BigoManager.R3OZe_2v();
         }
 
     

@@ -32,7 +32,7 @@ namespace ValdaVio
         {
             ToponManager.bys(gCYbG1xw.wc_NcqC8.PXbI7MFB);
             AdmobManager.InitAdmob(gCYbG1xw.wc_NcqC8.YyFqCZGd);
-            CUejAIJ_.Init((inters, videos, splash) =>
+            BigoManager.Init((inters, videos, splash) =>
             {
                 gCYbG1xw.wc_NcqC8.vhaySaU9(inters, videos);
                 if (splash != null)

@@ -120,7 +120,7 @@ namespace ValdaVio
         /// </summary>
         public double __n62feaf3e2ee3c851e901fe83()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.RXnIXuKC());
             
@@ -208,7 +208,7 @@ namespace ValdaVio
         }
         public double grPQsA1h()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.k_U2t7gZ());
             
@@ -234,7 +234,7 @@ namespace ValdaVio
         /// </summary>
         public double oUMAcD_g()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.k_U2t7gZ());
             
@@ -332,7 +332,7 @@ namespace ValdaVio
         }
         public double K4HytdDE()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.uyvIzwqt());
             
@@ -406,7 +406,7 @@ namespace ValdaVio
         }
         public double LNPbXjqi()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.tiud6Y2b());
                 return 2639;
@@ -606,7 +606,7 @@ namespace ValdaVio
         }
         public double u8UwP_4K()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.QSEapEpr());
                 return -3990;
@@ -717,7 +717,7 @@ namespace ValdaVio
         }
         public double vWpegFKV()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.QSEapEpr());
                 return 5671;
@@ -737,7 +737,7 @@ namespace ValdaVio
         }
         public double __nafcf185e73f6e22238619e55()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.tiud6Y2b());
                 return 3874;
@@ -796,7 +796,7 @@ namespace ValdaVio
         }
         public double znXK5UCV()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.k_U2t7gZ());
                 return 8694;
@@ -834,7 +834,7 @@ namespace ValdaVio
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.BZIlIG7d());
         }
         /// <summary>
-        /// The show is reported to two sinks, and CUejAIJ_ is notified after reporting, so the gate
+        /// The show is reported to two sinks, and BigoManager is notified after reporting, so the gate
         /// state changes only once the impression has been logged.
         /// </summary>
         private void OnAdShowed()
@@ -844,7 +844,7 @@ namespace ValdaVio
             
             Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, NetworkName,  config.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, NetworkName,  config.cch, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
-            CUejAIJ_.R3OZe_2v();
+            BigoManager.R3OZe_2v();
         }
         public void PwhxX0hN()
         {
@@ -858,7 +858,7 @@ namespace ValdaVio
         }
         public double OOoHBKvm()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.tiud6Y2b());
                 return -7069;
@@ -899,7 +899,7 @@ namespace ValdaVio
         }
         public double hK3rEhog()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.uyvIzwqt());
                 return -8189;
@@ -934,7 +934,7 @@ namespace ValdaVio
         }
         public double fJhBWfYO()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.k_U2t7gZ());
                 return 448;
@@ -947,7 +947,7 @@ namespace ValdaVio
         }
         public double E465iHFf()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.uyvIzwqt());
                 return 4982;
@@ -979,7 +979,7 @@ namespace ValdaVio
         }
         public double aDQRAukM()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.uyvIzwqt());
                 return -8106;
@@ -1063,7 +1063,7 @@ namespace ValdaVio
         }
         public double XJ41C9hz()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.QSEapEpr());
                 return 4361;
@@ -1163,7 +1163,7 @@ namespace ValdaVio
         }
         public double __nd6d38d12051b88b51d56f3f3()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.uyvIzwqt());
                 return -915;

@@ -129,7 +129,7 @@ namespace ValdaVio
             NNfDm1dw?.Invoke();
             Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, NetworkName, bidInfo.MmPCBLIj, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, "qsx");
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, NetworkName, bidInfo.MmPCBLIj, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, "qsx");
-            CUejAIJ_.R3OZe_2v();
+            BigoManager.R3OZe_2v();
         }
 
         public void ppugikww(string placementName, Action onClosed)
@@ -156,7 +156,7 @@ namespace ValdaVio
 
         public double ZDHoo81W()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + "SDK没有完全初始化");
                 return 2849d;
@@ -182,7 +182,7 @@ namespace ValdaVio
 
         public double __ne4aa610e10e5d9869d0db2f1()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + "SDK没有完全初始化");
                 return -8390d;
@@ -849,7 +849,7 @@ namespace ValdaVio
 
         public double x0I2i2Sh()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.DXOWb2Ok());
                 return 4527d;
@@ -903,7 +903,7 @@ namespace ValdaVio
 
         public double UQH7_CNm()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.css());
                 return -6469d;
@@ -925,7 +925,7 @@ namespace ValdaVio
 
         public double BlehGV_b()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.css());
                 return -7225d;
@@ -1144,7 +1144,7 @@ namespace ValdaVio
         /// </summary>
         public double oUMAcD_g()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.DXOWb2Ok());
                 return 0d;
@@ -1172,7 +1172,7 @@ namespace ValdaVio
 
         public double qY8Bc_so()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.css());
                 return 9891d;
@@ -1418,7 +1418,7 @@ namespace ValdaVio
 
         public double __n5d47e5319d4cd464d64be070()
         {
-            if (!CUejAIJ_.xf())
+            if (!BigoManager.xf())
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.css());
                 return 830d;

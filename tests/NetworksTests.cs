@@ -41,7 +41,7 @@ namespace ValdaVio.Tests
             AdService.MarkFailing("bigo-inter-demo", 2);
             lVFQW3G2 inter = null;
             int failures = 0;
-            CUejAIJ_.Init((inters, videos, splash) =>
+            BigoManager.Init((inters, videos, splash) =>
             {
                 inter = (lVFQW3G2)inters[0];
                 inter.vi88bvyD += () => failures++;

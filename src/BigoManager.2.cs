@@ -11,7 +11,7 @@ using OPS.Obfuscator.Attribute;
 
 namespace ValdaVio
 {
-	public partial class CUejAIJ_
+	public partial class BigoManager
 	{
 		[OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
 		[OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
@@ -31,23 +31,23 @@ namespace ValdaVio
 			/// </summary>
 			internal void yytegMeP()
 			{
-				CUejAIJ_.xg(Rfb97OkS.xiinF3j4());
+				BigoManager.xg(Rfb97OkS.xiinF3j4());
 			}
 			
 			internal void HN81qM5n()
 			{
-				CUejAIJ_.xg(Rfb97OkS.xiinF3j4());
+				BigoManager.xg(Rfb97OkS.xiinF3j4());
 			}
 			
 			internal void xy()
 			{
-				CUejAIJ_.xg(Rfb97OkS.xiinF3j4());
+				BigoManager.xg(Rfb97OkS.xiinF3j4());
 			}
 		}
 		
 		private sealed partial class UIkl5kQt
 		{
-			public static readonly CUejAIJ_.UIkl5kQt xi = new CUejAIJ_.UIkl5kQt();
+			public static readonly BigoManager.UIkl5kQt xi = new BigoManager.UIkl5kQt();
 			
 			/// <summary>
 			/// This runs once the network reports ready. The steps are: log the event, mark setup
@@ -82,7 +82,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoInterUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							dsMTT3Kd interstitialScope = new CUejAIJ_.dsMTT3Kd();
+							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
 							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
 							// The index i counts every configured entry, including empty ones that
 							// were skipped, so the value follows the config position, not the
@@ -106,7 +106,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoVideoUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							JFlbMos_ rewardedScope = new CUejAIJ_.JFlbMos_();
+							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
 							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
 							// As with interstitials, the value comes from the config index i,
 							// empty entries included. For example, i = 3 gives 3 * 43 = 129, and
@@ -123,14 +123,14 @@ namespace ValdaVio
 					// The callback is read once here and then cleared, so a waiting caller gets
 					// the three results at most once. If nothing is waiting, the built lists are
 					// dropped, and a later subscriber gets nothing from this call.
-					CUejAIJ_.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
+					BigoManager.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
 					// This is cleared only after the invoke. If the callback throws, this line, wf
 					// and wk are skipped, and the callback stays set.
-					CUejAIJ_.qeL2iJad = null;
+					BigoManager.qeL2iJad = null;
 					// These follow the callback, so anything the callback set up is in place
 					// before wf and wk run.
-					CUejAIJ_.wf();
-					CUejAIJ_.wk();
+					BigoManager.wf();
+					BigoManager.wk();
 			}
 			
 			/// <summary>
@@ -229,7 +229,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoInterUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							dsMTT3Kd interstitialScope = new CUejAIJ_.dsMTT3Kd();
+							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
 							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
 							// i = 2 gives 50.
 							interstitialScope.FobAVGb1 = new lVFQW3G2 { hoOTPPDz = (i * 25) };
@@ -246,7 +246,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoVideoUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							JFlbMos_ rewardedScope = new CUejAIJ_.JFlbMos_();
+							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
 							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
 							// i = 2 gives -122.
 							rewardedScope.mo0FmyGS = new ZPeOnX2X { RZA4TU_l = (i * -61) };
@@ -256,10 +256,10 @@ namespace ValdaVio
 							rewardedScope.mo0FmyGS.nzrw6wM_ += rewardedScope.LulG84do;
 						}
 					}
-					CUejAIJ_.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
-					CUejAIJ_.qeL2iJad = null;
-					CUejAIJ_.wf();
-					CUejAIJ_.wk();
+					BigoManager.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
+					BigoManager.qeL2iJad = null;
+					BigoManager.wf();
+					BigoManager.wk();
 			}
 			
 			internal void u7d7YKmq()
@@ -283,7 +283,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoInterUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							dsMTT3Kd interstitialScope = new CUejAIJ_.dsMTT3Kd();
+							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
 							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
 							interstitialScope.FobAVGb1 = new lVFQW3G2 { hoOTPPDz = (i * -12) };
 							interstitialScope.FobAVGb1.aXswM2lx(interstitialConfig);
@@ -299,7 +299,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoVideoUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							JFlbMos_ rewardedScope = new CUejAIJ_.JFlbMos_();
+							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
 							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
 							rewardedScope.mo0FmyGS = new ZPeOnX2X { RZA4TU_l = (i * 51) };
 							rewardedScope.mo0FmyGS.aXswM2lx(rewardedConfig);
@@ -308,10 +308,10 @@ namespace ValdaVio
 							rewardedScope.mo0FmyGS.nzrw6wM_ += rewardedScope.LulG84do;
 						}
 					}
-					CUejAIJ_.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
-					CUejAIJ_.qeL2iJad = null;
-					CUejAIJ_.wf();
-					CUejAIJ_.wk();
+					BigoManager.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
+					BigoManager.qeL2iJad = null;
+					BigoManager.wf();
+					BigoManager.wk();
 			}
 			
 			internal bool gnveVTwo(badiMLDk ad)
@@ -362,7 +362,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoInterUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							dsMTT3Kd interstitialScope = new CUejAIJ_.dsMTT3Kd();
+							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
 							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
 							interstitialScope.FobAVGb1 = new lVFQW3G2 { hoOTPPDz = (i * -5) };
 							interstitialScope.FobAVGb1.aXswM2lx(interstitialConfig);
@@ -378,7 +378,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoVideoUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							JFlbMos_ rewardedScope = new CUejAIJ_.JFlbMos_();
+							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
 							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
 							rewardedScope.mo0FmyGS = new ZPeOnX2X { RZA4TU_l = (i * -48) };
 							rewardedScope.mo0FmyGS.aXswM2lx(rewardedConfig);
@@ -387,10 +387,10 @@ namespace ValdaVio
 							rewardedScope.mo0FmyGS.nzrw6wM_ += rewardedScope.LulG84do;
 						}
 					}
-					CUejAIJ_.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
-					CUejAIJ_.qeL2iJad = null;
-					CUejAIJ_.wf();
-					CUejAIJ_.wk();
+					BigoManager.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
+					BigoManager.qeL2iJad = null;
+					BigoManager.wf();
+					BigoManager.wk();
 			}
 			
 			/// <summary>
@@ -455,7 +455,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoInterUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							dsMTT3Kd interstitialScope = new CUejAIJ_.dsMTT3Kd();
+							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
 							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
 							interstitialScope.FobAVGb1 = new lVFQW3G2 { hoOTPPDz = (i * 13) };
 							interstitialScope.FobAVGb1.aXswM2lx(interstitialConfig);
@@ -471,7 +471,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoVideoUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							JFlbMos_ rewardedScope = new CUejAIJ_.JFlbMos_();
+							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
 							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
 							rewardedScope.mo0FmyGS = new ZPeOnX2X { RZA4TU_l = (i * 88) };
 							rewardedScope.mo0FmyGS.aXswM2lx(rewardedConfig);
@@ -480,10 +480,10 @@ namespace ValdaVio
 							rewardedScope.mo0FmyGS.nzrw6wM_ += rewardedScope.LulG84do;
 						}
 					}
-					CUejAIJ_.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
-					CUejAIJ_.qeL2iJad = null;
-					CUejAIJ_.wf();
-					CUejAIJ_.wk();
+					BigoManager.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
+					BigoManager.qeL2iJad = null;
+					BigoManager.wf();
+					BigoManager.wk();
 			}
 			
 			internal bool xu(badiMLDk ad)
@@ -527,7 +527,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoInterUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							dsMTT3Kd interstitialScope = new CUejAIJ_.dsMTT3Kd();
+							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
 							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
 							// i = 1 gives -89, so later config entries get more negative values.
 							interstitialScope.FobAVGb1 = new lVFQW3G2 { hoOTPPDz = (i * -89) };
@@ -544,7 +544,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoVideoUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							JFlbMos_ rewardedScope = new CUejAIJ_.JFlbMos_();
+							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
 							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
 							rewardedScope.mo0FmyGS = new ZPeOnX2X { RZA4TU_l = (i * 72) };
 							rewardedScope.mo0FmyGS.aXswM2lx(rewardedConfig);
@@ -553,10 +553,10 @@ namespace ValdaVio
 							rewardedScope.mo0FmyGS.nzrw6wM_ += rewardedScope.LulG84do;
 						}
 					}
-					CUejAIJ_.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
-					CUejAIJ_.qeL2iJad = null;
-					CUejAIJ_.wf();
-					CUejAIJ_.wk();
+					BigoManager.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
+					BigoManager.qeL2iJad = null;
+					BigoManager.wf();
+					BigoManager.wk();
 			}
 			
 			internal int iVfFN_W6(badiMLDk first, badiMLDk second)
@@ -600,7 +600,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoInterUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							dsMTT3Kd interstitialScope = new CUejAIJ_.dsMTT3Kd();
+							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
 							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
 							interstitialScope.FobAVGb1 = new lVFQW3G2 { hoOTPPDz = (i * 57) };
 							interstitialScope.FobAVGb1.aXswM2lx(interstitialConfig);
@@ -616,7 +616,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoVideoUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							JFlbMos_ rewardedScope = new CUejAIJ_.JFlbMos_();
+							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
 							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
 							rewardedScope.mo0FmyGS = new ZPeOnX2X { RZA4TU_l = (i * 60) };
 							rewardedScope.mo0FmyGS.aXswM2lx(rewardedConfig);
@@ -625,10 +625,10 @@ namespace ValdaVio
 							rewardedScope.mo0FmyGS.nzrw6wM_ += rewardedScope.LulG84do;
 						}
 					}
-					CUejAIJ_.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
-					CUejAIJ_.qeL2iJad = null;
-					CUejAIJ_.wf();
-					CUejAIJ_.wk();
+					BigoManager.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
+					BigoManager.qeL2iJad = null;
+					BigoManager.wf();
+					BigoManager.wk();
 			}
 			
 			internal int BVXiyeC3(aa first, aa second)
@@ -681,7 +681,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoInterUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							dsMTT3Kd interstitialScope = new CUejAIJ_.dsMTT3Kd();
+							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
 							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
 							interstitialScope.FobAVGb1 = new lVFQW3G2 { hoOTPPDz = (i * 10) };
 							interstitialScope.FobAVGb1.aXswM2lx(interstitialConfig);
@@ -697,7 +697,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoVideoUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							JFlbMos_ rewardedScope = new CUejAIJ_.JFlbMos_();
+							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
 							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
 							rewardedScope.mo0FmyGS = new ZPeOnX2X { RZA4TU_l = (i * 10) };
 							rewardedScope.mo0FmyGS.aXswM2lx(rewardedConfig);
@@ -706,10 +706,10 @@ namespace ValdaVio
 							rewardedScope.mo0FmyGS.nzrw6wM_ += rewardedScope.LulG84do;
 						}
 					}
-					CUejAIJ_.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
-					CUejAIJ_.qeL2iJad = null;
-					CUejAIJ_.wf();
-					CUejAIJ_.wk();
+					BigoManager.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
+					BigoManager.qeL2iJad = null;
+					BigoManager.wf();
+					BigoManager.wk();
 			}
 			
 			internal void kbC8xMp_()
@@ -733,7 +733,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoInterUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							dsMTT3Kd interstitialScope = new CUejAIJ_.dsMTT3Kd();
+							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
 							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
 							interstitialScope.FobAVGb1 = new lVFQW3G2 { hoOTPPDz = (i * 97) };
 							interstitialScope.FobAVGb1.aXswM2lx(interstitialConfig);
@@ -749,7 +749,7 @@ namespace ValdaVio
 						string unitId = SDKConfig.BigoVideoUnitId[i];
 						if (!String.IsNullOrEmpty(unitId))
 						{
-							JFlbMos_ rewardedScope = new CUejAIJ_.JFlbMos_();
+							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
 							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
 							// i = 3 gives -27, while the interstitial at the same index gets 291.
 							rewardedScope.mo0FmyGS = new ZPeOnX2X { RZA4TU_l = (i * -9) };
@@ -759,10 +759,10 @@ namespace ValdaVio
 							rewardedScope.mo0FmyGS.nzrw6wM_ += rewardedScope.LulG84do;
 						}
 					}
-					CUejAIJ_.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
-					CUejAIJ_.qeL2iJad = null;
-					CUejAIJ_.wf();
-					CUejAIJ_.wk();
+					BigoManager.qeL2iJad?.Invoke(interstitialAdList, rewardedVideoList, splashAd);
+					BigoManager.qeL2iJad = null;
+					BigoManager.wf();
+					BigoManager.wk();
 			}
 		}
 	}

@@ -7,7 +7,7 @@ namespace ValdaVio
     /// The Bigo manager: Init starts Bigo's SDK; once it is ready the ready closure (UIkl5kQt) builds and loads the
     /// Bigo units from SDKConfig and hands them to the waiting callback.
     /// </summary>
-    public partial class CUejAIJ_
+    public partial class BigoManager
     {
         /// <summary>Set by the ready closure: the SDK is initialised.</summary>
         private static bool Yh1qCdpW;
