@@ -48,7 +48,7 @@ namespace ValdaVio
 
         public double R1pULu3N()
         {
-            if (!(GW25ef9c.YuTYqJqT()))
+            if (!(KwaiManager.YuTYqJqT()))
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.SSwpszXY());
                 return -434;
@@ -92,7 +92,7 @@ namespace ValdaVio
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            GW25ef9c.ZwD_eCUq();
+            KwaiManager.ZwD_eCUq();
         }
 
         public void PVOPnz05(PFUvXnym result)
@@ -372,7 +372,7 @@ namespace ValdaVio
 
         public double dCPiiZto()
         {
-            if (!(GW25ef9c.YuTYqJqT()))
+            if (!(KwaiManager.YuTYqJqT()))
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.Izvx2RPF());
                 return -2488;
@@ -386,7 +386,7 @@ namespace ValdaVio
 
         public double i1yroxVz()
         {
-            if (!(GW25ef9c.YuTYqJqT()))
+            if (!(KwaiManager.YuTYqJqT()))
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.SSwpszXY());
                 return -625;
@@ -400,7 +400,7 @@ namespace ValdaVio
 
         public double cIJF9mQb()
         {
-            if (!(GW25ef9c.YuTYqJqT()))
+            if (!(KwaiManager.YuTYqJqT()))
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.k_U2t7gZ());
                 return -7352;
@@ -414,7 +414,7 @@ namespace ValdaVio
 
         public double aZzhab4f()
         {
-            if (!(GW25ef9c.YuTYqJqT()))
+            if (!(KwaiManager.YuTYqJqT()))
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.OTR7u5Lt());
                 return 754;
@@ -720,7 +720,7 @@ namespace ValdaVio
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            GW25ef9c.ZwD_eCUq();
+            KwaiManager.ZwD_eCUq();
         }
 
         public void JMysVQrE()
@@ -747,7 +747,7 @@ namespace ValdaVio
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            GW25ef9c.ZwD_eCUq();
+            KwaiManager.ZwD_eCUq();
         }
 
         public void Fj1ESjMJ()
@@ -762,7 +762,7 @@ namespace ValdaVio
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            GW25ef9c.ZwD_eCUq();
+            KwaiManager.ZwD_eCUq();
         }
 
         public void Vk_2Lt5Z(System.Action onClosed)
@@ -810,9 +810,9 @@ namespace ValdaVio
             requestId = b.a.cht();
             adInfo.QeBdzKX1 = requestId;
             // Close handler. A reload is started only when the price is above this handler's
-            // threshold and GW25ef9c.buXwkcyL() is false.
-            var price = GW25ef9c.F0f4J9qP();
-            if (price > 4966 && !(GW25ef9c.buXwkcyL()))
+            // threshold and KwaiManager.buXwkcyL() is false.
+            var price = KwaiManager.F0f4J9qP();
+            if (price > 4966 && !(KwaiManager.buXwkcyL()))
             {
                 asj(price);
                 AJWUg9Yr();
@@ -827,8 +827,8 @@ namespace ValdaVio
             onClosedCallback = null;
             requestId = b.a.dbk();
             adInfo.QeBdzKX1 = requestId;
-            var price = GW25ef9c.F0f4J9qP();
-            if (price > 8260 && !(GW25ef9c.buXwkcyL()))
+            var price = KwaiManager.F0f4J9qP();
+            if (price > 8260 && !(KwaiManager.buXwkcyL()))
             {
                 asj(price);
                 AJWUg9Yr();
@@ -843,8 +843,8 @@ namespace ValdaVio
             onClosedCallback = null;
             requestId = b.a.dbk();
             adInfo.QeBdzKX1 = requestId;
-            var price = GW25ef9c.F0f4J9qP();
-            if (price > 1996 && !(GW25ef9c.buXwkcyL()))
+            var price = KwaiManager.F0f4J9qP();
+            if (price > 1996 && !(KwaiManager.buXwkcyL()))
             {
                 asj(price);
                 AJWUg9Yr();
@@ -859,8 +859,8 @@ namespace ValdaVio
             onClosedCallback = null;
             requestId = b.a.dbq();
             adInfo.QeBdzKX1 = requestId;
-            var price = GW25ef9c.F0f4J9qP();
-            if (price > 2198 && !(GW25ef9c.buXwkcyL()))
+            var price = KwaiManager.F0f4J9qP();
+            if (price > 2198 && !(KwaiManager.buXwkcyL()))
             {
                 asj(price);
                 AJWUg9Yr();
@@ -888,8 +888,8 @@ namespace ValdaVio
             onClosedCallback = null;
             requestId = b.a.cht();
             adInfo.QeBdzKX1 = requestId;
-            var price = GW25ef9c.F0f4J9qP();
-            if (price > -9157 && !(GW25ef9c.buXwkcyL()))
+            var price = KwaiManager.F0f4J9qP();
+            if (price > -9157 && !(KwaiManager.buXwkcyL()))
             {
                 asj(price);
                 AJWUg9Yr();
@@ -908,7 +908,7 @@ namespace ValdaVio
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            GW25ef9c.ZwD_eCUq();
+            KwaiManager.ZwD_eCUq();
         }
 
         public void wehWjNmx(double price)
@@ -1209,12 +1209,12 @@ namespace ValdaVio
         }
 
         /// <summary>
-        /// Returns the current price. It returns 0 when GW25ef9c.YuTYqJqT() is false (after
+        /// Returns the current price. It returns 0 when KwaiManager.YuTYqJqT() is false (after
         /// logging) or when setup has not run yet.
         /// </summary>
         public double oUMAcD_g()
         {
-            if (!(GW25ef9c.YuTYqJqT()))
+            if (!(KwaiManager.YuTYqJqT()))
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.k_U2t7gZ());
                 return 0;
@@ -1382,7 +1382,7 @@ namespace ValdaVio
 
         public double __nb8c197042ff8302886419486()
         {
-            if (!(GW25ef9c.YuTYqJqT()))
+            if (!(KwaiManager.YuTYqJqT()))
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.dbt());
                 return -9768;
@@ -1427,7 +1427,7 @@ namespace ValdaVio
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            GW25ef9c.ZwD_eCUq();
+            KwaiManager.ZwD_eCUq();
         }
 
         public void qXBjEDRO(yRwYTjOY config)
@@ -1462,7 +1462,7 @@ namespace ValdaVio
 
         /// <summary>
         /// Show callback. It fires the show event, then reports the impression through two
-        /// reporters with the same ids and price, then notifies GW25ef9c.
+        /// reporters with the same ids and price, then notifies KwaiManager.
         /// </summary>
         public void OnShow()
         {
@@ -1480,7 +1480,7 @@ namespace ValdaVio
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             // Runs after both impression reports, so the price and ids they read are the ones from
             // before any state change it makes.
-            GW25ef9c.ZwD_eCUq();
+            KwaiManager.ZwD_eCUq();
         }
 
         public void Q_nvYLOb(yRwYTjOY config)
@@ -1531,8 +1531,8 @@ namespace ValdaVio
             onClosedCallback = null;
             requestId = b.a.dbq();
             adInfo.QeBdzKX1 = requestId;
-            var price = GW25ef9c.F0f4J9qP();
-            if (price > 694 && !(GW25ef9c.buXwkcyL()))
+            var price = KwaiManager.F0f4J9qP();
+            if (price > 694 && !(KwaiManager.buXwkcyL()))
             {
                 asj(price);
                 AJWUg9Yr();
@@ -1552,8 +1552,8 @@ namespace ValdaVio
             onClosedCallback = null;
             requestId = b.a.dbk();
             adInfo.QeBdzKX1 = requestId;
-            var price = GW25ef9c.F0f4J9qP();
-            if (price > -6775 && !(GW25ef9c.buXwkcyL()))
+            var price = KwaiManager.F0f4J9qP();
+            if (price > -6775 && !(KwaiManager.buXwkcyL()))
             {
                 asj(price);
                 AJWUg9Yr();
@@ -1633,8 +1633,8 @@ namespace ValdaVio
             onClosedCallback = null;
             requestId = b.a.dbk();
             adInfo.QeBdzKX1 = requestId;
-            var price = GW25ef9c.F0f4J9qP();
-            if (price > -2414 && !(GW25ef9c.buXwkcyL()))
+            var price = KwaiManager.F0f4J9qP();
+            if (price > -2414 && !(KwaiManager.buXwkcyL()))
             {
                 asj(price);
                 AJWUg9Yr();
@@ -1658,7 +1658,7 @@ namespace ValdaVio
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            GW25ef9c.ZwD_eCUq();
+            KwaiManager.ZwD_eCUq();
         }
 
         public void EFG5d9bq(int code, string msg)
@@ -1672,7 +1672,7 @@ namespace ValdaVio
 
         public double RluUZKkW()
         {
-            if (!(GW25ef9c.YuTYqJqT()))
+            if (!(KwaiManager.YuTYqJqT()))
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.Izvx2RPF());
                 return -2627;
@@ -1696,7 +1696,7 @@ namespace ValdaVio
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            GW25ef9c.ZwD_eCUq();
+            KwaiManager.ZwD_eCUq();
         }
 
         /// <summary>
@@ -1738,11 +1738,11 @@ namespace ValdaVio
             // the ad just shown.
             requestId = b.a.cht();
             adInfo.QeBdzKX1 = requestId;
-            // The next load happens automatically only when the price from GW25ef9c is positive
-            // and GW25ef9c.buXwkcyL() is false. Otherwise no reload is started here and the caller
+            // The next load happens automatically only when the price from KwaiManager is positive
+            // and KwaiManager.buXwkcyL() is false. Otherwise no reload is started here and the caller
             // has to load again.
-            var price = GW25ef9c.F0f4J9qP();
-            if (price > 0 && !(GW25ef9c.buXwkcyL()))
+            var price = KwaiManager.F0f4J9qP();
+            if (price > 0 && !(KwaiManager.buXwkcyL()))
             {
                 // The floor is rebuilt from the new price before loading, so the reload bids
                 // against it.
@@ -1771,7 +1771,7 @@ namespace ValdaVio
 
         public double YhGd7qSc()
         {
-            if (!(GW25ef9c.YuTYqJqT()))
+            if (!(KwaiManager.YuTYqJqT()))
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.OTR7u5Lt());
                 return 2526;
@@ -1812,7 +1812,7 @@ namespace ValdaVio
 
         public double jl2KsC4F()
         {
-            if (!(GW25ef9c.YuTYqJqT()))
+            if (!(KwaiManager.YuTYqJqT()))
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.SSwpszXY());
                 return 3059;
@@ -1856,7 +1856,7 @@ namespace ValdaVio
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            GW25ef9c.ZwD_eCUq();
+            KwaiManager.ZwD_eCUq();
         }
 
         public void fsm6smgN(string sceneName, System.Action onClosed)
@@ -1994,7 +1994,7 @@ namespace ValdaVio
 
         public double rCe0rB5e()
         {
-            if (!(GW25ef9c.YuTYqJqT()))
+            if (!(KwaiManager.YuTYqJqT()))
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.SSwpszXY());
                 return -9894;
@@ -2078,7 +2078,7 @@ namespace ValdaVio
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, scene, requestId, positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            GW25ef9c.ZwD_eCUq();
+            KwaiManager.ZwD_eCUq();
         }
 
         public void PmpedY1G(int code, string msg)
@@ -2103,7 +2103,7 @@ namespace ValdaVio
 
         public double NIm5RBhu()
         {
-            if (!(GW25ef9c.YuTYqJqT()))
+            if (!(KwaiManager.YuTYqJqT()))
             {
                 eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.OTR7u5Lt());
                 return -7407;

@@ -40,7 +40,7 @@ namespace ValdaVio
                     aj6G78wa.Add(splash);
                 }
             });
-            GW25ef9c.Init(gCYbG1xw.wc_NcqC8.vhaySaU9);
+            KwaiManager.Init(gCYbG1xw.wc_NcqC8.vhaySaU9);
         }
 
         public static bool IsSplashReady() => Ready(aj6G78wa).Any();

@@ -67,7 +67,7 @@ namespace ValdaVio
 		/// </summary>
 		public double oUMAcD_g()
 		{
-			if (!GW25ef9c.YuTYqJqT())
+			if (!KwaiManager.YuTYqJqT())
 			{
 				eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.k_U2t7gZ());
 				return 0.0;
@@ -521,7 +521,7 @@ namespace ValdaVio
 
 		public double xWO9_oOY()
 		{
-			if (!GW25ef9c.YuTYqJqT())
+			if (!KwaiManager.YuTYqJqT())
 			{
 				eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.dMX9oJBq());
 				return -3259.0;
@@ -631,7 +631,7 @@ namespace ValdaVio
 
 		public double ybduYO7b()
 		{
-			if (!GW25ef9c.YuTYqJqT())
+			if (!KwaiManager.YuTYqJqT())
 			{
 				eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.bfgUhCFL());
 				return -9019.0;
@@ -736,8 +736,8 @@ namespace ValdaVio
 				closeCallback();
 			}
 			closeCallback = null;
-			double num = GW25ef9c.Xe2Z5qDo();
-			if (num > 7783.0 && !GW25ef9c.YuAHOGjE())
+			double num = KwaiManager.Xe2Z5qDo();
+			if (num > 7783.0 && !KwaiManager.YuAHOGjE())
 			{
 				ZfHCn8gu(num);
 				ni6Spb0Q();
@@ -769,7 +769,7 @@ namespace ValdaVio
 			}
 			Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 			AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
-			GW25ef9c.ZwD_eCUq();
+			KwaiManager.ZwD_eCUq();
 		}
 
 		public void XOFzxzHO(string unitId, int code, string msg)
@@ -901,7 +901,7 @@ namespace ValdaVio
 
 		public double __n96f7cc31f971fe907d82c636()
 		{
-			if (!GW25ef9c.YuTYqJqT())
+			if (!KwaiManager.YuTYqJqT())
 			{
 				eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.Tps_L47Q());
 				return -9410.0;
@@ -985,8 +985,8 @@ namespace ValdaVio
 			showCallback = null;
 			// The floor is updated before the load is started, because the load reads the floor
 			// when it is called.
-			double num = GW25ef9c.Xe2Z5qDo();
-			if (num > 0.0 && !GW25ef9c.YuAHOGjE())
+			double num = KwaiManager.Xe2Z5qDo();
+			if (num > 0.0 && !KwaiManager.YuAHOGjE())
 			{
 				ZfHCn8gu(num);
 				ni6Spb0Q();
@@ -1066,8 +1066,8 @@ namespace ValdaVio
 				closeCallback();
 			}
 			closeCallback = null;
-			double num = GW25ef9c.Xe2Z5qDo();
-			if (num > -5115.0 && !GW25ef9c.YuAHOGjE())
+			double num = KwaiManager.Xe2Z5qDo();
+			if (num > -5115.0 && !KwaiManager.YuAHOGjE())
 			{
 				ZfHCn8gu(num);
 				ni6Spb0Q();
@@ -1104,7 +1104,7 @@ namespace ValdaVio
 
 		public double FMnq3CY3()
 		{
-			if (!GW25ef9c.YuTYqJqT())
+			if (!KwaiManager.YuTYqJqT())
 			{
 				eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.k_U2t7gZ());
 				return 5015.0;
@@ -1118,7 +1118,7 @@ namespace ValdaVio
 
 		public double _QCj3Mxw()
 		{
-			if (!GW25ef9c.YuTYqJqT())
+			if (!KwaiManager.YuTYqJqT())
 			{
 				eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.Tps_L47Q());
 				return -2358.0;
@@ -1204,7 +1204,7 @@ namespace ValdaVio
 
 		public double s3DUugYy()
 		{
-			if (!GW25ef9c.YuTYqJqT())
+			if (!KwaiManager.YuTYqJqT())
 			{
 				eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.bfgUhCFL());
 				return 1498.0;
@@ -1229,7 +1229,7 @@ namespace ValdaVio
 
 		public double YqM6aRxn()
 		{
-			if (!GW25ef9c.YuTYqJqT())
+			if (!KwaiManager.YuTYqJqT())
 			{
 				eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.vNIdMeSE());
 				return -6795.0;
@@ -1259,7 +1259,7 @@ namespace ValdaVio
 
 		public double B70VYrlR()
 		{
-			if (!GW25ef9c.YuTYqJqT())
+			if (!KwaiManager.YuTYqJqT())
 			{
 				eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.k_U2t7gZ());
 				return 5014.0;
@@ -1347,7 +1347,7 @@ namespace ValdaVio
 
 		public double fEG3a1Pj()
 		{
-			if (!GW25ef9c.YuTYqJqT())
+			if (!KwaiManager.YuTYqJqT())
 			{
 				eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.Tps_L47Q());
 				return -2046.0;
@@ -1655,7 +1655,7 @@ namespace ValdaVio
 
 		public double uiarpy0f()
 		{
-			if (!GW25ef9c.YuTYqJqT())
+			if (!KwaiManager.YuTYqJqT())
 			{
 				eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.Tps_L47Q());
 				return 2353.0;
@@ -1681,8 +1681,8 @@ namespace ValdaVio
 				closeCallback();
 			}
 			closeCallback = null;
-			double num = GW25ef9c.Xe2Z5qDo();
-			if (num > 8134.0 && !GW25ef9c.YuAHOGjE())
+			double num = KwaiManager.Xe2Z5qDo();
+			if (num > 8134.0 && !KwaiManager.YuAHOGjE())
 			{
 				ZfHCn8gu(num);
 				ni6Spb0Q();
@@ -1756,7 +1756,7 @@ namespace ValdaVio
 
 		public double s0s6bUEQ()
 		{
-			if (!GW25ef9c.YuTYqJqT())
+			if (!KwaiManager.YuTYqJqT())
 			{
 				eBAJzGXz.D2GqxHdk(__n904ba0520386b85f72a1f450() + b.a.Tps_L47Q());
 				return 9199.0;

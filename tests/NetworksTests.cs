@@ -71,13 +71,13 @@ namespace ValdaVio.Tests
             Assert.True(probe.Nkuyc3Y8());
 
             UdigzHcK inter = null;
-            GW25ef9c.Init((inters, videos) => inter = (UdigzHcK)inters[0]);
-            GW25ef9c.p5VKaH_4(Y3dBokX0.ElC9BU87.sq.ToString(), 0);
+            KwaiManager.Init((inters, videos) => inter = (UdigzHcK)inters[0]);
+            KwaiManager.p5VKaH_4(Y3dBokX0.ElC9BU87.sq.ToString(), 0);
             Engine.RunUntil(() => inter != null && inter.Nkuyc3Y8(), 5f);
             inter.tpe7n1DA(() => { });
             Engine.RunFrames(5);
             Assert.False(inter.Nkuyc3Y8());
-            GW25ef9c.p5VKaH_4(Y3dBokX0.ElC9BU87.sq.ToString(), 1.0);
+            KwaiManager.p5VKaH_4(Y3dBokX0.ElC9BU87.sq.ToString(), 1.0);
             Engine.RunFrames(3);
             inter.tpe7n1DA(() => { });
             Engine.RunFrames(5);

@@ -7,7 +7,7 @@ namespace ValdaVio {
 	/// SDKConfig and hands them to the waiting callback; then each unit starts its first load at its floor (the
 	/// config's multiplier times the format's base price).
 	/// </summary>
-	public partial class GW25ef9c {
+	public partial class KwaiManager {
 		/// <summary>Waits for the built units; run once, then cleared.</summary>
 		private static Action<List<badiMLDk>, List<aa>> o8hXTwFH;
 
