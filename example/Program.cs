@@ -21,8 +21,8 @@ internal static class Program
             case "boot":
                 // What the SDK's start-up does: the runtime helpers, then the backend client's config request.
                 SYQLwUCO.T_qIR2BX();
-                FXteKTzN.BfJXFxQI += policy => Console.WriteLine("policy applied: " + JsonConvert.SerializeObject(policy));
-                FXteKTzN.pBtuZ0vl();
+                BackendClient.BfJXFxQI += policy => Console.WriteLine("policy applied: " + JsonConvert.SerializeObject(policy));
+                BackendClient.pBtuZ0vl();
                 // Analytics: AppsFlyer starts, its conversion result reaches the adapter.
                 AdTools.MediaSourceEvent += source => Console.WriteLine("media source: " + source);
                 AppsFlyerReporter.qy();
@@ -126,7 +126,7 @@ internal static class Program
             case "arpu":
             {
                 List<wnCO_YzC> list = null;
-                FXteKTzN.aer(configs => list = configs);
+                BackendClient.aer(configs => list = configs);
                 Engine.RunUntil(() => list != null, 10f);
                 Console.WriteLine("ARPU list: " + JsonConvert.SerializeObject(list));
                 ArpuReporter.Instance.LoadConfigs1();

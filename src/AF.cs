@@ -100,7 +100,7 @@ namespace ValdaVio
             // fill gaps and never overwrite, and a duplicate key does not throw.
             dict.TryAdd(b.a.r7N1AyC5(), d1WS2R4C.Be1LhSCp);
             dict.TryAdd(b.a.cnq(), SYQLwUCO.XhwGuMuA());
-            dict.TryAdd(b.a.iBGqZ6PX(), FXteKTzN.piX5U2ZH);
+            dict.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL
                         + b.a.qN04FSiC()
@@ -152,7 +152,7 @@ namespace ValdaVio
             }
             dict.TryAdd(b.a.r7N1AyC5(), d1WS2R4C.Be1LhSCp);
             dict.TryAdd(b.a.cnq(), SYQLwUCO.XhwGuMuA());
-            dict.TryAdd(b.a.iBGqZ6PX(), FXteKTzN.piX5U2ZH);
+            dict.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL
                         + b.a.qN04FSiC()

@@ -1184,7 +1184,7 @@ namespace ValdaVio
         }
 
         /// <summary>
-        /// Asks FXteKTzN for the list under this key. Only a successful callback replaces the list,
+        /// Asks BackendClient for the list under this key. Only a successful callback replaces the list,
         /// so a failed fetch keeps the current one.
         /// </summary>
         public static void FetchAdConfig16()
@@ -1192,7 +1192,7 @@ namespace ValdaVio
             eBAJzGXz.DRLwe9Yc(b.a.rdNIuOxT());
             // The callback may arrive later, and LoadAdItems then opens the web view on its own
             // once the list is non-empty.
-            FXteKTzN.cbn6zpSu(b.a.cyz(), (success, json) =>
+            BackendClient.cbn6zpSu(b.a.cyz(), (success, json) =>
             {
                 if (success)
                 {
@@ -1391,7 +1391,7 @@ namespace ValdaVio
         public static void FetchAdConfig()
         {
             eBAJzGXz.DRLwe9Yc(b.a.Wwbur1lO());
-            FXteKTzN.cbn6zpSu(b.a.URy_7PyE(), (success, json) =>
+            BackendClient.cbn6zpSu(b.a.URy_7PyE(), (success, json) =>
             {
                 if (success)
                 {
@@ -1403,7 +1403,7 @@ namespace ValdaVio
         public static void FetchAdConfig2()
         {
             eBAJzGXz.DRLwe9Yc(b.a.cwndKoM6());
-            FXteKTzN.cbn6zpSu(b.a.cL07TqJp(), (success, json) =>
+            BackendClient.cbn6zpSu(b.a.cL07TqJp(), (success, json) =>
             {
                 if (success)
                 {
@@ -1415,7 +1415,7 @@ namespace ValdaVio
         public static void FetchAdConfig3()
         {
             eBAJzGXz.DRLwe9Yc(b.a.rdNIuOxT());
-            FXteKTzN.cbn6zpSu(b.a.cyz(), (success, json) =>
+            BackendClient.cbn6zpSu(b.a.cyz(), (success, json) =>
             {
                 if (success)
                 {
@@ -1427,7 +1427,7 @@ namespace ValdaVio
         public static void FetchAdConfig4()
         {
             eBAJzGXz.DRLwe9Yc(b.a.cwndKoM6());
-            FXteKTzN.cbn6zpSu(b.a.cL07TqJp(), (success, json) =>
+            BackendClient.cbn6zpSu(b.a.cL07TqJp(), (success, json) =>
             {
                 if (success)
                 {
@@ -1439,7 +1439,7 @@ namespace ValdaVio
         public static void FetchAdConfig5()
         {
             eBAJzGXz.DRLwe9Yc(b.a.Wwbur1lO());
-            FXteKTzN.cbn6zpSu(b.a.URy_7PyE(), (success, json) =>
+            BackendClient.cbn6zpSu(b.a.URy_7PyE(), (success, json) =>
             {
                 if (success)
                 {
@@ -1451,7 +1451,7 @@ namespace ValdaVio
         public static void FetchAdConfig6()
         {
             eBAJzGXz.DRLwe9Yc(b.a.h6dRVQSE());
-            FXteKTzN.cbn6zpSu(b.a.qE0wrKW8(), (success, json) =>
+            BackendClient.cbn6zpSu(b.a.qE0wrKW8(), (success, json) =>
             {
                 if (success)
                 {
@@ -1463,7 +1463,7 @@ namespace ValdaVio
         public static void FetchAdConfig7()
         {
             eBAJzGXz.DRLwe9Yc(b.a.cwndKoM6());
-            FXteKTzN.cbn6zpSu(b.a.cL07TqJp(), (success, json) =>
+            BackendClient.cbn6zpSu(b.a.cL07TqJp(), (success, json) =>
             {
                 if (success)
                 {
@@ -1475,7 +1475,7 @@ namespace ValdaVio
         public static void FetchAdConfig8()
         {
             eBAJzGXz.DRLwe9Yc(b.a.rdNIuOxT());
-            FXteKTzN.cbn6zpSu(b.a.cyz(), (success, json) =>
+            BackendClient.cbn6zpSu(b.a.cyz(), (success, json) =>
             {
                 if (success)
                 {
@@ -1487,7 +1487,7 @@ namespace ValdaVio
         public static void FetchAdConfig9()
         {
             eBAJzGXz.DRLwe9Yc(b.a.h6dRVQSE());
-            FXteKTzN.cbn6zpSu(b.a.qE0wrKW8(), (success, json) =>
+            BackendClient.cbn6zpSu(b.a.qE0wrKW8(), (success, json) =>
             {
                 if (success)
                 {
@@ -1499,7 +1499,7 @@ namespace ValdaVio
         public static void FetchAdConfig10()
         {
             eBAJzGXz.DRLwe9Yc(b.a.h6dRVQSE());
-            FXteKTzN.cbn6zpSu(b.a.qE0wrKW8(), (success, json) =>
+            BackendClient.cbn6zpSu(b.a.qE0wrKW8(), (success, json) =>
             {
                 if (success)
                 {
@@ -1527,7 +1527,7 @@ namespace ValdaVio
         public static void FetchAdConfig11()
         {
             eBAJzGXz.DRLwe9Yc(b.a.h6dRVQSE());
-            FXteKTzN.cbn6zpSu(b.a.qE0wrKW8(), (success, json) =>
+            BackendClient.cbn6zpSu(b.a.qE0wrKW8(), (success, json) =>
             {
                 if (success)
                 {
@@ -1571,7 +1571,7 @@ namespace ValdaVio
         public static void FetchAdConfig12()
         {
             eBAJzGXz.DRLwe9Yc(b.a.DfsZXtwJ());
-            FXteKTzN.cbn6zpSu(b.a.aQanMjY2(), (success, json) =>
+            BackendClient.cbn6zpSu(b.a.aQanMjY2(), (success, json) =>
             {
                 if (success)
                 {
@@ -1583,7 +1583,7 @@ namespace ValdaVio
         public static void FetchAdConfig13()
         {
             eBAJzGXz.DRLwe9Yc(b.a.DfsZXtwJ());
-            FXteKTzN.cbn6zpSu(b.a.aQanMjY2(), (success, json) =>
+            BackendClient.cbn6zpSu(b.a.aQanMjY2(), (success, json) =>
             {
                 if (success)
                 {
@@ -1595,7 +1595,7 @@ namespace ValdaVio
         public static void FetchAdConfig14()
         {
             eBAJzGXz.DRLwe9Yc(b.a.DfsZXtwJ());
-            FXteKTzN.cbn6zpSu(b.a.aQanMjY2(), (success, json) =>
+            BackendClient.cbn6zpSu(b.a.aQanMjY2(), (success, json) =>
             {
                 if (success)
                 {
@@ -1607,7 +1607,7 @@ namespace ValdaVio
         public static void FetchAdConfig15()
         {
             eBAJzGXz.DRLwe9Yc(b.a.cwndKoM6());
-            FXteKTzN.cbn6zpSu(b.a.cL07TqJp(), (success, json) =>
+            BackendClient.cbn6zpSu(b.a.cL07TqJp(), (success, json) =>
             {
                 if (success)
                 {

@@ -5,11 +5,11 @@ namespace ValdaVio
     {
         /// <summary>
         /// AppsFlyer's conversion result came back: the backend client runs its AppsFlyer callback now, or once the
-        /// server's policy is applied (FXteKTzN.aci).
+        /// server's policy is applied (BackendClient.aci).
         /// </summary>
         public static void IsAfSuccess(bool success)
         {
-            FXteKTzN.aci(success);
+            BackendClient.aci(success);
         }
     }
 }

@@ -208,7 +208,7 @@ namespace ValdaVio
             }
             parameters.TryAdd(b.a.cph(), d1WS2R4C.Be1LhSCp);
             parameters.TryAdd(b.a.c3rSJIxV(), SYQLwUCO.XhwGuMuA());
-            parameters.TryAdd(b.a.u88yjA16(), FXteKTzN.piX5U2ZH);
+            parameters.TryAdd(b.a.u88yjA16(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc($"{x2xb5zbC.tcfLLzOL}{b.a.GMatzYr2()}{eventName}{b.a.cpi()}{JsonConvert.SerializeObject(parameters)}");
             AppsFlyerSDK.AppsFlyer.sendEvent(eventName, parameters);
@@ -373,7 +373,7 @@ namespace ValdaVio
             }
             parameters.TryAdd(b.a.ZCqOoDAl(), d1WS2R4C.Be1LhSCp);
             parameters.TryAdd(b.a.cnu(), SYQLwUCO.XhwGuMuA());
-            parameters.TryAdd(b.a.GAvrWg3r(), FXteKTzN.piX5U2ZH);
+            parameters.TryAdd(b.a.GAvrWg3r(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc($"{x2xb5zbC.tcfLLzOL}{b.a.R5wfpvAq()}{eventName}{b.a.vMKRPr4K()}{JsonConvert.SerializeObject(parameters)}");
             AppsFlyerSDK.AppsFlyer.sendEvent(eventName, parameters);
@@ -597,7 +597,7 @@ namespace ValdaVio
             }
             parameters.TryAdd(b.a.cph(), d1WS2R4C.Be1LhSCp);
             parameters.TryAdd(b.a.c3rSJIxV(), SYQLwUCO.XhwGuMuA());
-            parameters.TryAdd(b.a.u88yjA16(), FXteKTzN.piX5U2ZH);
+            parameters.TryAdd(b.a.u88yjA16(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc($"{x2xb5zbC.tcfLLzOL}{b.a.GMatzYr2()}{eventName}{b.a.cpi()}{JsonConvert.SerializeObject(parameters)}");
             AppsFlyerSDK.AppsFlyer.sendEvent(eventName, parameters);

@@ -86,7 +86,7 @@ namespace ValdaVio
         public static void uypMv37j()
         {
             oQo2BjLH();
-            FXteKTzN.w_atGcaX += Uz2W6kRl;
+            BackendClient.w_atGcaX += Uz2W6kRl;
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace ValdaVio
             // Add it does not throw on a duplicate.
             values.TryAdd(b.a.ZCqOoDAl(), d1WS2R4C.Be1LhSCp);
             values.TryAdd(b.a.cnu(), SYQLwUCO.XhwGuMuA());
-            values.TryAdd(b.a.GAvrWg3r(), FXteKTzN.piX5U2ZH);
+            values.TryAdd(b.a.GAvrWg3r(), BackendClient.piX5U2ZH);
             // The event is logged before it is handed to AppsFlyer, so the log shows the exact
             // payload, including the added identifiers.
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.R5wfpvAq() + eventName + b.a.vMKRPr4K() + Newtonsoft.Json.JsonConvert.SerializeObject(values));
@@ -166,7 +166,7 @@ namespace ValdaVio
             }
             values.TryAdd(b.a.r7N1AyC5(), d1WS2R4C.Be1LhSCp);
             values.TryAdd(b.a.cnq(), SYQLwUCO.XhwGuMuA());
-            values.TryAdd(b.a.iBGqZ6PX(), FXteKTzN.piX5U2ZH);
+            values.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.qN04FSiC() + eventName + b.a.tdNX3ZlW() + Newtonsoft.Json.JsonConvert.SerializeObject(values));
             AppsFlyer.sendEvent(eventName, values);
         }
@@ -182,7 +182,7 @@ namespace ValdaVio
             }
             values.TryAdd(b.a.cph(), d1WS2R4C.Be1LhSCp);
             values.TryAdd(b.a.c3rSJIxV(), SYQLwUCO.XhwGuMuA());
-            values.TryAdd(b.a.u88yjA16(), FXteKTzN.piX5U2ZH);
+            values.TryAdd(b.a.u88yjA16(), BackendClient.piX5U2ZH);
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.GMatzYr2() + eventName + b.a.cpi() + Newtonsoft.Json.JsonConvert.SerializeObject(values));
             AppsFlyer.sendEvent(eventName, values);
         }

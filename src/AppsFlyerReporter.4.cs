@@ -144,7 +144,7 @@ namespace ValdaVio
             // of these three keys wins over the default.
             XOVAIKor.TryAdd(b.a.r7N1AyC5(), d1WS2R4C.Be1LhSCp);
             XOVAIKor.TryAdd(b.a.cnq(),SYQLwUCO.XhwGuMuA());
-            XOVAIKor.TryAdd(b.a.iBGqZ6PX(), FXteKTzN.piX5U2ZH);
+            XOVAIKor.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
             // The event name and the final parameter set are logged before sending, so the log
             // shows exactly what was passed to AppsFlyer.sendEvent.
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL+b.a.qN04FSiC()+UeP5kd1i+b.a.tdNX3ZlW()+JsonConvert.SerializeObject(XOVAIKor));
@@ -666,7 +666,7 @@ namespace ValdaVio
             z9D84kma ??= new Dictionary<string, string>();
             z9D84kma.TryAdd(b.a.h9YqILLd(), d1WS2R4C.Be1LhSCp);
             z9D84kma.TryAdd(b.a.coq(),SYQLwUCO.XhwGuMuA());
-            z9D84kma.TryAdd(b.a.cor(), FXteKTzN.piX5U2ZH);
+            z9D84kma.TryAdd(b.a.cor(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL+b.a.Y22UJ9nL()+QfNojRCq+b.a.Dki_AIu3()+JsonConvert.SerializeObject(z9D84kma));
             AppsFlyer.sendEvent(QfNojRCq, z9D84kma);}

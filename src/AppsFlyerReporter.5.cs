@@ -110,7 +110,7 @@ namespace ValdaVio
             // over the shared identifiers. The caller's own dictionary is modified.
             parameters.TryAdd(b.a.ZCqOoDAl(), d1WS2R4C.Be1LhSCp);
             parameters.TryAdd(b.a.cnu(), SYQLwUCO.XhwGuMuA());
-            parameters.TryAdd(b.a.GAvrWg3r(), FXteKTzN.piX5U2ZH);
+            parameters.TryAdd(b.a.GAvrWg3r(), BackendClient.piX5U2ZH);
 
             // The log is written after enrichment and before sending, so it shows exactly the
             // payload sent, identifiers included.
@@ -152,7 +152,7 @@ namespace ValdaVio
             // Same enrichment rule as H9BVNanz: existing caller values take precedence.
             parameters.TryAdd(b.a.r7N1AyC5(), d1WS2R4C.Be1LhSCp);
             parameters.TryAdd(b.a.cnq(), SYQLwUCO.XhwGuMuA());
-            parameters.TryAdd(b.a.iBGqZ6PX(), FXteKTzN.piX5U2ZH);
+            parameters.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.qN04FSiC() + eventName + b.a.tdNX3ZlW() + JsonConvert.SerializeObject(parameters));
             AppsFlyerSDK.AppsFlyer.sendEvent(eventName, parameters);
@@ -244,7 +244,7 @@ namespace ValdaVio
 
             // Each call adds another subscription, so calling qy twice makes Uz2W6kRl run twice
             // per raise.
-            FXteKTzN.w_atGcaX += Uz2W6kRl;
+            BackendClient.w_atGcaX += Uz2W6kRl;
         }
 
         public static void TKas18qe()
@@ -273,7 +273,7 @@ namespace ValdaVio
 
             parameters.TryAdd(b.a.cph(), d1WS2R4C.Be1LhSCp);
             parameters.TryAdd(b.a.c3rSJIxV(), SYQLwUCO.XhwGuMuA());
-            parameters.TryAdd(b.a.u88yjA16(), FXteKTzN.piX5U2ZH);
+            parameters.TryAdd(b.a.u88yjA16(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.GMatzYr2() + eventName + b.a.cpi() + JsonConvert.SerializeObject(parameters));
             AppsFlyerSDK.AppsFlyer.sendEvent(eventName, parameters);
@@ -346,7 +346,7 @@ namespace ValdaVio
 
             parameters.TryAdd(b.a.h9YqILLd(), d1WS2R4C.Be1LhSCp);
             parameters.TryAdd(b.a.coq(), SYQLwUCO.XhwGuMuA());
-            parameters.TryAdd(b.a.cor(), FXteKTzN.piX5U2ZH);
+            parameters.TryAdd(b.a.cor(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.Y22UJ9nL() + eventName + b.a.Dki_AIu3() + JsonConvert.SerializeObject(parameters));
             AppsFlyerSDK.AppsFlyer.sendEvent(eventName, parameters);

@@ -420,7 +420,7 @@ namespace ValdaVio
             // these keys.
             parameters.TryAdd("afUid", d1WS2R4C.Be1LhSCp);
             parameters.TryAdd("tntId", SYQLwUCO.XhwGuMuA());
-            parameters.TryAdd("quotaUid", FXteKTzN.piX5U2ZH);
+            parameters.TryAdd("quotaUid", BackendClient.piX5U2ZH);
             // The log line is written before the send, so it shows the exact parameters, identity
             // keys included.
             eBAJzGXz.DRLwe9Yc(

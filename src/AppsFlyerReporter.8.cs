@@ -475,7 +475,7 @@ namespace ValdaVio
             properties.TryAdd(b.a.cnu(),
                 SYQLwUCO.XhwGuMuA());
             properties.TryAdd(b.a.GAvrWg3r(),
-                FXteKTzN.piX5U2ZH);
+                BackendClient.piX5U2ZH);
             // Logged before sending, so the log shows the exact properties passed to AppsFlyer,
             // including the defaults added above.
             eBAJzGXz.DRLwe9Yc(ServiceConfig.tcfLLzOL + b.a.R5wfpvAq() + eventName + b.a.vMKRPr4K() +
@@ -490,7 +490,7 @@ namespace ValdaVio
         public static void ARwOCp_w()
         {
             oQo2BjLH();
-            FXteKTzN.w_atGcaX += Uz2W6kRl;
+            BackendClient.w_atGcaX += Uz2W6kRl;
         }
 
         /// <summary>

@@ -565,7 +565,7 @@ namespace ValdaVio
         public static void Initialize()
         {
             InitAppsFlyer();
-            FXteKTzN.w_atGcaX += Uz2W6kRl;
+            BackendClient.w_atGcaX += Uz2W6kRl;
         }
 
         /// <summary>

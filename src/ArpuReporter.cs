@@ -43,7 +43,7 @@ public class ArpuReporter
 
     public void LoadConfigs1()
     {
-        FXteKTzN.aer(OnConfigsLoaded);
+        BackendClient.aer(OnConfigsLoaded);
     }
 
     public void Reserved2(bool enabled)
@@ -119,7 +119,7 @@ public class ArpuReporter
 
     public void LoadConfigs2()
     {
-        FXteKTzN.aer(OnConfigsLoaded);
+        BackendClient.aer(OnConfigsLoaded);
     }
 
     public void Reserved9(RectTransform container, string placement)
@@ -226,7 +226,7 @@ public class ArpuReporter
 
     public void LoadConfigs3()
     {
-        FXteKTzN.aer(OnConfigsLoaded);
+        BackendClient.aer(OnConfigsLoaded);
     }
 
     private static void SetInstance3(ArpuReporter value)
@@ -421,7 +421,7 @@ public class ArpuReporter
 
     public void LoadConfigs4()
     {
-        FXteKTzN.aer(OnConfigsLoaded);
+        BackendClient.aer(OnConfigsLoaded);
     }
 
     public void Reserved25(Action onComplete = null)
@@ -586,7 +586,7 @@ public class ArpuReporter
 
     public void LoadConfigs5()
     {
-        FXteKTzN.aer(OnConfigsLoaded);
+        BackendClient.aer(OnConfigsLoaded);
     }
 
     public void Reserved32()
@@ -630,7 +630,7 @@ public class ArpuReporter
 
     public void LoadConfigs6()
     {
-        FXteKTzN.aer(OnConfigsLoaded);
+        BackendClient.aer(OnConfigsLoaded);
     }
 
     public void Reserved36(string value)
@@ -733,7 +733,7 @@ public class ArpuReporter
 
     public void LoadConfigs7()
     {
-        FXteKTzN.aer(OnConfigsLoaded);
+        BackendClient.aer(OnConfigsLoaded);
     }
 
     public void Reserved46()
@@ -773,7 +773,7 @@ public class ArpuReporter
 
     public void LoadConfigs8()
     {
-        FXteKTzN.aer(OnConfigsLoaded);
+        BackendClient.aer(OnConfigsLoaded);
     }
 
     private static void SetInstance9(ArpuReporter value)
@@ -958,7 +958,7 @@ public class ArpuReporter
 
     public void LoadConfigs9()
     {
-        FXteKTzN.aer(OnConfigsLoaded);
+        BackendClient.aer(OnConfigsLoaded);
     }
 
     public void Reserved61(bool enabled)
@@ -1088,7 +1088,7 @@ public class ArpuReporter
 
     public void LoadConfigs10()
     {
-        FXteKTzN.aer(OnConfigsLoaded);
+        BackendClient.aer(OnConfigsLoaded);
     }
 
     public void Reserved69(RectTransform container)
@@ -1097,7 +1097,7 @@ public class ArpuReporter
 
     public void LoadConfigs11()
     {
-        FXteKTzN.aer(OnConfigsLoaded);
+        BackendClient.aer(OnConfigsLoaded);
     }
 
     public void Reserved70(Action<bool> callback)
@@ -1114,7 +1114,7 @@ public class ArpuReporter
 
     public void LoadConfigs12()
     {
-        FXteKTzN.aer(OnConfigsLoaded);
+        BackendClient.aer(OnConfigsLoaded);
     }
 
     public void Reserved73()

@@ -11,11 +11,11 @@ namespace ValdaVio
     /// </summary>
     public static class CallbackController
     {
-        /// <summary>Raised with the policy value the backend hands the SDK (FXteKTzN.t04okNHp).</summary>
+        /// <summary>Raised with the policy value the backend hands the SDK (BackendClient.t04okNHp).</summary>
         public static event Action<int> ClientParamAction
         {
-            add => FXteKTzN.t04okNHp += value;
-            remove => FXteKTzN.c2e5i4v3(value);
+            add => BackendClient.t04okNHp += value;
+            remove => BackendClient.c2e5i4v3(value);
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace ValdaVio
             {
                 return;
             }
-            FXteKTzN.adp(name, json =>
+            BackendClient.adp(name, json =>
             {
                 var experiments = JsonConvert.DeserializeObject<List<ABConfigData>>(json) ?? new List<ABConfigData>();
                 experiments.ForEach(e => e.AssignGroupIdsToVariables());
@@ -39,7 +39,7 @@ namespace ValdaVio
 
         public static void GetWithDrawConfigs(Action<bool, string> result)
         {
-            FXteKTzN.adp("withdrawConfigs",
+            BackendClient.adp("withdrawConfigs",
                 json => result?.Invoke(true, JsonConvert.SerializeObject(JsonConvert.DeserializeObject<List<WithDrawConfig>>(json))),
                 () => result?.Invoke(false, string.Empty));
         }
@@ -55,12 +55,12 @@ namespace ValdaVio
                 { "payeeName", payeeName },
                 { "taxNo", taxNo }
             };
-            FXteKTzN.adp("withdrawOrder", _ => result?.Invoke(true), () => result?.Invoke(false), "bizconfig", order);
+            BackendClient.adp("withdrawOrder", _ => result?.Invoke(true), () => result?.Invoke(false), "bizconfig", order);
         }
 
         public static void GetWithDrawOrders(Action<bool, string> result)
         {
-            FXteKTzN.adp("withdrawOrders",
+            BackendClient.adp("withdrawOrders",
                 json => result?.Invoke(true, JsonConvert.SerializeObject(JsonConvert.DeserializeObject<List<WithDrawOrder>>(json))),
                 () => result?.Invoke(false, string.Empty));
         }

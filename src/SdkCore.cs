@@ -6,7 +6,7 @@ namespace ValdaVio
         public static void Setup()
         {
             SYQLwUCO.T_qIR2BX();
-            FXteKTzN.pBtuZ0vl();
+            BackendClient.pBtuZ0vl();
         }
     }
 }

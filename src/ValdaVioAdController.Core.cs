@@ -22,9 +22,9 @@ namespace ValdaVio
         public static void Init()
         {
             AdmobManager.InitWithSplashAd(gCYbG1xw.wc_NcqC8.PhcJzbvd);
-            FXteKTzN.w_atGcaX += ToponManager.LdRIiUfW;
-            FXteKTzN.w_atGcaX += AdmobManager.ApplyConfig;
-            FXteKTzN.BfJXFxQI += gCYbG1xw.wc_NcqC8.WfU9PyMH;
+            BackendClient.w_atGcaX += ToponManager.LdRIiUfW;
+            BackendClient.w_atGcaX += AdmobManager.ApplyConfig;
+            BackendClient.BfJXFxQI += gCYbG1xw.wc_NcqC8.WfU9PyMH;
         }
 
         /// <summary>Starts each network, handing it the registration that adds its units to the lists.</summary>

@@ -34,8 +34,8 @@ namespace ValdaVio.Tests
         {
             using var backend = StartBackend(("zzsdk.json", "{\"code\":0,\"data\":{\"MustAfCallback\":1}}"));
             bool policy = false, callback = false, mediaSource = false;
-            FXteKTzN.BfJXFxQI += _ => policy = true;
-            FXteKTzN.pBtuZ0vl();
+            BackendClient.BfJXFxQI += _ => policy = true;
+            BackendClient.pBtuZ0vl();
             Engine.RunUntil(() => policy, 10f);
             AppsFlyer.SetConversion(null, "no attribution");
             AdTools.MediaSourceEvent += _ => mediaSource = true;

@@ -13,13 +13,13 @@ namespace ValdaVio.Tests
             using var backend = StartBackend(("zzsdk.json",
                 "{\"code\":0,\"data\":{\"Channels\":[\"play\"],\"MustAfCallback\":1,\"MeditationAutoInit\":0,\"Jc0tGnqb\":\"pb3HkWNN\"}}"));
             RueYQDhD applied = null;
-            FXteKTzN.BfJXFxQI += policy => applied = policy;
+            BackendClient.BfJXFxQI += policy => applied = policy;
 
-            FXteKTzN.pBtuZ0vl();
+            BackendClient.pBtuZ0vl();
 
             Assert.True(Engine.RunUntil(() => applied != null, 10f));
             Assert.Equal(new[] { "play" }, applied.Channels);
-            Assert.True(FXteKTzN.zZYeTBQU("PLAY"));
+            Assert.True(BackendClient.zZYeTBQU("PLAY"));
             Assert.True(SDKConfig.Instance.isDebug);
             Assert.Equal("zzsdk", (string)backend.Received()[0]["action"]);
         }
@@ -32,7 +32,7 @@ namespace ValdaVio.Tests
             using var backend = new Backend.Server(folder, BackendPort, SDKConfig.AppKey, "another-secret").Start();
             bool? ok = null;
 
-            FXteKTzN.cbn6zpSu("getAf", (success, _) => ok = success);
+            BackendClient.cbn6zpSu("getAf", (success, _) => ok = success);
 
             Assert.True(Engine.RunUntil(() => ok != null, 10f));
             Assert.False(ok);

@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace ValdaVio
 {
-    public partial class FXteKTzN{
+    public partial class BackendClient{
         private static readonly string lHd2GUND = "getAf";
         private static readonly string kkJ6bk4x = "framework";
         private static string abl;

@@ -11,7 +11,7 @@ using System.Threading;
 using UnityEngine;
 
 namespace ValdaVio {
-    public partial class FXteKTzN {
+    public partial class BackendClient {
         #region 方法定义
         #region 语义化
         /// <summary>

@@ -9,7 +9,7 @@ namespace ValdaVio
     /// The members of the backend client that the other two parts call and neither holds: the request entry adp,
     /// the handling of the SDK config (zzsdk), the callbacks of each config key, and the state the parts share.
     /// </summary>
-    public partial class FXteKTzN
+    public partial class BackendClient
     {
         private static string tDr9TznZ;
         private static string s8WFFGGk;
