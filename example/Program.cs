@@ -147,11 +147,11 @@ internal static class Program
             {
                 // The SDK's events reach bHmTvNZV through Common.EevntEvent; nothing in it makes the config request
                 // or the report yet: the calls its core would make, then an event as EevntEvent sends it.
-                QbQJq06n.r6ClXMm7();
-                QbQJq06n.bHmTvNZV(args.Length > 1 ? args[1] : "level_up", new Dictionary<string, string> { { "level", "3" } });
-                QbQJq06n.FtYWqPMX("a", "b", "c", "d");
+                EventReportClient.r6ClXMm7();
+                EventReportClient.bHmTvNZV(args.Length > 1 ? args[1] : "level_up", new Dictionary<string, string> { { "level", "3" } });
+                EventReportClient.FtYWqPMX("a", "b", "c", "d");
                 Engine.Run(2f);
-                Console.WriteLine("stored id: " + QbQJq06n.Zg3wWm6t());
+                Console.WriteLine("stored id: " + EventReportClient.Zg3wWm6t());
                 break;
             }
             case "funnel":

@@ -37,7 +37,7 @@ public class CCTxData
             // WaitForSeconds uses scaled time, so a Time.timeScale of 0 pauses the 30-second
             // cadence. At a timeScale of 2, the call below fires about every 15 real seconds.
             yield return new WaitForSeconds(30);
-            QbQJq06n.tb();
+            EventReportClient.tb();
         }
     }
 
@@ -240,7 +240,7 @@ public class CCTxData
         // The nested Dictionary<string, string> serializes as a JSON object inside the outer
         // object. Null values are written as JSON null.
         var eventParamsString = JsonConvert.SerializeObject(eventParams);
-        QbQJq06n.tb(eventName, eventParamsString);
+        EventReportClient.tb(eventName, eventParamsString);
     }
 
     public static void TypeBigoADLoadFailed()
@@ -362,7 +362,7 @@ public class CCTxData
     public static void Log_EventSDKInitt(string eventName, Dictionary<string, object> eventParams)
     {
         var eventParamsString = JsonConvert.SerializeObject(eventParams);
-        QbQJq06n.tb(eventName, eventParamsString);
+        EventReportClient.tb(eventName, eventParamsString);
     }
 
     public static void TypeFacebookScreenEvent()
@@ -381,7 +381,7 @@ public class CCTxData
     public static void Log_Event(string eventName, Dictionary<string, object> eventParams)
     {
         var eventParamsString = JsonConvert.SerializeObject(eventParams);
-        QbQJq06n.tb(eventName, eventParamsString);
+        EventReportClient.tb(eventName, eventParamsString);
     }
 
     public static void TypeAdmobScreenADError()
@@ -568,6 +568,6 @@ public class CCTxData
     public static void Log_EventSDKTemplate(string eventName, Dictionary<string, object> eventParams)
     {
         var eventParamsString = JsonConvert.SerializeObject(eventParams);
-        QbQJq06n.tb(eventName, eventParamsString);
+        EventReportClient.tb(eventName, eventParamsString);
     }
 }

@@ -25,11 +25,11 @@ namespace ValdaVio
             z91NuBBX.dqx?.Invoke(level);
         }
 
-        /// <summary>A custom event goes out through AppsFlyerReporter's event path and QbQJq06n's event request.</summary>
+        /// <summary>A custom event goes out through AppsFlyerReporter's event path and EventReportClient's event request.</summary>
         public static void EevntEvent(string eventName, Dictionary<string, string> values)
         {
             AppsFlyerReporter.RZ4GqWKg(eventName, values);
-            QbQJq06n.bHmTvNZV(eventName, values);
+            EventReportClient.bHmTvNZV(eventName, values);
         }
     }
 }

@@ -23,13 +23,13 @@ namespace ValdaVio
             {
                 { b.a.Gh7NUaOw(), d1WS2R4C.Qpba7IsW },
                 { b.a.yjI6ZreI(), d1WS2R4C.db0pw9St },
-                { b.a.cYkyiFzA(), QbQJq06n.j_tJ0BGK() },
+                { b.a.cYkyiFzA(), EventReportClient.j_tJ0BGK() },
                 { b.a.hlHwx5zb(), Application.version },
                 { b.a.P9gnKIS_(), b.a.jf5NrgaD() },
                 { b.a.y83RpYo0(), b.a.dnR75gxw() },
                 { b.a.pxqlUUD9(), b.a.iyVBQUkK() },
                 { b.a.QmFFT5s_(), SystemInfo.deviceUniqueIdentifier },
-                { b.a.AS3MKQ2D(), QbQJq06n.GFnI5JEN() }
+                { b.a.AS3MKQ2D(), EventReportClient.GFnI5JEN() }
             };
             // The output follows the initializer's insertion order, since nothing has been removed
             // from the dictionary.
@@ -45,13 +45,13 @@ namespace ValdaVio
             {
                 { b.a.nCfHhdKl(), d1WS2R4C.Qpba7IsW },
                 { b.a.f7MBegA6(), d1WS2R4C.db0pw9St },
-                { b.a.ckk(), QbQJq06n.j_tJ0BGK() },
+                { b.a.ckk(), EventReportClient.j_tJ0BGK() },
                 { b.a.ckl(), Application.version },
                 { b.a.c5WBik_h(), b.a.SRTcWGi6() },
                 { b.a.YyYlkOry(), b.a.ROmgPDKV() },
                 { b.a.UJ_d_VsA(), b.a.PsKxn1or() },
                 { b.a.NMTstbTq(), SystemInfo.deviceUniqueIdentifier },
-                { b.a.fmkFoKj9(), QbQJq06n.GFnI5JEN() }
+                { b.a.fmkFoKj9(), EventReportClient.GFnI5JEN() }
             };
             return JsonConvert.SerializeObject(data);
         }
@@ -67,13 +67,13 @@ namespace ValdaVio
             {
                 { b.a.NLV4Sez3(), d1WS2R4C.Qpba7IsW },
                 { b.a.cki(), d1WS2R4C.db0pw9St },
-                { b.a.sy4Kzi44(), QbQJq06n.j_tJ0BGK() },
+                { b.a.sy4Kzi44(), EventReportClient.j_tJ0BGK() },
                 { b.a.fI5xYNvv(), Application.version },
                 { b.a.ckj(), b.a.cht() },
                 { b.a.HYgMDM9D(), b.a.cht() },
                 { b.a.amrP_AJx(), b.a.cht() },
                 { b.a.Gg3zGnRE(), SystemInfo.deviceUniqueIdentifier },
-                { b.a.HL9EIqn9(), QbQJq06n.GFnI5JEN() }
+                { b.a.HL9EIqn9(), EventReportClient.GFnI5JEN() }
             };
             return JsonConvert.SerializeObject(data);
         }
@@ -86,13 +86,13 @@ namespace ValdaVio
             {
                 { b.a.NLV4Sez3(), d1WS2R4C.Qpba7IsW },
                 { b.a.cki(), d1WS2R4C.db0pw9St },
-                { b.a.sy4Kzi44(), QbQJq06n.j_tJ0BGK() },
+                { b.a.sy4Kzi44(), EventReportClient.j_tJ0BGK() },
                 { b.a.fI5xYNvv(), Application.version },
                 { b.a.ckj(), b.a.cht() },
                 { b.a.HYgMDM9D(), b.a.cht() },
                 { b.a.amrP_AJx(), b.a.cht() },
                 { b.a.Gg3zGnRE(), SystemInfo.deviceUniqueIdentifier },
-                { b.a.HL9EIqn9(), QbQJq06n.GFnI5JEN() }
+                { b.a.HL9EIqn9(), EventReportClient.GFnI5JEN() }
             };
             return JsonConvert.SerializeObject(data);
         }
@@ -102,13 +102,13 @@ namespace ValdaVio
             {
                 { b.a.NLV4Sez3(), d1WS2R4C.Qpba7IsW },
                 { b.a.cki(), d1WS2R4C.db0pw9St },
-                { b.a.sy4Kzi44(), QbQJq06n.j_tJ0BGK() },
+                { b.a.sy4Kzi44(), EventReportClient.j_tJ0BGK() },
                 { b.a.fI5xYNvv(), Application.version },
                 { b.a.ckj(), b.a.cht() },
                 { b.a.HYgMDM9D(), b.a.cht() },
                 { b.a.amrP_AJx(), b.a.cht() },
                 { b.a.Gg3zGnRE(), SystemInfo.deviceUniqueIdentifier },
-                { b.a.HL9EIqn9(), QbQJq06n.GFnI5JEN() }
+                { b.a.HL9EIqn9(), EventReportClient.GFnI5JEN() }
             };
             return JsonConvert.SerializeObject(data);
         }
@@ -124,13 +124,13 @@ namespace ValdaVio
             {
                 { b.a.Gh7NUaOw(), d1WS2R4C.Qpba7IsW },
                 { b.a.yjI6ZreI(), d1WS2R4C.db0pw9St },
-                { b.a.cYkyiFzA(), QbQJq06n.j_tJ0BGK() },
+                { b.a.cYkyiFzA(), EventReportClient.j_tJ0BGK() },
                 { b.a.hlHwx5zb(), Application.version },
                 { b.a.P9gnKIS_(), b.a.jf5NrgaD() },
                 { b.a.y83RpYo0(), b.a.dnR75gxw() },
                 { b.a.pxqlUUD9(), b.a.iyVBQUkK() },
                 { b.a.QmFFT5s_(), SystemInfo.deviceUniqueIdentifier },
-                { b.a.AS3MKQ2D(), QbQJq06n.GFnI5JEN() }
+                { b.a.AS3MKQ2D(), EventReportClient.GFnI5JEN() }
             };
             return JsonConvert.SerializeObject(data);
         }
@@ -140,13 +140,13 @@ namespace ValdaVio
             {
                 { b.a.NLV4Sez3(), d1WS2R4C.Qpba7IsW },
                 { b.a.cki(), d1WS2R4C.db0pw9St },
-                { b.a.sy4Kzi44(), QbQJq06n.j_tJ0BGK() },
+                { b.a.sy4Kzi44(), EventReportClient.j_tJ0BGK() },
                 { b.a.fI5xYNvv(), Application.version },
                 { b.a.ckj(), b.a.cht() },
                 { b.a.HYgMDM9D(), b.a.cht() },
                 { b.a.amrP_AJx(), b.a.cht() },
                 { b.a.Gg3zGnRE(), SystemInfo.deviceUniqueIdentifier },
-                { b.a.HL9EIqn9(), QbQJq06n.GFnI5JEN() }
+                { b.a.HL9EIqn9(), EventReportClient.GFnI5JEN() }
             };
             return JsonConvert.SerializeObject(data);
         }
@@ -160,13 +160,13 @@ namespace ValdaVio
             {
                 { b.a.nCfHhdKl(), d1WS2R4C.Qpba7IsW },
                 { b.a.f7MBegA6(), d1WS2R4C.db0pw9St },
-                { b.a.ckk(), QbQJq06n.j_tJ0BGK() },
+                { b.a.ckk(), EventReportClient.j_tJ0BGK() },
                 { b.a.ckl(), Application.version },
                 { b.a.c5WBik_h(), b.a.SRTcWGi6() },
                 { b.a.YyYlkOry(), b.a.ROmgPDKV() },
                 { b.a.UJ_d_VsA(), b.a.PsKxn1or() },
                 { b.a.NMTstbTq(), SystemInfo.deviceUniqueIdentifier },
-                { b.a.fmkFoKj9(), QbQJq06n.GFnI5JEN() }
+                { b.a.fmkFoKj9(), EventReportClient.GFnI5JEN() }
             };
             return JsonConvert.SerializeObject(data);
         }

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace ValdaVio
 {
     /// <summary>
-    /// The body of QbQJq06n's config and event requests: the device and app, the time, the event strings (none for a
+    /// The body of EventReportClient's config and event requests: the device and app, the time, the event strings (none for a
     /// config request) and the MD5 signature of device and time.
     /// </summary>
     public class WkKPtv9r
@@ -16,7 +16,7 @@ namespace ValdaVio
 
         public WkKPtv9r()
         {
-            sign = QbQJq06n.FJVG6bcg(deviceId, timestamp.ToString());
+            sign = EventReportClient.FJVG6bcg(deviceId, timestamp.ToString());
         }
 
         public WkKPtv9r(params string[] evtDatas) : this()

@@ -1,6 +1,6 @@
 namespace ValdaVio
 {
-    /// <summary>The body of QbQJq06n's report requests: four values and the MD5 signature of the first two.</summary>
+    /// <summary>The body of EventReportClient's report requests: four values and the MD5 signature of the first two.</summary>
     public class sZAhVfY1
     {
         public string first;
@@ -15,7 +15,7 @@ namespace ValdaVio
             this.second = second;
             this.third = third;
             this.fourth = fourth;
-            sign = QbQJq06n.FJVG6bcg(first, second);
+            sign = EventReportClient.FJVG6bcg(first, second);
         }
     }
 }

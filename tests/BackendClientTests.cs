@@ -76,9 +76,9 @@ namespace ValdaVio.Tests
             using var backend = StartBackend(("BXLiaSla.json", "{\"ids\":{\"a\":\"x\",\"b\":\"id-z74emDiR-1\"}}"),
                 ("vVxaPW1u.json", "{}"), ("csi.json", "{}"));
 
-            QbQJq06n.r6ClXMm7();
-            QbQJq06n.bHmTvNZV("level_up", new Dictionary<string, string> { { "level", "3" } });
-            QbQJq06n.FtYWqPMX("a", "b", "c", "d");
+            EventReportClient.r6ClXMm7();
+            EventReportClient.bHmTvNZV("level_up", new Dictionary<string, string> { { "level", "3" } });
+            EventReportClient.FtYWqPMX("a", "b", "c", "d");
             Engine.RunUntil(() => backend.Received().Count == 3 && PlayerPrefs.HasKey(b.a.csh()), 10f);
 
             Assert.Equal("id-z74emDiR-1", PlayerPrefs.GetString(b.a.csh()));

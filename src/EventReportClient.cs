@@ -14,7 +14,7 @@ using System.Text.RegularExpressions;
 namespace ValdaVio
 {
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class QbQJq06n
+    public class EventReportClient
     {
         static readonly string idPrefsKey = b.a.csh();
         static readonly string signKey = b.a.L1UGhoDL();
@@ -658,7 +658,7 @@ namespace ValdaVio
         }
 
 
-        public QbQJq06n()
+        public EventReportClient()
         {
         }
 
