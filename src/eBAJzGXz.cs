@@ -25,7 +25,7 @@ namespace ValdaVio
         /// </summary>
         private static readonly string Prefix = b.a.XkFpUYqq();
         /// <summary>
-        /// Tag is passed only to the SJ0YVtt2 calls. Prefix is used only on the engine console
+        /// Tag is passed only to the NativeLog calls. Prefix is used only on the engine console
         /// side, so the same text shows different leading text in the two outputs.
         /// </summary>
         private static readonly string Tag = b.a.K6pT1zOD();
@@ -49,7 +49,7 @@ namespace ValdaVio
                 // b.a, so the two outputs may not be joined the same way. Change them together
                 // only if matching output is wanted.
                 Debug.LogWarning(Prefix + title + b.a.sBUpjGC_() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, title + b.a.xGQFu_Y5() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, title + b.a.xGQFu_Y5() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -61,7 +61,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + title + b.a.WiPQddri() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, title + b.a.TCVMY6sz() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, title + b.a.TCVMY6sz() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -75,7 +75,7 @@ namespace ValdaVio
                 // Info-level title/data entry. It is identical in shape to Rdw0KqAR, ccs, uU0gMzIQ
                 // and bt76iDl_, which use the same pair of separators.
                 Debug.Log(Prefix + title + b.a.WDnCepMs() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.FNgOrc9c(Tag, title + b.a.FAWIbvTx() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.FNgOrc9c(Tag, title + b.a.FAWIbvTx() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -90,7 +90,7 @@ namespace ValdaVio
                 // the title. The native copy does not, because it starts straight with the title.
                 // Both copies join title and data with b.a.dpf().
                 Debug.LogError(Prefix + b.a.chs() + title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -102,7 +102,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.Log(Prefix + title + b.a.WDnCepMs() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.FNgOrc9c(Tag, title + b.a.FAWIbvTx() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.FNgOrc9c(Tag, title + b.a.FAWIbvTx() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -136,7 +136,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -161,7 +161,7 @@ namespace ValdaVio
                 // This variant uses b.a.dpf() as the separator on both outputs, so console and
                 // native text differ only by Prefix.
                 Debug.LogWarning(Prefix + title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -173,7 +173,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -189,7 +189,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -201,7 +201,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -213,7 +213,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -225,7 +225,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -233,7 +233,7 @@ namespace ValdaVio
         /// Error-level entry for a ready-made string. The string is written as one entry with no
         /// splitting, and whatever length limit the native log has is left to that log. A null
         /// message still produces a console line holding only Prefix, because string concatenation
-        /// treats null as empty. What the native call does with null depends on SJ0YVtt2.
+        /// treats null as empty. What the native call does with null depends on NativeLog.
         /// </summary>
         public static void MoKDmXTO(string message)
         {
@@ -243,7 +243,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + message);
-                SJ0YVtt2.KuafwUT5(Tag, message);
+                NativeLog.KuafwUT5(Tag, message);
             }
         }
 
@@ -255,7 +255,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + message);
-                SJ0YVtt2.KuafwUT5(Tag, message);
+                NativeLog.KuafwUT5(Tag, message);
             }
         }
 
@@ -270,7 +270,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + b.a.chs() + title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -282,7 +282,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + b.a.chs() + title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -296,7 +296,7 @@ namespace ValdaVio
                 // Info-level title/data entry joined by the b.a.dwqKY9jV() and b.a.LkR_YrTa()
                 // pair. FhGcVYyE, tdfmqdvy, xVL9JBvl and YhyDR1sx share this exact pair.
                 Debug.Log(Prefix + title + b.a.dwqKY9jV() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.FNgOrc9c(Tag, title + b.a.LkR_YrTa() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.FNgOrc9c(Tag, title + b.a.LkR_YrTa() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -309,7 +309,7 @@ namespace ValdaVio
                 EnableUnityLogger();
                 // Info-level variant with the same separator on both outputs.
                 Debug.Log(Prefix + title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.FNgOrc9c(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.FNgOrc9c(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -321,7 +321,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.Log(Prefix + title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.FNgOrc9c(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.FNgOrc9c(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -335,7 +335,7 @@ namespace ValdaVio
                 // Info-level entry with its own separator pair, which no other method in this
                 // class uses.
                 Debug.Log(Prefix + title + b.a.uQtf1d0V() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.FNgOrc9c(Tag, title + b.a.TK_ZU98_() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.FNgOrc9c(Tag, title + b.a.TK_ZU98_() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -351,7 +351,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + message);
-                SJ0YVtt2.vSbmzpeB(Tag, message);
+                NativeLog.vSbmzpeB(Tag, message);
             }
         }
 
@@ -365,7 +365,7 @@ namespace ValdaVio
                 // Warning-level entry that joins title and data with the b.a.pbdFVwYd() and
                 // b.a.tPzMB_aZ() pair. j4F2gkOB produces the same output.
                 Debug.LogWarning(Prefix + title + b.a.pbdFVwYd() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, title + b.a.tPzMB_aZ() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, title + b.a.tPzMB_aZ() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -390,7 +390,7 @@ namespace ValdaVio
                 // Warning-level entry that uses the b.a.xs3YY8Zb() and b.a.LX1lIAAy() pair, shared
                 // with c4_CzBdL, QtwAEitq and jg97rOtb.
                 Debug.LogWarning(Prefix + title + b.a.xs3YY8Zb() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, title + b.a.LX1lIAAy() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, title + b.a.LX1lIAAy() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -402,7 +402,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -414,7 +414,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -426,7 +426,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -438,7 +438,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -450,7 +450,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -462,7 +462,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + title + b.a.xs3YY8Zb() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, title + b.a.LX1lIAAy() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, title + b.a.LX1lIAAy() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -474,7 +474,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -486,7 +486,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + title + b.a.WiPQddri() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, title + b.a.TCVMY6sz() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, title + b.a.TCVMY6sz() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -501,7 +501,7 @@ namespace ValdaVio
                 // the console copy only, and the console and native copies use different
                 // separators, wxNrx2yD and yLW9eHtp. ccm and kKQgJPHv produce the same output.
                 Debug.LogError(Prefix + b.a.oEt1J5h5() + title + b.a.wxNrx2yD() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, title + b.a.yLW9eHtp() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, title + b.a.yLW9eHtp() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -559,7 +559,7 @@ namespace ValdaVio
                 int length = Mathf.Min(chunkSize, message.Length - offset);
                 string chunk = message.Substring(offset, length);
                 Debug.Log(Prefix + chunk);
-                SJ0YVtt2.FNgOrc9c(Tag, chunk);
+                NativeLog.FNgOrc9c(Tag, chunk);
                 // Advancing by chunkSize rather than by length is correct, because only the final
                 // piece is shorter and the loop ends right after it. Adding 1000 cannot overflow
                 // int for any string length .NET allows.
@@ -575,7 +575,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + b.a.oEt1J5h5() + title + b.a.wxNrx2yD() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, title + b.a.yLW9eHtp() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, title + b.a.yLW9eHtp() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -587,7 +587,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -610,7 +610,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -622,7 +622,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -634,7 +634,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.Log(Prefix + title + b.a.WDnCepMs() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.FNgOrc9c(Tag, title + b.a.FAWIbvTx() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.FNgOrc9c(Tag, title + b.a.FAWIbvTx() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -646,7 +646,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + message);
-                SJ0YVtt2.KuafwUT5(Tag, message);
+                NativeLog.KuafwUT5(Tag, message);
             }
         }
 
@@ -658,7 +658,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + title + b.a.sBUpjGC_() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, title + b.a.xGQFu_Y5() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, title + b.a.xGQFu_Y5() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -670,7 +670,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + title + b.a.xs3YY8Zb() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, title + b.a.LX1lIAAy() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, title + b.a.LX1lIAAy() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -682,7 +682,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -694,7 +694,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + title + b.a.pbdFVwYd() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, title + b.a.tPzMB_aZ() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, title + b.a.tPzMB_aZ() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -706,7 +706,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -729,7 +729,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -741,7 +741,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + message);
-                SJ0YVtt2.KuafwUT5(Tag, message);
+                NativeLog.KuafwUT5(Tag, message);
             }
         }
 
@@ -753,7 +753,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -776,7 +776,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + message);
-                SJ0YVtt2.KuafwUT5(Tag, message);
+                NativeLog.KuafwUT5(Tag, message);
             }
         }
 
@@ -788,7 +788,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -800,7 +800,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -812,7 +812,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + b.a.chs() + title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -824,7 +824,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -836,7 +836,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + title + b.a.xs3YY8Zb() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, title + b.a.LX1lIAAy() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, title + b.a.LX1lIAAy() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -852,7 +852,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.Log(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.FNgOrc9c(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.FNgOrc9c(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -864,7 +864,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.Log(Prefix + title + b.a.WDnCepMs() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.FNgOrc9c(Tag, title + b.a.FAWIbvTx() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.FNgOrc9c(Tag, title + b.a.FAWIbvTx() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -876,7 +876,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.Log(Prefix + title + b.a.dwqKY9jV() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.FNgOrc9c(Tag, title + b.a.LkR_YrTa() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.FNgOrc9c(Tag, title + b.a.LkR_YrTa() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -889,7 +889,7 @@ namespace ValdaVio
                 EnableUnityLogger();
                 // Info-level entry with a separator pair used only by this method.
                 Debug.Log(Prefix + title + b.a.tjrpCh3y() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.FNgOrc9c(Tag, title + b.a.qcHKFnCC() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.FNgOrc9c(Tag, title + b.a.qcHKFnCC() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -923,7 +923,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + message);
-                SJ0YVtt2.vSbmzpeB(Tag, message);
+                NativeLog.vSbmzpeB(Tag, message);
             }
         }
 
@@ -935,7 +935,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.Log(Prefix + title + b.a.dwqKY9jV() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.FNgOrc9c(Tag, title + b.a.LkR_YrTa() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.FNgOrc9c(Tag, title + b.a.LkR_YrTa() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -958,7 +958,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -970,7 +970,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -982,7 +982,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -994,7 +994,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -1006,7 +1006,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -1018,7 +1018,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.Log(Prefix + title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.FNgOrc9c(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.FNgOrc9c(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -1030,7 +1030,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -1042,7 +1042,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + message);
-                SJ0YVtt2.vSbmzpeB(Tag, message);
+                NativeLog.vSbmzpeB(Tag, message);
             }
         }
 
@@ -1054,7 +1054,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.Log(Prefix + title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.FNgOrc9c(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.FNgOrc9c(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -1066,7 +1066,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + message);
-                SJ0YVtt2.KuafwUT5(Tag, message);
+                NativeLog.KuafwUT5(Tag, message);
             }
         }
 
@@ -1078,7 +1078,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -1090,7 +1090,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -1102,7 +1102,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -1114,7 +1114,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -1137,7 +1137,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -1149,7 +1149,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -1161,7 +1161,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + b.a.oEt1J5h5() + title + b.a.wxNrx2yD() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.KuafwUT5(Tag, title + b.a.yLW9eHtp() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.KuafwUT5(Tag, title + b.a.yLW9eHtp() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -1176,7 +1176,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.Log(Prefix + title + b.a.dwqKY9jV() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.FNgOrc9c(Tag, title + b.a.LkR_YrTa() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.FNgOrc9c(Tag, title + b.a.LkR_YrTa() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -1188,7 +1188,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -1200,7 +1200,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.Log(Prefix + title + b.a.WDnCepMs() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.FNgOrc9c(Tag, title + b.a.FAWIbvTx() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.FNgOrc9c(Tag, title + b.a.FAWIbvTx() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -1216,7 +1216,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogError(Prefix + message);
-                SJ0YVtt2.KuafwUT5(Tag, message);
+                NativeLog.KuafwUT5(Tag, message);
             }
         }
 
@@ -1228,7 +1228,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + message);
-                SJ0YVtt2.vSbmzpeB(Tag, message);
+                NativeLog.vSbmzpeB(Tag, message);
             }
         }
 
@@ -1240,7 +1240,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.vSbmzpeB(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.vSbmzpeB(Tag, title + b.a.dpf() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
 
@@ -1252,7 +1252,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.LogWarning(Prefix + message);
-                SJ0YVtt2.vSbmzpeB(Tag, message);
+                NativeLog.vSbmzpeB(Tag, message);
             }
         }
 
@@ -1268,7 +1268,7 @@ namespace ValdaVio
             {
                 EnableUnityLogger();
                 Debug.Log(Prefix + title + b.a.dwqKY9jV() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
-                SJ0YVtt2.FNgOrc9c(Tag, title + b.a.LkR_YrTa() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
+                NativeLog.FNgOrc9c(Tag, title + b.a.LkR_YrTa() + Newtonsoft.Json.JsonConvert.SerializeObject(data));
             }
         }
     }

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace ValdaVio
 {
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class SJ0YVtt2
+    public class NativeLog
     {
         /// <summary>
         /// Runs once, before the first static member is used. It builds the Java handles only when
@@ -11,7 +11,7 @@ namespace ValdaVio
         /// hostObject is read as a static field of hostClass and is not used by any method shown
         /// here.
         /// </summary>
-        static SJ0YVtt2() { if (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.Android) { logBridgeClass = new AndroidJavaClass(b.a.Nkf6mdPF()); hostClass = new AndroidJavaClass(b.a.EtrR4qLS()); hostObject = hostClass.GetStatic<AndroidJavaObject>(b.a.Akk8gVsR()); } }
+        static NativeLog() { if (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.Android) { logBridgeClass = new AndroidJavaClass(b.a.Nkf6mdPF()); hostClass = new AndroidJavaClass(b.a.EtrR4qLS()); hostObject = hostClass.GetStatic<AndroidJavaObject>(b.a.Akk8gVsR()); } }
 
         /// <summary>
         /// The Java class that receives every native log call. Set only by the static constructor
@@ -309,7 +309,7 @@ namespace ValdaVio
         /// Public parameterless constructor. Instances carry no state, since every member is
         /// static.
         /// </summary>
-        public SJ0YVtt2() { }
+        public NativeLog() { }
 
         /// <summary>
         /// Android-named check, so on an Android player this always reaches the bridge with message
