@@ -105,7 +105,7 @@ internal static class Program
             }
             case "download":
             {
-                var downloader = new kEhB71Bb();
+                var downloader = new HttpWebRequestTool();
                 downloader.__n868c4d6943f0ac6e7ddc9f19(args[1], (ok, body, status) =>
                     Console.WriteLine("GET: ok=" + ok + " status=" + status + " bytes=" + body.Length));
                 bool finished = false;

@@ -33,7 +33,7 @@ namespace ValdaVio
 	public delegate void Vpmga4f3();
 
 	/// <summary>
-	/// Download progress (downloaded, total). kEhB71Bb never calls one: the progress of a download
+	/// Download progress (downloaded, total). HttpWebRequestTool never calls one: the progress of a download
 	/// is read from DIRB0oMD (ratio), cIygWnuf (bytes written) and pRGqz8vX (total bytes).
 	/// </summary>
 	[NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
@@ -48,9 +48,9 @@ namespace ValdaVio
 	public delegate void RAXOtfCb(string error);
 
 	/// <summary>
-	/// The state of kEhB71Bb's requests. The request methods here only record what they are handed
-	/// into the fields kEhB71Bb reads; the HTTP work, the file writing and the resume are all in
-	/// kEhB71Bb, whose overrides call these first.
+	/// The state of HttpWebRequestTool's requests. The request methods here only record what they are handed
+	/// into the fields HttpWebRequestTool reads; the HTTP work, the file writing and the resume are all in
+	/// HttpWebRequestTool, whose overrides call these first.
 	/// </summary>
 	[NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
 	public class tkS534EI
@@ -63,7 +63,7 @@ namespace ValdaVio
 		}
 
 		/// <summary>
-		/// POST bookkeeping: keeps the URL and the listener as blt. The body is not kept: kEhB71Bb
+		/// POST bookkeeping: keeps the URL and the listener as blt. The body is not kept: HttpWebRequestTool
 		/// sends the one it is handed.
 		/// </summary>
 		public virtual void bv3S1Y4g(string JsTuipCT, string tWqtk7CV, pL2Mpb1L asHeMLrB = null)
@@ -74,7 +74,7 @@ namespace ValdaVio
 
 		/// <summary>
 		/// Download bookkeeping: keeps the URL, the file path and the start, completion and error
-		/// callbacks, which BeginDownload and ResumeDownload read. The mode is not kept (kEhB71Bb
+		/// callbacks, which BeginDownload and ResumeDownload read. The mode is not kept (HttpWebRequestTool
 		/// dispatches on the one it is handed), nor the progress callback, which nothing calls.
 		/// </summary>
 		public virtual void vL6MADua(string emW1fKrn, string XGzOwBiB, egMyww2Q uEM62DMd = egMyww2Q.hdvPICfL, Vpmga4f3 UNaQvRj4 = null, BR4NBhYa iKc0wEXb = null, d1YISgXP a = null, RAXOtfCb YU_BNbGU = null)
@@ -86,7 +86,7 @@ namespace ValdaVio
 			this.hYyOJ5Gs = YU_BNbGU;
 		}
 
-		/// <summary>Teardown of a download; kEhB71Bb overrides it with the release of its resources.</summary>
+		/// <summary>Teardown of a download; HttpWebRequestTool overrides it with the release of its resources.</summary>
 		public virtual void SIXN_7EL()
 		{
 		}
@@ -100,7 +100,7 @@ namespace ValdaVio
 		/// <summary>File path of the last download.</summary>
 		public string CklZ1bmY;
 
-		/// <summary>Timeout of the download requests in milliseconds: the 20000 ms kEhB71Bb gives its GET and POST.</summary>
+		/// <summary>Timeout of the download requests in milliseconds: the 20000 ms HttpWebRequestTool gives its GET and POST.</summary>
 		public int aiFqvkq4 = 20000;
 
 		/// <summary>Method of the download request (the ranged one on resume): GET.</summary>

@@ -87,7 +87,7 @@ namespace ValdaVio.Tests
             using var backend = new Backend.Server(folder, 5092, "k", "s").Start();
             bool done = false;
 
-            new kEhB71Bb().vL6MADua(backend.Url + "big.bin", target, egMyww2Q.lErUJlAj, null, null, () => done = true, null);
+            new HttpWebRequestTool().vL6MADua(backend.Url + "big.bin", target, egMyww2Q.lErUJlAj, null, null, () => done = true, null);
 
             Assert.True(Engine.RunUntil(() => done, 10f));
             Assert.Equal(content, File.ReadAllBytes(target));
@@ -104,7 +104,7 @@ namespace ValdaVio.Tests
             });
             done = false;
 
-            new kEhB71Bb().vL6MADua("http://127.0.0.1:5093/big.bin", target, egMyww2Q.lErUJlAj, null, null, () => done = true, null);
+            new HttpWebRequestTool().vL6MADua("http://127.0.0.1:5093/big.bin", target, egMyww2Q.lErUJlAj, null, null, () => done = true, null);
 
             Assert.True(Engine.RunUntil(() => done, 10f));
             whole.Stop();
