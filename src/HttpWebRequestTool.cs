@@ -10,7 +10,7 @@ namespace ValdaVio
 {
 	[NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
 	[NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-	public class HttpWebRequestTool : tkS534EI
+	public class HttpWebRequestTool : HttpWebRequestToolBase
 	{
 		/// <summary>
 		/// The pattern shared by the public request methods: base bookkeeping first, then a

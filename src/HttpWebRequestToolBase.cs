@@ -53,7 +53,7 @@ namespace ValdaVio
 	/// HttpWebRequestTool, whose overrides call these first.
 	/// </summary>
 	[NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-	public class tkS534EI
+	public class HttpWebRequestToolBase
 	{
 		/// <summary>GET bookkeeping: keeps the URL and the listener as the reply callback blt (null when none).</summary>
 		public virtual void __n868c4d6943f0ac6e7ddc9f19(string Cqp0UFdz, pL2Mpb1L jzrc5KSq = null)
