@@ -8,7 +8,7 @@ namespace ValdaVio
 
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class ZTFLApxE
+    public class UrlStatusCheck
     {
         public static void fAhhEVDS(string url)
         {
