@@ -20,7 +20,7 @@ internal static class Program
         {
             case "boot":
                 // What the SDK's start-up does: the runtime helpers, then the backend client's config request.
-                SYQLwUCO.T_qIR2BX();
+                SdkUtils.T_qIR2BX();
                 BackendClient.BfJXFxQI += policy => Console.WriteLine("policy applied: " + JsonConvert.SerializeObject(policy));
                 BackendClient.pBtuZ0vl();
                 // Analytics: AppsFlyer starts, its conversion result reaches the adapter.

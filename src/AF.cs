@@ -58,9 +58,9 @@ namespace ValdaVio
             // Each event gets its own dictionary because the send path can add shared parameters
             // to the dictionary it is given. Reusing one instance would carry one event's
             // additions into the next.
-            Dictionary<string, string> copy1 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
-            Dictionary<string, string> copy2 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
-            Dictionary<string, string> copy3 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
+            Dictionary<string, string> copy1 = SdkUtils.Vj5ZvZSR<string, string>(dictionary);
+            Dictionary<string, string> copy2 = SdkUtils.Vj5ZvZSR<string, string>(dictionary);
+            Dictionary<string, string> copy3 = SdkUtils.Vj5ZvZSR<string, string>(dictionary);
             KMkicznz(b.a.LeKGK2RT(), dictionary);
             KMkicznz(b.a.vemsuvvG(), copy1);
             KMkicznz(b.a._THYAVW0(), copy2);
@@ -99,7 +99,7 @@ namespace ValdaVio
             // TryAdd keeps any value the caller already set under these keys. Shared values only
             // fill gaps and never overwrite, and a duplicate key does not throw.
             dict.TryAdd(b.a.r7N1AyC5(), d1WS2R4C.Be1LhSCp);
-            dict.TryAdd(b.a.cnq(), SYQLwUCO.XhwGuMuA());
+            dict.TryAdd(b.a.cnq(), SdkUtils.XhwGuMuA());
             dict.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL
@@ -151,7 +151,7 @@ namespace ValdaVio
                 dict = new Dictionary<string, string>();
             }
             dict.TryAdd(b.a.r7N1AyC5(), d1WS2R4C.Be1LhSCp);
-            dict.TryAdd(b.a.cnq(), SYQLwUCO.XhwGuMuA());
+            dict.TryAdd(b.a.cnq(), SdkUtils.XhwGuMuA());
             dict.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL
@@ -446,9 +446,9 @@ namespace ValdaVio
                 { b.a.EIVKbYlL(), first },
                 { b.a.XrNMffY5(), second }
             };
-            Dictionary<string, string> copy1 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
-            Dictionary<string, string> copy2 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
-            Dictionary<string, string> copy3 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
+            Dictionary<string, string> copy1 = SdkUtils.Vj5ZvZSR<string, string>(dictionary);
+            Dictionary<string, string> copy2 = SdkUtils.Vj5ZvZSR<string, string>(dictionary);
+            Dictionary<string, string> copy3 = SdkUtils.Vj5ZvZSR<string, string>(dictionary);
             KMkicznz(b.a.yRHg_5qT(), dictionary);
             KMkicznz(b.a.tfUnz_BU(), copy1);
             KMkicznz(b.a.cof(), copy2);

@@ -136,7 +136,7 @@ namespace ValdaVio
             }
             loadedAd = null;
             int serial = ++loadSerial;
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
             loadStartTime = Time.realtimeSinceStartup;

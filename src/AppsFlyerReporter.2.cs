@@ -207,7 +207,7 @@ namespace ValdaVio
                 parameters = new Dictionary<string, string>();
             }
             parameters.TryAdd(b.a.cph(), d1WS2R4C.Be1LhSCp);
-            parameters.TryAdd(b.a.c3rSJIxV(), SYQLwUCO.XhwGuMuA());
+            parameters.TryAdd(b.a.c3rSJIxV(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.u88yjA16(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc($"{x2xb5zbC.tcfLLzOL}{b.a.GMatzYr2()}{eventName}{b.a.cpi()}{JsonConvert.SerializeObject(parameters)}");
@@ -372,7 +372,7 @@ namespace ValdaVio
                 parameters = new Dictionary<string, string>();
             }
             parameters.TryAdd(b.a.ZCqOoDAl(), d1WS2R4C.Be1LhSCp);
-            parameters.TryAdd(b.a.cnu(), SYQLwUCO.XhwGuMuA());
+            parameters.TryAdd(b.a.cnu(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.GAvrWg3r(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc($"{x2xb5zbC.tcfLLzOL}{b.a.R5wfpvAq()}{eventName}{b.a.vMKRPr4K()}{JsonConvert.SerializeObject(parameters)}");
@@ -596,7 +596,7 @@ namespace ValdaVio
                 parameters = new Dictionary<string, string>();
             }
             parameters.TryAdd(b.a.cph(), d1WS2R4C.Be1LhSCp);
-            parameters.TryAdd(b.a.c3rSJIxV(), SYQLwUCO.XhwGuMuA());
+            parameters.TryAdd(b.a.c3rSJIxV(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.u88yjA16(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc($"{x2xb5zbC.tcfLLzOL}{b.a.GMatzYr2()}{eventName}{b.a.cpi()}{JsonConvert.SerializeObject(parameters)}");

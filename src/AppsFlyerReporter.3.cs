@@ -127,7 +127,7 @@ namespace ValdaVio
             // TryAdd leaves any value the caller already set for these keys untouched, and unlike
             // Add it does not throw on a duplicate.
             values.TryAdd(b.a.ZCqOoDAl(), d1WS2R4C.Be1LhSCp);
-            values.TryAdd(b.a.cnu(), SYQLwUCO.XhwGuMuA());
+            values.TryAdd(b.a.cnu(), SdkUtils.XhwGuMuA());
             values.TryAdd(b.a.GAvrWg3r(), BackendClient.piX5U2ZH);
             // The event is logged before it is handed to AppsFlyer, so the log shows the exact
             // payload, including the added identifiers.
@@ -165,7 +165,7 @@ namespace ValdaVio
                 values = new Dictionary<string, string>();
             }
             values.TryAdd(b.a.r7N1AyC5(), d1WS2R4C.Be1LhSCp);
-            values.TryAdd(b.a.cnq(), SYQLwUCO.XhwGuMuA());
+            values.TryAdd(b.a.cnq(), SdkUtils.XhwGuMuA());
             values.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.qN04FSiC() + eventName + b.a.tdNX3ZlW() + Newtonsoft.Json.JsonConvert.SerializeObject(values));
             AppsFlyer.sendEvent(eventName, values);
@@ -181,7 +181,7 @@ namespace ValdaVio
                 values = new Dictionary<string, string>();
             }
             values.TryAdd(b.a.cph(), d1WS2R4C.Be1LhSCp);
-            values.TryAdd(b.a.c3rSJIxV(), SYQLwUCO.XhwGuMuA());
+            values.TryAdd(b.a.c3rSJIxV(), SdkUtils.XhwGuMuA());
             values.TryAdd(b.a.u88yjA16(), BackendClient.piX5U2ZH);
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.GMatzYr2() + eventName + b.a.cpi() + Newtonsoft.Json.JsonConvert.SerializeObject(values));
             AppsFlyer.sendEvent(eventName, values);
@@ -413,9 +413,9 @@ namespace ValdaVio
             dictionary.Add(b.a.IKrhK7V_(), extra2);
             // The three extra maps are built from dictionary before any send, so each starts from the
             // entries filled in above.
-            Dictionary<string, string> map2 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
-            Dictionary<string, string> map3 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
-            Dictionary<string, string> map4 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
+            Dictionary<string, string> map2 = SdkUtils.Vj5ZvZSR<string, string>(dictionary);
+            Dictionary<string, string> map3 = SdkUtils.Vj5ZvZSR<string, string>(dictionary);
+            Dictionary<string, string> map4 = SdkUtils.Vj5ZvZSR<string, string>(dictionary);
             KMkicznz(b.a.EzbDzF3D(), dictionary);
             KMkicznz(b.a.FdXYQTXG(), map2);
             KMkicznz(b.a.MvSJfqWy(), map3);
@@ -514,9 +514,9 @@ namespace ValdaVio
             dictionary.Add(b.a.ogzMxNOY(), b.a.f4SxJLxd());
             dictionary.Add(b.a.EIVKbYlL(), extra1);
             dictionary.Add(b.a.XrNMffY5(), extra2);
-            Dictionary<string, string> map2 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
-            Dictionary<string, string> map3 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
-            Dictionary<string, string> map4 = SYQLwUCO.Vj5ZvZSR<string, string>(dictionary);
+            Dictionary<string, string> map2 = SdkUtils.Vj5ZvZSR<string, string>(dictionary);
+            Dictionary<string, string> map3 = SdkUtils.Vj5ZvZSR<string, string>(dictionary);
+            Dictionary<string, string> map4 = SdkUtils.Vj5ZvZSR<string, string>(dictionary);
             KMkicznz(b.a.yRHg_5qT(), dictionary);
             KMkicznz(b.a.tfUnz_BU(), map2);
             KMkicznz(b.a.cof(), map3);

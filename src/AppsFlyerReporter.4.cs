@@ -16,7 +16,7 @@ namespace ValdaVio
     {
         /// <summary>
         /// The same parameter set is sent under four event names. The first uses baseParams
-        /// directly, and the other three use what SYQLwUCO.Vj5ZvZSR returns.
+        /// directly, and the other three use what SdkUtils.Vj5ZvZSR returns.
         /// </summary>
         public static void qs(string PnbWxaK7, string JDhZr9Ea, string o8uvBMN6, string COb19cnp)
         {
@@ -34,9 +34,9 @@ namespace ValdaVio
                 { b.a.EfWTmJOn(),   COb19cnp},
             };
 
-            var mkwqfqParams = SYQLwUCO.Vj5ZvZSR<string, string>(baseParams);
-            var teParams = SYQLwUCO.Vj5ZvZSR<string, string>(baseParams);
-            var te2Params = SYQLwUCO.Vj5ZvZSR<string, string>(baseParams);
+            var mkwqfqParams = SdkUtils.Vj5ZvZSR<string, string>(baseParams);
+            var teParams = SdkUtils.Vj5ZvZSR<string, string>(baseParams);
+            var te2Params = SdkUtils.Vj5ZvZSR<string, string>(baseParams);
 
             KMkicznz(b.a.zFtO30_L(), baseParams);
             KMkicznz(b.a.lX2Lx4qW(), mkwqfqParams);
@@ -143,7 +143,7 @@ namespace ValdaVio
             // TryAdd leaves existing keys alone, so a value the caller already supplied under one
             // of these three keys wins over the default.
             XOVAIKor.TryAdd(b.a.r7N1AyC5(), d1WS2R4C.Be1LhSCp);
-            XOVAIKor.TryAdd(b.a.cnq(),SYQLwUCO.XhwGuMuA());
+            XOVAIKor.TryAdd(b.a.cnq(),SdkUtils.XhwGuMuA());
             XOVAIKor.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
             // The event name and the final parameter set are logged before sending, so the log
             // shows exactly what was passed to AppsFlyer.sendEvent.
@@ -665,7 +665,7 @@ namespace ValdaVio
         {
             z9D84kma ??= new Dictionary<string, string>();
             z9D84kma.TryAdd(b.a.h9YqILLd(), d1WS2R4C.Be1LhSCp);
-            z9D84kma.TryAdd(b.a.coq(),SYQLwUCO.XhwGuMuA());
+            z9D84kma.TryAdd(b.a.coq(),SdkUtils.XhwGuMuA());
             z9D84kma.TryAdd(b.a.cor(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL+b.a.Y22UJ9nL()+QfNojRCq+b.a.Dki_AIu3()+JsonConvert.SerializeObject(z9D84kma));

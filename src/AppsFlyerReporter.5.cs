@@ -109,7 +109,7 @@ namespace ValdaVio
             // TryAdd keeps any value the caller already put under these keys, so caller values win
             // over the shared identifiers. The caller's own dictionary is modified.
             parameters.TryAdd(b.a.ZCqOoDAl(), d1WS2R4C.Be1LhSCp);
-            parameters.TryAdd(b.a.cnu(), SYQLwUCO.XhwGuMuA());
+            parameters.TryAdd(b.a.cnu(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.GAvrWg3r(), BackendClient.piX5U2ZH);
 
             // The log is written after enrichment and before sending, so it shows exactly the
@@ -151,7 +151,7 @@ namespace ValdaVio
 
             // Same enrichment rule as H9BVNanz: existing caller values take precedence.
             parameters.TryAdd(b.a.r7N1AyC5(), d1WS2R4C.Be1LhSCp);
-            parameters.TryAdd(b.a.cnq(), SYQLwUCO.XhwGuMuA());
+            parameters.TryAdd(b.a.cnq(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.qN04FSiC() + eventName + b.a.tdNX3ZlW() + JsonConvert.SerializeObject(parameters));
@@ -272,7 +272,7 @@ namespace ValdaVio
             }
 
             parameters.TryAdd(b.a.cph(), d1WS2R4C.Be1LhSCp);
-            parameters.TryAdd(b.a.c3rSJIxV(), SYQLwUCO.XhwGuMuA());
+            parameters.TryAdd(b.a.c3rSJIxV(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.u88yjA16(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.GMatzYr2() + eventName + b.a.cpi() + JsonConvert.SerializeObject(parameters));
@@ -345,7 +345,7 @@ namespace ValdaVio
             }
 
             parameters.TryAdd(b.a.h9YqILLd(), d1WS2R4C.Be1LhSCp);
-            parameters.TryAdd(b.a.coq(), SYQLwUCO.XhwGuMuA());
+            parameters.TryAdd(b.a.coq(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.cor(), BackendClient.piX5U2ZH);
 
             eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.Y22UJ9nL() + eventName + b.a.Dki_AIu3() + JsonConvert.SerializeObject(parameters));

@@ -291,10 +291,10 @@ namespace ValdaVio
                 { "AdShowCount", adShowCount }
             };
             // The first event uses the original dictionary. The other three each get the
-            // dictionary returned by SYQLwUCO.Vj5ZvZSR for it.
-            Dictionary<string, string> attributionParameters = SYQLwUCO.Vj5ZvZSR(parameters);
-            Dictionary<string, string> blocksParameters = SYQLwUCO.Vj5ZvZSR(parameters);
-            Dictionary<string, string> displayParameters = SYQLwUCO.Vj5ZvZSR(parameters);
+            // dictionary returned by SdkUtils.Vj5ZvZSR for it.
+            Dictionary<string, string> attributionParameters = SdkUtils.Vj5ZvZSR(parameters);
+            Dictionary<string, string> blocksParameters = SdkUtils.Vj5ZvZSR(parameters);
+            Dictionary<string, string> displayParameters = SdkUtils.Vj5ZvZSR(parameters);
             KMkicznz("banner_start_view_ads_delay", parameters);
             KMkicznz("banner_relation_attribution_data", attributionParameters);
             KMkicznz("banner_blocks_number", blocksParameters);
@@ -419,7 +419,7 @@ namespace ValdaVio
             // these identity values. When the caller passes a dictionary, that same instance gains
             // these keys.
             parameters.TryAdd("afUid", d1WS2R4C.Be1LhSCp);
-            parameters.TryAdd("tntId", SYQLwUCO.XhwGuMuA());
+            parameters.TryAdd("tntId", SdkUtils.XhwGuMuA());
             parameters.TryAdd("quotaUid", BackendClient.piX5U2ZH);
             // The log line is written before the send, so it shows the exact parameters, identity
             // keys included.
@@ -486,10 +486,10 @@ namespace ValdaVio
                 { "StrNotifyTotal ", notifyTotal }
             };
             // The first event uses the original dictionary. The other three each use the
-            // dictionary returned by SYQLwUCO.Vj5ZvZSR.
-            Dictionary<string, string> throughputParameters = SYQLwUCO.Vj5ZvZSR(parameters);
-            Dictionary<string, string> accessParameters = SYQLwUCO.Vj5ZvZSR(parameters);
-            Dictionary<string, string> stateParameters = SYQLwUCO.Vj5ZvZSR(parameters);
+            // dictionary returned by SdkUtils.Vj5ZvZSR.
+            Dictionary<string, string> throughputParameters = SdkUtils.Vj5ZvZSR(parameters);
+            Dictionary<string, string> accessParameters = SdkUtils.Vj5ZvZSR(parameters);
+            Dictionary<string, string> stateParameters = SdkUtils.Vj5ZvZSR(parameters);
             KMkicznz("WatchOrSkipMissingRewardAdvideo_action", parameters);
             KMkicznz("RTA_throughput", throughputParameters);
             KMkicznz("static_access", accessParameters);

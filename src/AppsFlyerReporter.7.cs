@@ -107,9 +107,9 @@ namespace ValdaVio
 
 			// Each of the three results is built from the same source map and sent under its own
 			// event name below.
-			var dic1 = SYQLwUCO.Vj5ZvZSR (dic);
-			var dic2 = SYQLwUCO.Vj5ZvZSR (dic);
-			var dic3 = SYQLwUCO.Vj5ZvZSR (dic);
+			var dic1 = SdkUtils.Vj5ZvZSR (dic);
+			var dic2 = SdkUtils.Vj5ZvZSR (dic);
+			var dic3 = SdkUtils.Vj5ZvZSR (dic);
 
 			// The source map is sent unchanged as the first of four events.
 			KMkicznz (b.a.zFtO30_L(), dic);

@@ -473,7 +473,7 @@ namespace ValdaVio
             properties.TryAdd(b.a.ZCqOoDAl(),
                 d1WS2R4C.Be1LhSCp);
             properties.TryAdd(b.a.cnu(),
-                SYQLwUCO.XhwGuMuA());
+                SdkUtils.XhwGuMuA());
             properties.TryAdd(b.a.GAvrWg3r(),
                 BackendClient.piX5U2ZH);
             // Logged before sending, so the log shows the exact properties passed to AppsFlyer,

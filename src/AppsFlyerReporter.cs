@@ -416,9 +416,9 @@ namespace ValdaVio
                 { b.a.inr_bWkn(), receipt },
                 { b.a.IKrhK7V_(), isSub }
             };
-            var firstCopy = SYQLwUCO.Vj5ZvZSR<string, string>(values);
-            var secondCopy = SYQLwUCO.Vj5ZvZSR<string, string>(values);
-            var thirdCopy = SYQLwUCO.Vj5ZvZSR<string, string>(values);
+            var firstCopy = SdkUtils.Vj5ZvZSR<string, string>(values);
+            var secondCopy = SdkUtils.Vj5ZvZSR<string, string>(values);
+            var thirdCopy = SdkUtils.Vj5ZvZSR<string, string>(values);
             KMkicznz(b.a.EzbDzF3D(), values);
             KMkicznz(b.a.FdXYQTXG(), firstCopy);
             KMkicznz(b.a.MvSJfqWy(), secondCopy);

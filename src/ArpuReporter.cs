@@ -73,7 +73,7 @@ public class ArpuReporter
     {
         try
         {
-            string country = SYQLwUCO.Hf9HljOh;
+            string country = SdkUtils.Hf9HljOh;
             string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = -4238f;
             wnCO_YzC config = FindConfig(configs, country, network);
@@ -436,7 +436,7 @@ public class ArpuReporter
     {
         try
         {
-            string country = SYQLwUCO.Hf9HljOh;
+            string country = SdkUtils.Hf9HljOh;
             string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = -5398f;
             wnCO_YzC config = FindConfig(configs, country, network);
@@ -538,7 +538,7 @@ public class ArpuReporter
     {
         try
         {
-            string country = SYQLwUCO.Hf9HljOh;
+            string country = SdkUtils.Hf9HljOh;
             string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = -2725f;
             wnCO_YzC config = FindConfig(configs, country, network);
@@ -748,7 +748,7 @@ public class ArpuReporter
     {
         try
         {
-            string country = SYQLwUCO.Hf9HljOh;
+            string country = SdkUtils.Hf9HljOh;
             string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = 2956f;
             wnCO_YzC config = FindConfig(configs, country, network);
@@ -890,7 +890,7 @@ public class ArpuReporter
     {
         try
         {
-            string country = SYQLwUCO.Hf9HljOh;
+            string country = SdkUtils.Hf9HljOh;
             string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = 5740f;
             wnCO_YzC config = FindConfig(configs, country, network);
@@ -917,7 +917,7 @@ public class ArpuReporter
     {
         try
         {
-            string country = SYQLwUCO.Hf9HljOh;
+            string country = SdkUtils.Hf9HljOh;
             string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = 8206f;
             wnCO_YzC config = FindConfig(configs, country, network);
@@ -969,7 +969,7 @@ public class ArpuReporter
     {
         try
         {
-            string country = SYQLwUCO.Hf9HljOh;
+            string country = SdkUtils.Hf9HljOh;
             string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = -7905f;
             wnCO_YzC config = FindConfig(configs, country, network);
@@ -1014,7 +1014,7 @@ public class ArpuReporter
     {
         try
         {
-            string country = SYQLwUCO.Hf9HljOh;
+            string country = SdkUtils.Hf9HljOh;
             string network = AppsFlyerReporter.tv2UBZHK;
             // Zero stands for "nothing found". The check below uses it to tell an unmatched device
             // apart from a real value.

@@ -82,7 +82,7 @@ public class IudkOK2z : z, x
                         splashAd?.DestroyAd();
                         var request = new BigoSplashRequest();
                         splashAd?.Load(request);
-                        requestId = SYQLwUCO.XhwGuMuA();
+                        requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
                         Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.oWcNpCVu());
                     }
@@ -227,7 +227,7 @@ public class IudkOK2z : z, x
             splashAd?.DestroyAd();
             var request = new BigoSplashRequest();
             splashAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.PpUf0L3r());
         }
@@ -246,7 +246,7 @@ public class IudkOK2z : z, x
                     var request = new BigoSplashRequest();
                     splashAd?.Load(request);
 
-                    requestId = SYQLwUCO.XhwGuMuA();
+                    requestId = SdkUtils.XhwGuMuA();
                     adInfo.QeBdzKX1 = requestId;
                     Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.oWcNpCVu());
                 }
@@ -370,7 +370,7 @@ public class IudkOK2z : z, x
                         splashAd?.Load(request);
                         // Every load attempt gets a new request id, so the load, show, click and
                         // close events of one attempt can be tied together in analytics.
-                        requestId = SYQLwUCO.XhwGuMuA();
+                        requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
                         Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
                     }
@@ -388,7 +388,7 @@ public class IudkOK2z : z, x
                         splashAd?.DestroyAd();
                         var request = new BigoSplashRequest();
                         splashAd?.Load(request);
-                        requestId = SYQLwUCO.XhwGuMuA();
+                        requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
                         Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.oWcNpCVu());
                     }
@@ -689,7 +689,7 @@ public class IudkOK2z : z, x
                         splashAd?.DestroyAd();
                         var request = new BigoSplashRequest();
                         splashAd?.Load(request);
-                        requestId = SYQLwUCO.XhwGuMuA();
+                        requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
                         Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.PpUf0L3r());
                     }
@@ -700,7 +700,7 @@ public class IudkOK2z : z, x
                         splashAd?.DestroyAd();
                         var request = new BigoSplashRequest();
                         splashAd?.Load(request);
-                        requestId = SYQLwUCO.XhwGuMuA();
+                        requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
                         Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.RLulB_xA());
                     }
@@ -722,7 +722,7 @@ public class IudkOK2z : z, x
                         splashAd?.DestroyAd();
                         var request = new BigoSplashRequest();
                         splashAd?.Load(request);
-                        requestId = SYQLwUCO.XhwGuMuA();
+                        requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
                         Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.RLulB_xA());
                     }
@@ -1045,7 +1045,7 @@ public class IudkOK2z : z, x
                         splashAd?.DestroyAd();
                         var request = new BigoSplashRequest();
                         splashAd?.Load(request);
-                        requestId = SYQLwUCO.XhwGuMuA();
+                        requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
                         Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.oWcNpCVu());
                     }
@@ -1329,7 +1329,7 @@ public class IudkOK2z : z, x
                         splashAd?.DestroyAd();
                         var request = new BigoSplashRequest();
                         splashAd?.Load(request);
-                        requestId = SYQLwUCO.XhwGuMuA();
+                        requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
                         Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.rUOIMiTu());
                     }
@@ -1373,7 +1373,7 @@ public class IudkOK2z : z, x
                         splashAd?.DestroyAd();
                         var request = new BigoSplashRequest();
                         splashAd?.Load(request);
-                        requestId = SYQLwUCO.XhwGuMuA();
+                        requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
                         Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.oWcNpCVu());
                     }
@@ -1863,7 +1863,7 @@ public class IudkOK2z : z, x
                         splashAd?.DestroyAd();
                         var request = new BigoSplashRequest();
                         splashAd?.Load(request);
-                        requestId = SYQLwUCO.XhwGuMuA();
+                        requestId = SdkUtils.XhwGuMuA();
 
                         adInfo.QeBdzKX1 = requestId;
                         Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.RLulB_xA());
@@ -1911,7 +1911,7 @@ public class IudkOK2z : z, x
                         splashAd?.DestroyAd();
                         var request = new BigoSplashRequest();
                         splashAd?.Load(request);
-                        requestId = SYQLwUCO.XhwGuMuA();
+                        requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
                         Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.RLulB_xA());
                     }
@@ -2063,7 +2063,7 @@ public class IudkOK2z : z, x
                         splashAd?.DestroyAd();
                         var request = new BigoSplashRequest();
                         splashAd?.Load(request);
-                        requestId = SYQLwUCO.XhwGuMuA();
+                        requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
                         Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.RLulB_xA());
                     }
@@ -2291,7 +2291,7 @@ public class IudkOK2z : z, x
                         splashAd?.DestroyAd();
                         var request = new BigoSplashRequest();
                         splashAd?.Load(request);
-                        requestId = SYQLwUCO.XhwGuMuA();
+                        requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
                         Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.PpUf0L3r());
                     }

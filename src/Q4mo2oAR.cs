@@ -78,7 +78,7 @@ namespace ValdaVio
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
                 // A new show id is drawn only inside the create branch, so every later show reuses
                 // the id from the first creation until this branch runs again.
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             // This show call runs on every call, whether or not the creation branch ran.
@@ -127,7 +127,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -154,7 +154,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -318,7 +318,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -365,7 +365,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -414,7 +414,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -456,7 +456,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -488,7 +488,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -578,7 +578,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -619,7 +619,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -673,7 +673,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -751,7 +751,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -804,7 +804,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -914,7 +914,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -946,7 +946,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -1013,7 +1013,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -1075,7 +1075,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -1117,7 +1117,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -1174,7 +1174,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -1259,7 +1259,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);
@@ -1296,7 +1296,7 @@ namespace ValdaVio
 
                 KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
-                showId = SYQLwUCO.XhwGuMuA();
+                showId = SdkUtils.XhwGuMuA();
             }
 
             KhjJaB2N.aux(adConfig.Mj22n9OW);

@@ -5,7 +5,7 @@ namespace ValdaVio
     {
         public static void Setup()
         {
-            SYQLwUCO.T_qIR2BX();
+            SdkUtils.T_qIR2BX();
             BackendClient.pBtuZ0vl();
         }
     }

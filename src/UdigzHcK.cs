@@ -354,7 +354,7 @@ namespace ValdaVio
             // Loads at the current floor. This method sets the record price to its own fixed value
             // before loading instead of zero.
             interstitialAd.Load(bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm
                 , scene, requestId, adInfo.o3Px6Wbn
@@ -644,7 +644,7 @@ namespace ValdaVio
         {
             adInfo.WFvU_0IJ = 2296;
             interstitialAd.Load(bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm
                 , scene, requestId, adInfo.o3Px6Wbn
@@ -977,7 +977,7 @@ namespace ValdaVio
         {
             adInfo.WFvU_0IJ = 802;
             interstitialAd.Load(bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm
                 , scene, requestId, adInfo.o3Px6Wbn
@@ -991,7 +991,7 @@ namespace ValdaVio
         {
             adInfo.WFvU_0IJ = -7469;
             interstitialAd.Load(bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm
                 , scene, requestId, adInfo.o3Px6Wbn
@@ -1005,7 +1005,7 @@ namespace ValdaVio
         {
             adInfo.WFvU_0IJ = 4471;
             interstitialAd.Load(bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm
                 , scene, requestId, adInfo.o3Px6Wbn
@@ -1027,7 +1027,7 @@ namespace ValdaVio
             interstitialAd.Load(bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             // Every load gets a fresh request id, and it is copied into adInfo so events that read
             // either copy agree.
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             // The load-request report reads the new id set just above, so it must stay after the
             // assignment.
@@ -1963,7 +1963,7 @@ namespace ValdaVio
         {
             adInfo.WFvU_0IJ = -4281;
             interstitialAd.Load(bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm
                 , scene, requestId, adInfo.o3Px6Wbn

@@ -51,7 +51,7 @@ namespace ValdaVio
             rewardedAd?.DestroyAd();
             var request = new BigoRewardedRequest();
             rewardedAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.WqWxoEZy());
         }
@@ -81,7 +81,7 @@ namespace ValdaVio
             rewardedAd?.DestroyAd();
             var request = new BigoRewardedRequest();
             rewardedAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.X881JQlV());
         }
@@ -147,7 +147,7 @@ namespace ValdaVio
             rewardedAd?.DestroyAd();
             var request = new BigoRewardedRequest();
             rewardedAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.BZIlIG7d());
         }
@@ -175,7 +175,7 @@ namespace ValdaVio
             rewardedAd?.DestroyAd();
             var request = new BigoRewardedRequest();
             rewardedAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
         }
@@ -251,7 +251,7 @@ namespace ValdaVio
             rewardedAd?.DestroyAd();
             var request = new BigoRewardedRequest();
             rewardedAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.X881JQlV());
         }
@@ -260,7 +260,7 @@ namespace ValdaVio
             rewardedAd?.DestroyAd();
             var request = new BigoRewardedRequest();
             rewardedAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.WqWxoEZy());
         }
@@ -353,7 +353,7 @@ namespace ValdaVio
             rewardedAd?.DestroyAd();
             var request = new BigoRewardedRequest();
             rewardedAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
         }
@@ -422,7 +422,7 @@ namespace ValdaVio
             rewardedAd?.DestroyAd();
             var request = new BigoRewardedRequest();
             rewardedAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.WqWxoEZy());
         }
@@ -829,7 +829,7 @@ namespace ValdaVio
             rewardedAd?.DestroyAd();
             var request = new BigoRewardedRequest();
             rewardedAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.BZIlIG7d());
         }
@@ -874,7 +874,7 @@ namespace ValdaVio
             rewardedAd?.DestroyAd();
             var request = new BigoRewardedRequest();
             rewardedAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.WqWxoEZy());
         }
@@ -1057,7 +1057,7 @@ namespace ValdaVio
             rewardedAd?.DestroyAd();
             var request = new BigoRewardedRequest();
             rewardedAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.WqWxoEZy());
         }
@@ -1089,7 +1089,7 @@ namespace ValdaVio
             rewardedAd?.DestroyAd();
             var request = new BigoRewardedRequest();
             rewardedAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.X881JQlV());
         }
@@ -1131,7 +1131,7 @@ namespace ValdaVio
             rewardedAd?.DestroyAd();
             var request = new BigoRewardedRequest();
             rewardedAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
         }
@@ -1179,7 +1179,7 @@ namespace ValdaVio
             rewardedAd?.DestroyAd();
             var request = new BigoRewardedRequest();
             rewardedAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.X881JQlV());
         }
@@ -1205,7 +1205,7 @@ namespace ValdaVio
             rewardedAd?.DestroyAd();
             var request = new BigoRewardedRequest();
             rewardedAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
         }

@@ -243,7 +243,7 @@ namespace ValdaVio
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
 			// A new request id is made after the load call and copied into the ad info; every
 			// analytics event until the next load carries this id.
-			requestId = SYQLwUCO.XhwGuMuA();
+			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
 			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.dbw(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
@@ -288,7 +288,7 @@ namespace ValdaVio
 		{
 			adInfo.WFvU_0IJ = -5116.0;
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = SYQLwUCO.XhwGuMuA();
+			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
 			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.fh2hSC9L(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
@@ -377,7 +377,7 @@ namespace ValdaVio
 		{
 			adInfo.WFvU_0IJ = -1363.0;
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = SYQLwUCO.XhwGuMuA();
+			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
 			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.fo1CrheU(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
@@ -423,7 +423,7 @@ namespace ValdaVio
 		{
 			adInfo.WFvU_0IJ = 0.0;
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = SYQLwUCO.XhwGuMuA();
+			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
 			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.M0tYZFRv(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
@@ -789,7 +789,7 @@ namespace ValdaVio
 		{
 			adInfo.WFvU_0IJ = 4526.0;
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = SYQLwUCO.XhwGuMuA();
+			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
 			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.fh2hSC9L(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
@@ -1009,7 +1009,7 @@ namespace ValdaVio
 		{
 			adInfo.WFvU_0IJ = -4767.0;
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = SYQLwUCO.XhwGuMuA();
+			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
 			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.fh2hSC9L(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
@@ -1166,7 +1166,7 @@ namespace ValdaVio
 		{
 			adInfo.WFvU_0IJ = -8288.0;
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = SYQLwUCO.XhwGuMuA();
+			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
 			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.fo1CrheU(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
@@ -1245,7 +1245,7 @@ namespace ValdaVio
 		{
 			adInfo.WFvU_0IJ = 8711.0;
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = SYQLwUCO.XhwGuMuA();
+			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
 			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.M0tYZFRv(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
@@ -1380,7 +1380,7 @@ namespace ValdaVio
 		{
 			adInfo.WFvU_0IJ = 9168.0;
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = SYQLwUCO.XhwGuMuA();
+			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
 			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.M0tYZFRv(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
@@ -1481,7 +1481,7 @@ namespace ValdaVio
 		{
 			adInfo.WFvU_0IJ = 4472.0;
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = SYQLwUCO.XhwGuMuA();
+			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
 			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.M0tYZFRv(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
@@ -1772,7 +1772,7 @@ namespace ValdaVio
 		{
 			adInfo.WFvU_0IJ = 1106.0;
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = SYQLwUCO.XhwGuMuA();
+			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
 			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.fo1CrheU(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
@@ -1994,7 +1994,7 @@ namespace ValdaVio
 		{
 			adInfo.WFvU_0IJ = 146.0;
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-			requestId = SYQLwUCO.XhwGuMuA();
+			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
 			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.fh2hSC9L(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));

@@ -250,7 +250,7 @@ namespace ValdaVio
             //添加视频加载的一些本地配置，如横竖屏设置等，一般留空
             ATRewardedVideo.Instance.loadVideoAd(_adConfig.cch, dicLocalParams);
             //广告的配置请求事件，每次进行广告请求都是一次新的配置请求
-            _lastAdData = SYQLwUCO.XhwGuMuA();
+            _lastAdData = SdkUtils.XhwGuMuA();
             _adData.QeBdzKX1 = _lastAdData;
             Y3dBokX0.cVQbkyWb(_adData.aAlfDNmm, _placeId, _lastAdData, _adData.o3Px6Wbn, _adData.W1ZSqFKp, _adData.WQOVJUCz, _adData.BKSRuWAu, b.a.cht());
             // The load start time is kept so that OnAdLoaded can report how long the load took.
@@ -778,7 +778,7 @@ namespace ValdaVio
             //添加视频加载的一些本地配置，如横竖屏设置等，一般留空
             ATRewardedVideo.Instance.loadVideoAd(_adConfig.cch, dicLocalParams);
             //广告的配置请求事件，每次进行广告请求都是一次新的配置请求
-            _lastAdData = SYQLwUCO.XhwGuMuA();
+            _lastAdData = SdkUtils.XhwGuMuA();
             _adData.QeBdzKX1 = _lastAdData;
             Y3dBokX0.cVQbkyWb(_adData.aAlfDNmm, _placeId, _lastAdData, _adData.o3Px6Wbn, _adData.W1ZSqFKp, _adData.WQOVJUCz, _adData.BKSRuWAu, b.a.dox());
             _loadStartTime = Time.realtimeSinceStartup;

@@ -205,7 +205,7 @@ namespace ValdaVio
 
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, "qsx");
         }
@@ -264,7 +264,7 @@ namespace ValdaVio
             // The null-conditional means a missing ad object skips the load, but the request id
             // and analytics below still run.
             interstitialAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             // The request id is copied into adInfo so later events for this load carry the same
             // id.
             adInfo.QeBdzKX1 = requestId;
@@ -301,7 +301,7 @@ namespace ValdaVio
 
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, "sljj");
         }
@@ -320,7 +320,7 @@ namespace ValdaVio
 
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, "sljj");
         }
@@ -497,7 +497,7 @@ namespace ValdaVio
 
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, "sljj");
         }
@@ -521,7 +521,7 @@ namespace ValdaVio
 
             BigoInterstitialRequest request = new BigoInterstitialRequest();
             interstitialAd?.Load(request);
-            requestId = SYQLwUCO.XhwGuMuA();
+            requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
             Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, "sljj");
         }

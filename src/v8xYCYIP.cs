@@ -253,7 +253,7 @@ namespace ValdaVio
 			ATInterstitialAd.Instance.loadInterstitialAd(adConfig.MmPCBLIj, extras);
 			// A fresh request id is made per load, and the load, show, click and failure reports
 			// that follow all use it to tie their events together.
-			requestId = SYQLwUCO.XhwGuMuA();
+			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
 			// The load request is reported only after the new request id is stored, so the report
 			// and adInfo agree on it.
@@ -586,7 +586,7 @@ namespace ValdaVio
 			}
 			Dictionary<string, object> extras = new Dictionary<string, object>();
 			ATInterstitialAd.Instance.loadInterstitialAd(adConfig.MmPCBLIj, extras);
-			requestId = SYQLwUCO.XhwGuMuA();
+			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
 			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placementName, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.abMZDI08());
 			loadStartTime = Time.realtimeSinceStartup;
@@ -712,7 +712,7 @@ namespace ValdaVio
 			}
 			Dictionary<string, object> extras = new Dictionary<string, object>();
 			ATInterstitialAd.Instance.loadInterstitialAd(adConfig.MmPCBLIj, extras);
-			requestId = SYQLwUCO.XhwGuMuA();
+			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
 			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placementName, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
 			loadStartTime = Time.realtimeSinceStartup;

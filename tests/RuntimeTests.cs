@@ -69,7 +69,7 @@ namespace ValdaVio.Tests
         [Fact]
         public void BootstrapStartsTheHelpersAndCrashlyticsTesterThrowsEverySixtyFirstFrame()
         {
-            SYQLwUCO.T_qIR2BX();
+            SdkUtils.T_qIR2BX();
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<EventSystemHelper>());
 
             int crashes = 0;

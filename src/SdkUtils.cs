@@ -8,7 +8,7 @@ namespace ValdaVio
 {
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class SYQLwUCO
+    public class SdkUtils
     {
         /// <summary>
         /// Reads a string from the Android side through a static call that returns an object, then
