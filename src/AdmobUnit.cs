@@ -8,7 +8,7 @@ namespace ValdaVio
     /// <summary>
     /// What the three AdMob units (zeya1eeh, qHiO_0Gh, pNaOl1dH) share: the config and ad info, set-up that loads, a
     /// failed load retried after 2^min(6, failures) seconds, a close that reloads, ready, price, and each step reported
-    /// through Y3dBokX0 and the impression through AppsFlyerReporter.RmTRy8So. Each unit gives its ad kind's calls.
+    /// through AdEventReporter and the impression through AppsFlyerReporter.RmTRy8So. Each unit gives its ad kind's calls.
     /// </summary>
     public abstract class AdmobUnit<TAd> where TAd : class
     {
@@ -29,7 +29,7 @@ namespace ValdaVio
         /// <summary>The unit id of this ad kind in the config.</summary>
         protected abstract string UnitId { get; }
 
-        protected abstract Y3dBokX0.ElC9BU87 Format { get; }
+        protected abstract AdEventReporter.ElC9BU87 Format { get; }
 
         protected abstract void Load(string unitId, Action<TAd, LoadAdError> done);
 
@@ -94,14 +94,14 @@ namespace ValdaVio
             if (Nkuyc3Y8())
             {
                 eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + " show");
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 show(loadedAd);
                 return;
             }
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + " not ready");
             LoadAd();
             answerNotReady();
-            Y3dBokX0.kOsVreRv(xiinF3j4().aAlfDNmm, placement, requestId, b.a.dO71Ugc2());
+            AdEventReporter.kOsVreRv(xiinF3j4().aAlfDNmm, placement, requestId, b.a.dO71Ugc2());
         }
 
         /// <summary>Answers the caller when the shown ad closes, or fails to show: the close callback runs once.</summary>
@@ -118,7 +118,7 @@ namespace ValdaVio
 
         private ax CreateAdInfo()
         {
-            return new ax(networkName) { W1ZSqFKp = config == null ? null : UnitId, o3Px6Wbn = Y3dBokX0.bPiNP3CS.a43Tka1_.ToString(), aAlfDNmm = Format.ToString(), WQOVJUCz = Y3dBokX0.mcZ4qxX5._zE2IcyC };
+            return new ax(networkName) { W1ZSqFKp = config == null ? null : UnitId, o3Px6Wbn = AdEventReporter.bPiNP3CS.a43Tka1_.ToString(), aAlfDNmm = Format.ToString(), WQOVJUCz = AdEventReporter.mcZ4qxX5._zE2IcyC };
         }
 
         /// <summary>Drops the held ad and loads a new one; an answer to an older load is dropped.</summary>
@@ -138,7 +138,7 @@ namespace ValdaVio
             int serial = ++loadSerial;
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
             loadStartTime = Time.realtimeSinceStartup;
             Load(UnitId, (ad, error) =>
             {
@@ -168,8 +168,8 @@ namespace ValdaVio
             adInfo.WFvU_0IJ = PriceOf(ad);
             adInfo.LK2pcXxy = adInfo.WFvU_0IJ;
             eBAJzGXz.DRLwe9Yc(string.Format(CultureInfo.InvariantCulture, "{0} loaded {1} price {2}", __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, adInfo.WFvU_0IJ));
-            Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), UnitId, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
-            Y3dBokX0.xyHtsGyX(adInfo.o3Px6Wbn, loadStartTime, Time.realtimeSinceStartup, adInfo.aAlfDNmm);
+            AdEventReporter.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), UnitId, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.xyHtsGyX(adInfo.o3Px6Wbn, loadStartTime, Time.realtimeSinceStartup, adInfo.aAlfDNmm);
         }
 
         private void OnAdLoadFailed(LoadAdError error)
@@ -178,13 +178,13 @@ namespace ValdaVio
             retryAttempt++;
             double retryDelay = Math.Pow(2, Math.Min(6, retryAttempt));
             IEnumeratorTool.tzeNEgcH((float)retryDelay, LoadAd);
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), error?.GetCode() + "&" + error?.GetMessage(), UnitId, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), error?.GetCode() + "&" + error?.GetMessage(), UnitId, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
         }
 
         protected void OnAdOpened()
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + " opened");
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, UnitId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, UnitId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, UnitId, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
         }
 
@@ -199,7 +199,7 @@ namespace ValdaVio
         protected void OnAdClicked()
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + " clicked");
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, UnitId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, UnitId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
         }
 
         /// <summary>The caller is answered once; the request id is reset and the next ad loads.</summary>
@@ -216,7 +216,7 @@ namespace ValdaVio
         protected void OnAdShowFailed(AdError error)
         {
             eBAJzGXz.DRLwe9Yc(string.Format(CultureInfo.InvariantCulture, "{0} show failed: {1} {2}", __n904ba0520386b85f72a1f450(), error?.GetCode(), error?.GetMessage()));
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, error?.GetCode() + "&" + error?.GetMessage(), networkName, UnitId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, error?.GetCode() + "&" + error?.GetMessage(), networkName, UnitId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             AnswerCaller(true);
             LoadAd();
         }

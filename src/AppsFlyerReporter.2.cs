@@ -537,7 +537,7 @@ namespace ValdaVio
             {
                 return;
             }
-            Y3dBokX0.hhO231Z_(placement, version, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P, adInfo.keTDFqIW.ToString(CultureInfo.InvariantCulture), isFirst, level, extra);
+            AdEventReporter.hhO231Z_(placement, version, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P, adInfo.keTDFqIW.ToString(CultureInfo.InvariantCulture), isFirst, level, extra);
             PE3_oeUx(placement, version, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P, adInfo.keTDFqIW, isFirst, level, extra);
             TrackConvertedPurchase(placement, version, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P, adInfo.keTDFqIW, isFirst, level, extra);
             J0_BIZNT(placement, version, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P, adInfo.keTDFqIW, isFirst, level, extra);

@@ -459,8 +459,8 @@ namespace ValdaVio
             }
             // These two handlers receive revenue as an invariant-culture string and the rest
             // receive the raw double.
-            Y3dBokX0.hhO231Z_(source, network, unitId, currency, format, revenue.ToString(CultureInfo.InvariantCulture), placement, precision, extra);
-            Y3dBokX0.ev7Pz57h(source, network, unitId, currency, format, revenue.ToString(CultureInfo.InvariantCulture), placement, precision, extra);
+            AdEventReporter.hhO231Z_(source, network, unitId, currency, format, revenue.ToString(CultureInfo.InvariantCulture), placement, precision, extra);
+            AdEventReporter.ev7Pz57h(source, network, unitId, currency, format, revenue.ToString(CultureInfo.InvariantCulture), placement, precision, extra);
             PE3_oeUx(source, network, unitId, currency, format, revenue, placement, precision, extra);
             TrackConvertedPurchase(source, network, unitId, currency, format, revenue, placement, precision, extra);
             J0_BIZNT(source, network, unitId, currency, format, revenue, placement, precision, extra);

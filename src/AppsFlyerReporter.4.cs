@@ -431,8 +431,8 @@ namespace ValdaVio
 
             // The first two sinks receive the amount as an invariant-culture string, and the
             // remaining four receive the raw double.
-            Y3dBokX0.hhO231Z_(ypdZq1fW, x6XC44FF, K0a5NZ7o, NcnlIKbT, RtGwZWx4, FqSckplo.ToString(CultureInfo.InvariantCulture), fTuGUcoh, gbWO6fWE, _h6MPt9U);
-            Y3dBokX0.ev7Pz57h(ypdZq1fW, x6XC44FF, K0a5NZ7o, NcnlIKbT, RtGwZWx4, FqSckplo.ToString(CultureInfo.InvariantCulture), fTuGUcoh, gbWO6fWE, _h6MPt9U);
+            AdEventReporter.hhO231Z_(ypdZq1fW, x6XC44FF, K0a5NZ7o, NcnlIKbT, RtGwZWx4, FqSckplo.ToString(CultureInfo.InvariantCulture), fTuGUcoh, gbWO6fWE, _h6MPt9U);
+            AdEventReporter.ev7Pz57h(ypdZq1fW, x6XC44FF, K0a5NZ7o, NcnlIKbT, RtGwZWx4, FqSckplo.ToString(CultureInfo.InvariantCulture), fTuGUcoh, gbWO6fWE, _h6MPt9U);
             PE3_oeUx(ypdZq1fW, x6XC44FF, K0a5NZ7o, NcnlIKbT, RtGwZWx4, FqSckplo, fTuGUcoh, gbWO6fWE, _h6MPt9U);
             TrackConvertedPurchase(ypdZq1fW, x6XC44FF, K0a5NZ7o, NcnlIKbT, RtGwZWx4, FqSckplo, fTuGUcoh, gbWO6fWE, _h6MPt9U);
             J0_BIZNT(ypdZq1fW, x6XC44FF, K0a5NZ7o, NcnlIKbT, RtGwZWx4, FqSckplo, fTuGUcoh, gbWO6fWE, _h6MPt9U);
@@ -555,7 +555,7 @@ namespace ValdaVio
         {
             if (NuwoeeHg.keTDFqIW <= 5601) return;
 
-            Y3dBokX0.hhO231Z_(uFrgX1n0, iFQRJiY4, NuwoeeHg.m4Ycqoas, NuwoeeHg.g11wV4ue,
+            AdEventReporter.hhO231Z_(uFrgX1n0, iFQRJiY4, NuwoeeHg.m4Ycqoas, NuwoeeHg.g11wV4ue,
                 NuwoeeHg.GgbAcd8P, NuwoeeHg.keTDFqIW.ToString(CultureInfo.InvariantCulture), CAXd6dB2, ziS5Tfy2, _hd6vR8tn);
             PE3_oeUx(uFrgX1n0, iFQRJiY4, NuwoeeHg.m4Ycqoas, NuwoeeHg.g11wV4ue,
                 NuwoeeHg.GgbAcd8P, NuwoeeHg.keTDFqIW, CAXd6dB2, ziS5Tfy2, _hd6vR8tn);
@@ -609,7 +609,7 @@ namespace ValdaVio
         {
             if (NuwoeeHg.keTDFqIW <= 0) return;
 
-            Y3dBokX0.hhO231Z_(uFrgX1n0, iFQRJiY4, NuwoeeHg.m4Ycqoas, NuwoeeHg.g11wV4ue,
+            AdEventReporter.hhO231Z_(uFrgX1n0, iFQRJiY4, NuwoeeHg.m4Ycqoas, NuwoeeHg.g11wV4ue,
                 NuwoeeHg.GgbAcd8P, NuwoeeHg.keTDFqIW.ToString(CultureInfo.InvariantCulture), CAXd6dB2, ziS5Tfy2, _hd6vR8tn);
             PE3_oeUx(uFrgX1n0, iFQRJiY4, NuwoeeHg.m4Ycqoas, NuwoeeHg.g11wV4ue,
                 NuwoeeHg.GgbAcd8P, NuwoeeHg.keTDFqIW, CAXd6dB2, ziS5Tfy2, _hd6vR8tn);

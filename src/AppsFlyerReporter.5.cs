@@ -499,9 +499,9 @@ namespace ValdaVio
             // The reporters run one after another. An exception in one stops all the later ones.
             // The first two receive revenue as an invariant-culture string; the rest take the raw
             // double and apply their own configured scaling.
-            Y3dBokX0.hhO231Z_(source, unitId, format, currency, placement, revenue.ToString(System.Globalization.CultureInfo.InvariantCulture), network, precision, extra);
+            AdEventReporter.hhO231Z_(source, unitId, format, currency, placement, revenue.ToString(System.Globalization.CultureInfo.InvariantCulture), network, precision, extra);
 
-            Y3dBokX0.ev7Pz57h(source, unitId, format, currency, placement, revenue.ToString(System.Globalization.CultureInfo.InvariantCulture), network, precision, extra);
+            AdEventReporter.ev7Pz57h(source, unitId, format, currency, placement, revenue.ToString(System.Globalization.CultureInfo.InvariantCulture), network, precision, extra);
 
             PE3_oeUx(source, unitId, format, currency, placement, revenue, network, precision, extra);
 

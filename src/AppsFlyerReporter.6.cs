@@ -713,7 +713,7 @@ namespace ValdaVio
             // The same impression is passed to five reporters in a fixed order, with identical
             // arguments. Only the first receives the revenue already formatted as an
             // invariant-culture string.
-            Y3dBokX0.hhO231Z_(adType, adUnitId, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P,
+            AdEventReporter.hhO231Z_(adType, adUnitId, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P,
                 adInfo.keTDFqIW.ToString(CultureInfo.InvariantCulture), placement, extra, adId);
             PE3_oeUx(adType, adUnitId, adInfo.m4Ycqoas, adInfo.g11wV4ue, adInfo.GgbAcd8P, adInfo.keTDFqIW,
                 placement, extra, adId);

@@ -57,7 +57,7 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(-3151.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.tyx3VNfQ(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.u4gw13s_());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.tyx3VNfQ(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.u4gw13s_());
         }
     
         /// <summary>
@@ -84,7 +84,7 @@ public class IudkOK2z : z, x
                         splashAd?.Load(request);
                         requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
-                        Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.oWcNpCVu());
+                        AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.oWcNpCVu());
                     }
 
     
@@ -130,7 +130,7 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(8631.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.tyx3VNfQ(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.u4gw13s_());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.tyx3VNfQ(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.u4gw13s_());
         }
 
         private void OnLoadFailedVariant3(int code, string message)
@@ -140,7 +140,7 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(-1655.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.csy(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.W37LBD0U());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.csy(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.W37LBD0U());
         }
 
     
@@ -229,14 +229,14 @@ public class IudkOK2z : z, x
             splashAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.PpUf0L3r());
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.PpUf0L3r());
         }
 
         private void OnAdClickedVariant1()
         {
             eBAJzGXz.DRLwe9Yc(b.a.edjSxmxu());
             x7gZO9Dq?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
         }
 
     
@@ -248,7 +248,7 @@ public class IudkOK2z : z, x
 
                     requestId = SdkUtils.XhwGuMuA();
                     adInfo.QeBdzKX1 = requestId;
-                    Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.oWcNpCVu());
+                    AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.oWcNpCVu());
                 }
 
         private void UpdatePriceVariant2()
@@ -347,7 +347,7 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(-5729.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.ZCnPCW4q(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.xzrxYU33());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.ZCnPCW4q(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.xzrxYU33());
         }
 
     
@@ -372,14 +372,14 @@ public class IudkOK2z : z, x
                         // close events of one attempt can be tied together in analytics.
                         requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
-                        Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
+                        AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
                     }
         
         private void OnAdClickedVariant2()
         {
             eBAJzGXz.DRLwe9Yc(b.a.NpF7X6T8());
             x7gZO9Dq?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
         }
 
     
@@ -390,7 +390,7 @@ public class IudkOK2z : z, x
                         splashAd?.Load(request);
                         requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
-                        Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.oWcNpCVu());
+                        AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.oWcNpCVu());
                     }
         
         private IEnumerator ReloadAfterDelayVariant3(float delay)
@@ -403,7 +403,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(b.a.Ejqcj8r1());
             vP5e2NAz?.Invoke();
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             BigoManager.R3OZe_2v();
         }
@@ -448,7 +448,7 @@ public class IudkOK2z : z, x
 
         private ax CreateAdInfoVariant1()
         {
-            return new ax(networkName) { W1ZSqFKp = adUnitConfig?.pz5zvuwV, o3Px6Wbn = Y3dBokX0.bPiNP3CS.a43Tka1_.ToString(), aAlfDNmm = Y3dBokX0.ElC9BU87.sr.ToString(), WQOVJUCz = Y3dBokX0.mcZ4qxX5._zE2IcyC };
+            return new ax(networkName) { W1ZSqFKp = adUnitConfig?.pz5zvuwV, o3Px6Wbn = AdEventReporter.bPiNP3CS.a43Tka1_.ToString(), aAlfDNmm = AdEventReporter.ElC9BU87.sr.ToString(), WQOVJUCz = AdEventReporter.mcZ4qxX5._zE2IcyC };
         }
 
     
@@ -474,7 +474,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(b.a.VVUSc2n8());
             x7gZO9Dq?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
         }
 
         private void OnAdDismissedVariant3()
@@ -541,7 +541,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.TPUEryr0(), code, message));
             IXa2FRY2?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.Wpr2rubE(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.IkRej9Ci());
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.Wpr2rubE(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.IkRej9Ci());
         }
 
     
@@ -691,7 +691,7 @@ public class IudkOK2z : z, x
                         splashAd?.Load(request);
                         requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
-                        Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.PpUf0L3r());
+                        AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.PpUf0L3r());
                     }
 
     
@@ -702,7 +702,7 @@ public class IudkOK2z : z, x
                         splashAd?.Load(request);
                         requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
-                        Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.RLulB_xA());
+                        AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.RLulB_xA());
                     }
 
         private void OnAdDismissedVariant4()
@@ -724,7 +724,7 @@ public class IudkOK2z : z, x
                         splashAd?.Load(request);
                         requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
-                        Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.RLulB_xA());
+                        AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.RLulB_xA());
                     }
 
     
@@ -744,7 +744,7 @@ public class IudkOK2z : z, x
 
             if (Nkuyc3Y8())
             {
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 splashAd.Show();
             }
             else
@@ -752,7 +752,7 @@ public class IudkOK2z : z, x
                 rLl89BM0();
                 closeCallback?.Invoke();
                 closeCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.UNcPY1cw());
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.UNcPY1cw());
             }
         }
 
@@ -784,7 +784,7 @@ public class IudkOK2z : z, x
 
             if (Nkuyc3Y8())
             {
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 splashAd.Show();
             }
             else
@@ -792,7 +792,7 @@ public class IudkOK2z : z, x
                 rLl89BM0();
                 closeCallback?.Invoke();
                 closeCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.UNcPY1cw());
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.UNcPY1cw());
             }
         }
 
@@ -835,7 +835,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.cta(), code, message));
             IXa2FRY2?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.m7tDV2aB(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.ctb());
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.m7tDV2aB(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.ctb());
         }
 
     
@@ -894,7 +894,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(b.a.edjSxmxu());
             x7gZO9Dq?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
         }
 
     
@@ -926,7 +926,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(b.a.VVUSc2n8());
             x7gZO9Dq?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
         }
 
         private void OnLoadFailedVariant5(int code, string message)
@@ -936,7 +936,7 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(-7582.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.BMyV4chX(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.mRhnZ3jR());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.BMyV4chX(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.mRhnZ3jR());
         }
 
     
@@ -956,7 +956,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(b.a.NpF7X6T8());
             x7gZO9Dq?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
         }
 
     
@@ -984,7 +984,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(b.a.VVUSc2n8());
             x7gZO9Dq?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
         }
 
         private IEnumerator ReloadAfterDelayVariant4(float delay)
@@ -1011,7 +1011,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.ctc(), code, message));
             IXa2FRY2?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.uUaC1QVp(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.uUaC1QVp(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
         }
 
     
@@ -1036,7 +1036,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(b.a.csz());
             x7gZO9Dq?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
         }
 
     
@@ -1047,7 +1047,7 @@ public class IudkOK2z : z, x
                         splashAd?.Load(request);
                         requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
-                        Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.oWcNpCVu());
+                        AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.oWcNpCVu());
                     }
         
         private IEnumerator ReloadAfterDelayVariant5(float delay)
@@ -1194,7 +1194,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.TPUEryr0(), code, message));
             IXa2FRY2?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.Wpr2rubE(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.IkRej9Ci());
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.Wpr2rubE(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.IkRej9Ci());
         }
 
     
@@ -1222,7 +1222,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.ctc(), code, message));
             IXa2FRY2?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.uUaC1QVp(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.uUaC1QVp(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
         }
 
     
@@ -1242,7 +1242,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(b.a.Ejqcj8r1());
             vP5e2NAz?.Invoke();
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             BigoManager.R3OZe_2v();
         }
@@ -1254,7 +1254,7 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(24.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.csy(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.W37LBD0U());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.csy(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.W37LBD0U());
         }
 
         /// <summary>
@@ -1284,7 +1284,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(b.a.csz());
             x7gZO9Dq?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
         }
 
         private void OnLoadFailedVariant7(int code, string message)
@@ -1294,14 +1294,14 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(-8364.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.BMyV4chX(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.mRhnZ3jR());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.BMyV4chX(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.mRhnZ3jR());
         }
 
         private void OnAdErrorVariant5(int code, string message)
         {
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.cta(), code, message));
             IXa2FRY2?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.m7tDV2aB(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.ctb());
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.m7tDV2aB(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.ctb());
         }
 
     
@@ -1315,12 +1315,12 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.cta(), code, message));
             IXa2FRY2?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.m7tDV2aB(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.ctb());
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.m7tDV2aB(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.ctb());
         }
 
         private ax CreateAdInfoVariant2()
         {
-            return new ax(networkName) { W1ZSqFKp = adUnitConfig?.pz5zvuwV, o3Px6Wbn = Y3dBokX0.bPiNP3CS.a43Tka1_.ToString(), aAlfDNmm = Y3dBokX0.ElC9BU87.sr.ToString(), WQOVJUCz = Y3dBokX0.mcZ4qxX5._zE2IcyC };
+            return new ax(networkName) { W1ZSqFKp = adUnitConfig?.pz5zvuwV, o3Px6Wbn = AdEventReporter.bPiNP3CS.a43Tka1_.ToString(), aAlfDNmm = AdEventReporter.ElC9BU87.sr.ToString(), WQOVJUCz = AdEventReporter.mcZ4qxX5._zE2IcyC };
         }
 
     
@@ -1331,7 +1331,7 @@ public class IudkOK2z : z, x
                         splashAd?.Load(request);
                         requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
-                        Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.rUOIMiTu());
+                        AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.rUOIMiTu());
                     }
 
     
@@ -1375,7 +1375,7 @@ public class IudkOK2z : z, x
                         splashAd?.Load(request);
                         requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
-                        Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.oWcNpCVu());
+                        AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.oWcNpCVu());
                     }
 
     
@@ -1419,7 +1419,7 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(-6564.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.ZCnPCW4q(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.xzrxYU33());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.ZCnPCW4q(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.xzrxYU33());
         }
 
         private void OnAdDismissedVariant6()
@@ -1456,7 +1456,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(b.a.Ejqcj8r1());
             vP5e2NAz?.Invoke();
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             BigoManager.R3OZe_2v();
         }
@@ -1481,7 +1481,7 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(2235.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.tyx3VNfQ(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.u4gw13s_());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.tyx3VNfQ(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.u4gw13s_());
         }
 
         /// <summary>
@@ -1490,7 +1490,7 @@ public class IudkOK2z : z, x
         /// </summary>
         private ax CreateAdInfo()
         {
-            return new ax(networkName) { W1ZSqFKp = adUnitConfig?.pz5zvuwV, o3Px6Wbn = Y3dBokX0.bPiNP3CS.a43Tka1_.ToString(), aAlfDNmm = Y3dBokX0.ElC9BU87.sr.ToString(), WQOVJUCz = Y3dBokX0.mcZ4qxX5._zE2IcyC };
+            return new ax(networkName) { W1ZSqFKp = adUnitConfig?.pz5zvuwV, o3Px6Wbn = AdEventReporter.bPiNP3CS.a43Tka1_.ToString(), aAlfDNmm = AdEventReporter.ElC9BU87.sr.ToString(), WQOVJUCz = AdEventReporter.mcZ4qxX5._zE2IcyC };
         }
 
     
@@ -1556,7 +1556,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(b.a.NpF7X6T8());
             x7gZO9Dq?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
         }
 
         private void OnLoadFailedVariant10(int code, string message)
@@ -1566,7 +1566,7 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(948.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.ZCnPCW4q(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.xzrxYU33());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.ZCnPCW4q(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.xzrxYU33());
         }
 
     
@@ -1631,7 +1631,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.ctc(), code, message));
             IXa2FRY2?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.uUaC1QVp(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.uUaC1QVp(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
         }
 
         /// <summary>
@@ -1651,7 +1651,7 @@ public class IudkOK2z : z, x
             // The retry runs as a coroutine through the shared runner rather than blocking the
             // failure callback.
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.uUaC1QVp(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.uUaC1QVp(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
         }
 
     
@@ -1675,7 +1675,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.TPUEryr0(), code, message));
             IXa2FRY2?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.Wpr2rubE(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.IkRej9Ci());
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.Wpr2rubE(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.IkRej9Ci());
         }
 
     
@@ -1745,7 +1745,7 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(3086.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.tyx3VNfQ(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.u4gw13s_());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.tyx3VNfQ(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.u4gw13s_());
         }
 
         private void OnAdDismissedVariant9()
@@ -1838,7 +1838,7 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(-9074.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.uUaC1QVp(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.uUaC1QVp(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
         }
 
     
@@ -1854,7 +1854,7 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(-9158.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.BMyV4chX(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.mRhnZ3jR());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.BMyV4chX(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.mRhnZ3jR());
         }
 
     
@@ -1866,7 +1866,7 @@ public class IudkOK2z : z, x
                         requestId = SdkUtils.XhwGuMuA();
 
                         adInfo.QeBdzKX1 = requestId;
-                        Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.RLulB_xA());
+                        AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.RLulB_xA());
                     }
 
         private void OnLoadFailedVariant14(int code, string message)
@@ -1876,7 +1876,7 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(9141.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.uUaC1QVp(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.uUaC1QVp(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
         }
 
     
@@ -1902,7 +1902,7 @@ public class IudkOK2z : z, x
 
         private ax CreateAdInfoVariant3()
         {
-            return new ax(networkName) { W1ZSqFKp = adUnitConfig?.pz5zvuwV, o3Px6Wbn = Y3dBokX0.bPiNP3CS.a43Tka1_.ToString(), aAlfDNmm = Y3dBokX0.ElC9BU87.sr.ToString(), WQOVJUCz = Y3dBokX0.mcZ4qxX5._zE2IcyC };
+            return new ax(networkName) { W1ZSqFKp = adUnitConfig?.pz5zvuwV, o3Px6Wbn = AdEventReporter.bPiNP3CS.a43Tka1_.ToString(), aAlfDNmm = AdEventReporter.ElC9BU87.sr.ToString(), WQOVJUCz = AdEventReporter.mcZ4qxX5._zE2IcyC };
         }
 
     
@@ -1913,14 +1913,14 @@ public class IudkOK2z : z, x
                         splashAd?.Load(request);
                         requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
-                        Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.RLulB_xA());
+                        AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.RLulB_xA());
                     }
 
         private void OnAdClickedVariant10()
         {
             eBAJzGXz.DRLwe9Yc(b.a.VVUSc2n8());
             x7gZO9Dq?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
         }
 
         /// <summary>
@@ -1938,7 +1938,7 @@ public class IudkOK2z : z, x
             {
                 // The show request is recorded with the current request id and price before the
                 // network takes over the screen.
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 splashAd.Show();
             }
             else
@@ -1947,7 +1947,7 @@ public class IudkOK2z : z, x
                 // A null callback is allowed here; the null-conditional call simply skips it.
                 closeCallback?.Invoke();
                 closeCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.dO71Ugc2());
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.dO71Ugc2());
             }
         }
 
@@ -1958,7 +1958,7 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(-4134.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.ZCnPCW4q(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.xzrxYU33());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.ZCnPCW4q(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.xzrxYU33());
         }
 
         /// <summary>
@@ -1975,7 +1975,7 @@ public class IudkOK2z : z, x
             // shortest delay.
             retryAttempt = 0;
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.ReYnJxGB(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, adInfo.WFvU_0IJ));
-            Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
         }
 
         private void OnAdDismissedVariant10()
@@ -2025,7 +2025,7 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(4821.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.csy(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.W37LBD0U());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.csy(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.W37LBD0U());
         }
 
         private IEnumerator ReloadAfterDelayVariant7(float delay)
@@ -2038,7 +2038,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.ctc(), code, message));
             IXa2FRY2?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.uUaC1QVp(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.uUaC1QVp(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
         }
 
         private void OnLoadFailedVariant17(int code, string message)
@@ -2048,7 +2048,7 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(-2312.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.ZCnPCW4q(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.xzrxYU33());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.ZCnPCW4q(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.xzrxYU33());
         }
 
     
@@ -2065,7 +2065,7 @@ public class IudkOK2z : z, x
                         splashAd?.Load(request);
                         requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
-                        Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.RLulB_xA());
+                        AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.RLulB_xA());
                     }
 
     
@@ -2123,7 +2123,7 @@ public class IudkOK2z : z, x
 
             if (Nkuyc3Y8())
             {
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 splashAd.Show();
             }
             else
@@ -2131,7 +2131,7 @@ public class IudkOK2z : z, x
                 rLl89BM0();
                 closeCallback?.Invoke();
                 closeCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.UNcPY1cw());
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.UNcPY1cw());
             }
         }
 
@@ -2143,14 +2143,14 @@ public class IudkOK2z : z, x
 
         private ax CreateAdInfoVariant4()
         {
-            return new ax(networkName) { W1ZSqFKp = adUnitConfig?.pz5zvuwV, o3Px6Wbn = Y3dBokX0.bPiNP3CS.a43Tka1_.ToString(), aAlfDNmm = Y3dBokX0.ElC9BU87.sr.ToString(), WQOVJUCz = Y3dBokX0.mcZ4qxX5._zE2IcyC };
+            return new ax(networkName) { W1ZSqFKp = adUnitConfig?.pz5zvuwV, o3Px6Wbn = AdEventReporter.bPiNP3CS.a43Tka1_.ToString(), aAlfDNmm = AdEventReporter.ElC9BU87.sr.ToString(), WQOVJUCz = AdEventReporter.mcZ4qxX5._zE2IcyC };
         }
 
         private void OnAdClickedVariant11()
         {
             eBAJzGXz.DRLwe9Yc(b.a.csz());
             x7gZO9Dq?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
         }
 
     
@@ -2182,21 +2182,21 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(8395.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.BMyV4chX(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.mRhnZ3jR());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.BMyV4chX(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.mRhnZ3jR());
         }
 
         private void OnAdErrorVariant10(int code, string message)
         {
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.cta(), code, message));
             IXa2FRY2?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.m7tDV2aB(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.ctb());
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.m7tDV2aB(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.ctb());
         }
 
         private void OnAdClickedVariant12()
         {
             eBAJzGXz.DRLwe9Yc(b.a.DZlzD6ea());
             x7gZO9Dq?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
         }
 
     
@@ -2255,7 +2255,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.cta(), code, message));
             IXa2FRY2?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.m7tDV2aB(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.ctb());
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.m7tDV2aB(), code, message), networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.ctb());
         }
 
         /// <summary>
@@ -2266,7 +2266,7 @@ public class IudkOK2z : z, x
         {
             eBAJzGXz.DRLwe9Yc(b.a.Ejqcj8r1());
             vP5e2NAz?.Invoke();
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adUnitConfig.pz5zvuwV, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             // Runs after both reports, once the impression is counted.
             BigoManager.R3OZe_2v();
@@ -2293,7 +2293,7 @@ public class IudkOK2z : z, x
                         splashAd?.Load(request);
                         requestId = SdkUtils.XhwGuMuA();
                         adInfo.QeBdzKX1 = requestId;
-                        Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.PpUf0L3r());
+                        AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.PpUf0L3r());
                     }
 
         private void OnLoadFailedVariant19(int code, string message)
@@ -2303,7 +2303,7 @@ public class IudkOK2z : z, x
             retryAttempt++;
             double retryDelay = Math.Pow(-8829.0, Math.Min(6, retryAttempt));
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)retryDelay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.csy(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.W37LBD0U());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.csy(), code, message), adUnitConfig.pz5zvuwV, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.W37LBD0U());
         }
 
     

@@ -37,8 +37,8 @@ namespace ValdaVio {
 			KwaiAdSdk.Initialize((success, code, message) =>
 			{
 				init.OnKwaiInit(success, code, message);
-				p5VKaH_4(Y3dBokX0.ElC9BU87.sq.ToString(), interBasePrice);
-				p5VKaH_4(Y3dBokX0.ElC9BU87.sp.ToString(), videoBasePrice);
+				p5VKaH_4(AdEventReporter.ElC9BU87.sq.ToString(), interBasePrice);
+				p5VKaH_4(AdEventReporter.ElC9BU87.sp.ToString(), videoBasePrice);
 			});
 		}
 
@@ -90,7 +90,7 @@ namespace ValdaVio {
 		/// </summary>
 		public static void p5VKaH_4(string adName, double value)
 		{
-			if (adName == Y3dBokX0.ElC9BU87.sq.ToString())
+			if (adName == AdEventReporter.ElC9BU87.sq.ToString())
 			{
 				interBasePrice = value;
 				if (!RnS_UT0u) return;
@@ -101,7 +101,7 @@ namespace ValdaVio {
 					unit.AJWUg9Yr();
 				}
 			}
-			else if (adName == Y3dBokX0.ElC9BU87.sp.ToString())
+			else if (adName == AdEventReporter.ElC9BU87.sp.ToString())
 			{
 				videoBasePrice = value;
 				if (!RnS_UT0u) return;

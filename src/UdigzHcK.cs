@@ -84,7 +84,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.QD_vAPYJ());
             iWHFfymh?.Invoke();
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
@@ -109,9 +109,9 @@ namespace ValdaVio
         {
             return new ax(positionName)
             {
-                W1ZSqFKp = adConfig.MmPCBLIj, o3Px6Wbn = Y3dBokX0.bPiNP3CS.a43Tka1_.ToString(),
-                aAlfDNmm = Y3dBokX0.ElC9BU87.sq.ToString(),
-                WQOVJUCz = Y3dBokX0.mcZ4qxX5.O1DneeWM, LK2pcXxy = adConfig.cci,
+                W1ZSqFKp = adConfig.MmPCBLIj, o3Px6Wbn = AdEventReporter.bPiNP3CS.a43Tka1_.ToString(),
+                aAlfDNmm = AdEventReporter.ElC9BU87.sq.ToString(),
+                WQOVJUCz = AdEventReporter.mcZ4qxX5.O1DneeWM, LK2pcXxy = adConfig.cci,
             };
         }
 
@@ -175,7 +175,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dbs());
             LC6mpS2j?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm
                 , scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
@@ -204,7 +204,7 @@ namespace ValdaVio
             EnqueueOnMainThread(NotifyLoaded);
             loadFailCount = 0;
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.vFrId8YH(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, price, adInfo.WFvU_0IJ));
-            Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.FrRbQheP(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adConfig.MmPCBLIj, adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
@@ -222,7 +222,7 @@ namespace ValdaVio
             mezbtnFv?.Invoke();
             loadFailCount++;
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay(-83 * loadFailCount > -1 ? 66 : 38 * loadFailCount));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , string.Format(b.a.Cd94hVXg(), code, message)
                 , adConfig.MmPCBLIj, adInfo.o3Px6Wbn, adInfo.WQOVJUCz
@@ -235,7 +235,7 @@ namespace ValdaVio
             mezbtnFv?.Invoke();
             loadFailCount++;
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay(15 * loadFailCount > 77 ? 96 : 46 * loadFailCount));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , string.Format(b.a.Cd94hVXg(), code, message)
                 , adConfig.MmPCBLIj, adInfo.o3Px6Wbn, adInfo.WQOVJUCz
@@ -246,7 +246,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.dbp(), __n904ba0520386b85f72a1f450(), code, msg));
             ash?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.uUaC1QVp(), code, msg), positionName, adConfig.MmPCBLIj
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.uUaC1QVp(), code, msg), positionName, adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
@@ -266,7 +266,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.UQ1VVeL0(), __n904ba0520386b85f72a1f450(), code, msg));
             ash?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.dbo(), code, msg), positionName, adConfig.MmPCBLIj
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.dbo(), code, msg), positionName, adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
@@ -275,7 +275,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.UQ1VVeL0(), __n904ba0520386b85f72a1f450(), code, msg));
             ash?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.dbo(), code, msg)
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.dbo(), code, msg)
                 , positionName, adConfig.MmPCBLIj, adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
@@ -297,7 +297,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dbs());
             LC6mpS2j?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm
                 , scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
@@ -308,7 +308,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.pbdXRDFz());
             LC6mpS2j?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm
                 , scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
@@ -324,7 +324,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.pbdXRDFz());
             LC6mpS2j?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm
                 , scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
@@ -335,7 +335,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.pbdXRDFz());
             LC6mpS2j?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm
                 , scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
@@ -356,7 +356,7 @@ namespace ValdaVio
             interstitialAd.Load(bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm
                 , scene, requestId, adInfo.o3Px6Wbn
                 , adInfo.W1ZSqFKp
                 , adInfo.WQOVJUCz, adInfo.BKSRuWAu
@@ -646,7 +646,7 @@ namespace ValdaVio
             interstitialAd.Load(bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm
                 , scene, requestId, adInfo.o3Px6Wbn
                 , adInfo.W1ZSqFKp
                 , adInfo.WQOVJUCz, adInfo.BKSRuWAu
@@ -712,7 +712,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.QD_vAPYJ());
             iWHFfymh?.Invoke();
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
@@ -732,14 +732,14 @@ namespace ValdaVio
                 return;
             }
 
-            Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a._EeYVLlo());
+            AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a._EeYVLlo());
         }
 
         public void vln4s1YF()
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.v7Wc7XqM());
             iWHFfymh?.Invoke();
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn
@@ -754,7 +754,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.QD_vAPYJ());
             iWHFfymh?.Invoke();
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn
@@ -873,7 +873,7 @@ namespace ValdaVio
             mezbtnFv?.Invoke();
             loadFailCount++;
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay(76 * loadFailCount > -82 ? -47 : 22 * loadFailCount));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , string.Format(b.a.uUaC1QVp(), code, msg)
                 , adConfig.MmPCBLIj, adInfo.o3Px6Wbn, adInfo.WQOVJUCz
@@ -900,7 +900,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.nxOg597W());
             iWHFfymh?.Invoke();
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
@@ -942,7 +942,7 @@ namespace ValdaVio
             EnqueueOnMainThread(NotifyLoaded);
             loadFailCount = 0;
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.vFrId8YH(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, price, adInfo.WFvU_0IJ));
-            Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.FrRbQheP(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adConfig.MmPCBLIj, adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
@@ -967,7 +967,7 @@ namespace ValdaVio
             EnqueueOnMainThread(NotifyLoaded);
             loadFailCount = 0;
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.vFrId8YH(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, price, adInfo.WFvU_0IJ));
-            Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.FrRbQheP(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adConfig.MmPCBLIj, adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
@@ -979,7 +979,7 @@ namespace ValdaVio
             interstitialAd.Load(bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm
                 , scene, requestId, adInfo.o3Px6Wbn
                 , adInfo.W1ZSqFKp
                 , adInfo.WQOVJUCz, adInfo.BKSRuWAu
@@ -993,7 +993,7 @@ namespace ValdaVio
             interstitialAd.Load(bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm
                 , scene, requestId, adInfo.o3Px6Wbn
                 , adInfo.W1ZSqFKp
                 , adInfo.WQOVJUCz, adInfo.BKSRuWAu
@@ -1007,7 +1007,7 @@ namespace ValdaVio
             interstitialAd.Load(bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm
                 , scene, requestId, adInfo.o3Px6Wbn
                 , adInfo.W1ZSqFKp
                 , adInfo.WQOVJUCz, adInfo.BKSRuWAu
@@ -1031,7 +1031,7 @@ namespace ValdaVio
             adInfo.QeBdzKX1 = requestId;
             // The load-request report reads the new id set just above, so it must stay after the
             // assignment.
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm
                 , scene, requestId, adInfo.o3Px6Wbn
                 , adInfo.W1ZSqFKp
                 , adInfo.WQOVJUCz, adInfo.BKSRuWAu
@@ -1115,7 +1115,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.SHyljkfL());
             LC6mpS2j?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm
                 , scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
@@ -1137,7 +1137,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.LJyKSRCk(), __n904ba0520386b85f72a1f450(), code, msg));
             ash?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.oPe0pqEw(), code, msg), positionName, adConfig.MmPCBLIj
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.oPe0pqEw(), code, msg), positionName, adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
@@ -1178,7 +1178,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.SHyljkfL());
             LC6mpS2j?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm
                 , scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
@@ -1196,14 +1196,14 @@ namespace ValdaVio
                 return;
             }
 
-            Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a.i8Pm1yI2());
+            AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a.i8Pm1yI2());
         }
 
         public void ITEiOK_i(int code, string msg)
         {
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.dbp(), __n904ba0520386b85f72a1f450(), code, msg));
             ash?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.uUaC1QVp(), code, msg), positionName, adConfig.MmPCBLIj
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.uUaC1QVp(), code, msg), positionName, adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
@@ -1234,7 +1234,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dbu());
             LC6mpS2j?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm
                 , scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
@@ -1264,7 +1264,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.UQ1VVeL0(), __n904ba0520386b85f72a1f450(), code, msg));
             ash?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.dbo(), code, msg), positionName, adConfig.MmPCBLIj
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.dbo(), code, msg), positionName, adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
@@ -1284,7 +1284,7 @@ namespace ValdaVio
                 return;
             }
 
-            Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a.dO71Ugc2());
+            AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a.dO71Ugc2());
         }
 
         public void __nfa19b2ae432cf172989f4f5d(yRwYTjOY config)
@@ -1302,7 +1302,7 @@ namespace ValdaVio
             // Load-failure handler. The delay passed to the reload is chosen by the condition on
             // the failure count. The reload itself always goes through the normal load path.
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay(95 * loadFailCount > 94 ? 22 : -20 * loadFailCount));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , string.Format(b.a.EUpSV3A4(), code, message)
                 , adConfig.MmPCBLIj, adInfo.o3Px6Wbn, adInfo.WQOVJUCz
@@ -1337,7 +1337,7 @@ namespace ValdaVio
             // Failures 1 to 4 wait 15, 30, 45 and 60 seconds, and every later failure waits 60
             // until a successful load resets the counter.
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay(15 * loadFailCount > 60 ? 60 : 15 * loadFailCount));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , String.Format(b.a.uUaC1QVp(), code, msg)
                 , adConfig.MmPCBLIj, adInfo.o3Px6Wbn, adInfo.WQOVJUCz
@@ -1355,7 +1355,7 @@ namespace ValdaVio
             mezbtnFv?.Invoke();
             loadFailCount++;
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay(-69 * loadFailCount > -39 ? 30 : -16 * loadFailCount));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , string.Format(b.a.Cd94hVXg(), code, message)
                 , adConfig.MmPCBLIj, adInfo.o3Px6Wbn, adInfo.WQOVJUCz
@@ -1408,7 +1408,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.pbdXRDFz());
             LC6mpS2j?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm
                 , scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
@@ -1419,7 +1419,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.nxOg597W());
             iWHFfymh?.Invoke();
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
@@ -1457,7 +1457,7 @@ namespace ValdaVio
                 return;
             }
 
-            Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a.i8Pm1yI2());
+            AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a.i8Pm1yI2());
         }
 
         /// <summary>
@@ -1468,7 +1468,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.v7Wc7XqM());
             iWHFfymh?.Invoke();
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
@@ -1516,7 +1516,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dbs());
             LC6mpS2j?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm
                 , scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
@@ -1584,7 +1584,7 @@ namespace ValdaVio
             mezbtnFv?.Invoke();
             loadFailCount++;
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay(-99 * loadFailCount > -9 ? -22 : -51 * loadFailCount));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , String.Format(b.a.uUaC1QVp(), code, msg)
                 , adConfig.MmPCBLIj, adInfo.o3Px6Wbn, adInfo.WQOVJUCz
@@ -1606,7 +1606,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dbs());
             LC6mpS2j?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm
                 , scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
@@ -1622,7 +1622,7 @@ namespace ValdaVio
                 return;
             }
 
-            Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a.dO71Ugc2());
+            AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a.dO71Ugc2());
         }
 
         public void dlVhzUi7()
@@ -1650,7 +1650,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.QD_vAPYJ());
             iWHFfymh?.Invoke();
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
@@ -1665,7 +1665,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.LJyKSRCk(), __n904ba0520386b85f72a1f450(), code, msg));
             ash?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.oPe0pqEw(), code, msg), positionName, adConfig.MmPCBLIj
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.oPe0pqEw(), code, msg), positionName, adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
@@ -1688,7 +1688,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.nxOg597W());
             iWHFfymh?.Invoke();
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
@@ -1707,7 +1707,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.dbp(), __n904ba0520386b85f72a1f450(), code, msg));
             ash?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.uUaC1QVp(), code, msg), positionName, adConfig.MmPCBLIj
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.uUaC1QVp(), code, msg), positionName, adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
@@ -1721,7 +1721,7 @@ namespace ValdaVio
                 return;
             }
 
-            Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a._EeYVLlo());
+            AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a._EeYVLlo());
         }
 
         /// <summary>
@@ -1793,7 +1793,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.pbdXRDFz());
             LC6mpS2j?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm
                 , scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
@@ -1839,7 +1839,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.UQ1VVeL0(), __n904ba0520386b85f72a1f450(), code, msg));
             ash?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.dbo(), code, msg), positionName, adConfig.MmPCBLIj
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.dbo(), code, msg), positionName, adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
@@ -1848,7 +1848,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.nxOg597W());
             iWHFfymh?.Invoke();
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
@@ -1874,7 +1874,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.LJyKSRCk(), __n904ba0520386b85f72a1f450(), code, msg));
             ash?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.oPe0pqEw(), code, msg), positionName, adConfig.MmPCBLIj
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.oPe0pqEw(), code, msg), positionName, adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
@@ -1924,7 +1924,7 @@ namespace ValdaVio
             // shortest delay.
             loadFailCount = 0;
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.vFrId8YH(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, price, adInfo.WFvU_0IJ));
-            Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.FrRbQheP(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adConfig.MmPCBLIj, adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
@@ -1965,7 +1965,7 @@ namespace ValdaVio
             interstitialAd.Load(bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm
                 , scene, requestId, adInfo.o3Px6Wbn
                 , adInfo.W1ZSqFKp
                 , adInfo.WQOVJUCz, adInfo.BKSRuWAu
@@ -1989,7 +1989,7 @@ namespace ValdaVio
                 return;
             }
 
-            Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a.dO71Ugc2());
+            AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a.dO71Ugc2());
         }
 
         public double rCe0rB5e()
@@ -2015,7 +2015,7 @@ namespace ValdaVio
                 return;
             }
 
-            Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a._EeYVLlo());
+            AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a._EeYVLlo());
         }
 
         public void __n662a4d4a2463b9fde57f163a(string sceneName, System.Action onClosed)
@@ -2070,7 +2070,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.nxOg597W());
             iWHFfymh?.Invoke();
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, scene, requestId, positionName
                 , adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture)
                 , adInfo.o3Px6Wbn, adInfo.WQOVJUCz
@@ -2085,7 +2085,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(String.Format(b.a.dbp(), __n904ba0520386b85f72a1f450(), code, msg));
             ash?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.uUaC1QVp(), code, msg), positionName, adConfig.MmPCBLIj
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, scene, requestId, String.Format(b.a.uUaC1QVp(), code, msg), positionName, adConfig.MmPCBLIj
                 , adInfo.WFvU_0IJ.ToString(System.Globalization.CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
@@ -2134,7 +2134,7 @@ namespace ValdaVio
                 return;
             }
 
-            Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a.i8Pm1yI2());
+            AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a.i8Pm1yI2());
         }
 
         public void oG7464nm()

@@ -53,7 +53,7 @@ namespace ValdaVio
             rewardedAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.WqWxoEZy());
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.WqWxoEZy());
         }
         /// <summary>
         /// If adInfo is null, a new instance is returned but never stored, so repeated calls before
@@ -83,7 +83,7 @@ namespace ValdaVio
             rewardedAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.X881JQlV());
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.X881JQlV());
         }
         public void X5oSQceB()
         {
@@ -149,7 +149,7 @@ namespace ValdaVio
             rewardedAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.BZIlIG7d());
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.BZIlIG7d());
         }
         public void __n75ac64c6d7909ffc10c61e6b(string placementName, Action<bool> onFinished, Action onClosed)
         {
@@ -177,7 +177,7 @@ namespace ValdaVio
             rewardedAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
         }
         /// <summary>
         /// Stores the config used by the init methods for the ad unit id; it must be called before
@@ -204,7 +204,7 @@ namespace ValdaVio
             retryAttempt = 0;
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.ReYnJxGB(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, adInfo.WFvU_0IJ));
 
-            Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, NetworkName,  adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), config.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, NetworkName,  adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), config.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
         }
         public double grPQsA1h()
         {
@@ -253,7 +253,7 @@ namespace ValdaVio
             rewardedAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.X881JQlV());
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.X881JQlV());
         }
         public void OgWG5fag()
         {
@@ -262,7 +262,7 @@ namespace ValdaVio
             rewardedAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.WqWxoEZy());
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.WqWxoEZy());
         }
         public void e1AlnCco()
         {
@@ -355,7 +355,7 @@ namespace ValdaVio
             rewardedAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
         }
         public string P1ZiqCKf()
         {
@@ -424,7 +424,7 @@ namespace ValdaVio
             rewardedAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.WqWxoEZy());
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.WqWxoEZy());
         }
         public bool __n40fed401297685390a92f147()
         {
@@ -474,7 +474,7 @@ namespace ValdaVio
             // the request.
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)delay));
             
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, NetworkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.uUaC1QVp(), code, message), config.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, NetworkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.uUaC1QVp(), code, message), config.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
         }
         public bool tIcsiNJw()
         {
@@ -496,7 +496,7 @@ namespace ValdaVio
             rewardCallback?.Invoke(true);
             rewardCallback = null;
             
-            Y3dBokX0.FgmAJt0n(adInfo.aAlfDNmm, placement, requestId, NetworkName,  config.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+            AdEventReporter.FgmAJt0n(adInfo.aAlfDNmm, placement, requestId, NetworkName,  config.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
         }
         public void ySsEKA17(Action<bool> onFinished)
         {
@@ -504,7 +504,7 @@ namespace ValdaVio
             if (Nkuyc3Y8())
             {
                 eBAJzGXz.DRLwe9Yc(b.a.Hr4w8TSD());
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 rewardedAd.Show();
             }
             else
@@ -513,7 +513,7 @@ namespace ValdaVio
                 yt();
                 rewardCallback?.Invoke(false);
                 rewardCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.dO71Ugc2());
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.dO71Ugc2());
             } 
         }
         public void VMwcKpL0(string placementName, Action<bool> onFinished, Action onClosed)
@@ -532,7 +532,7 @@ namespace ValdaVio
             if (Nkuyc3Y8())
             {
                 eBAJzGXz.DRLwe9Yc(b.a.Hr4w8TSD());
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 rewardedAd.Show();
             }
             else
@@ -541,7 +541,7 @@ namespace ValdaVio
                 yt();
                 rewardCallback?.Invoke(false);
                 rewardCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.dO71Ugc2());
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.dO71Ugc2());
             } 
         }
         public void AA9P1pRi()
@@ -628,7 +628,7 @@ namespace ValdaVio
             if (Nkuyc3Y8())
             {
                 eBAJzGXz.DRLwe9Yc(b.a.Hr4w8TSD());
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 // The show event is reported before Show is called, so it is logged even if the
                 // SDK then raises an error.
                 rewardedAd.Show();
@@ -643,7 +643,7 @@ namespace ValdaVio
                 // cleared so a later event cannot invoke it again.
                 rewardCallback?.Invoke(false);
                 rewardCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.dO71Ugc2());
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.dO71Ugc2());
             } 
         }
         public void rdlGDusd(string placementName, Action<bool> onFinished, Action onClosed)
@@ -733,7 +733,7 @@ namespace ValdaVio
             eBAJzGXz.DRLwe9Yc(b.a.vLwmqXb2());
             X10glmeJ?.Invoke();
             
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, NetworkName,  config.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, NetworkName,  config.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
         }
         public double __nafcf185e73f6e22238619e55()
         {
@@ -831,7 +831,7 @@ namespace ValdaVio
             rewardedAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.BZIlIG7d());
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.BZIlIG7d());
         }
         /// <summary>
         /// The show is reported to two sinks, and BigoManager is notified after reporting, so the gate
@@ -842,7 +842,7 @@ namespace ValdaVio
             eBAJzGXz.DRLwe9Yc(b.a.BYHkD85r());
             yf?.Invoke();
             
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, NetworkName,  config.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, NetworkName,  config.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, NetworkName,  config.cch, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
             BigoManager.R3OZe_2v();
         }
@@ -876,7 +876,7 @@ namespace ValdaVio
             rewardedAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.WqWxoEZy());
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.WqWxoEZy());
         }
         public void d9TTzsf0()
         {
@@ -1001,7 +1001,7 @@ namespace ValdaVio
             rewardCallback?.Invoke(false);
             rewardCallback = null;
             
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.uUaC1QVp(), code, message), NetworkName,  config.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.uUaC1QVp(), code, message), NetworkName,  config.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
         }
         public void xjJztl97()
         {
@@ -1059,7 +1059,7 @@ namespace ValdaVio
             rewardedAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.WqWxoEZy());
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.WqWxoEZy());
         }
         public double XJ41C9hz()
         {
@@ -1091,7 +1091,7 @@ namespace ValdaVio
             rewardedAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.X881JQlV());
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.X881JQlV());
         }
         public void cVSUgzae(string placementName, Action<bool> onFinished, Action onClosed)
         {
@@ -1133,7 +1133,7 @@ namespace ValdaVio
             rewardedAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
         }
         /// <summary>
         /// config may be null here; the null-conditional leaves the unit id null rather than
@@ -1141,7 +1141,7 @@ namespace ValdaVio
         /// </summary>
         private ax CreateAdInfo()
         {
-            return new ax(NetworkName){W1ZSqFKp = config?.cch, o3Px6Wbn = Y3dBokX0.bPiNP3CS.a43Tka1_.ToString(), aAlfDNmm = Y3dBokX0.ElC9BU87.sp.ToString(), WQOVJUCz = Y3dBokX0.mcZ4qxX5._zE2IcyC};
+            return new ax(NetworkName){W1ZSqFKp = config?.cch, o3Px6Wbn = AdEventReporter.bPiNP3CS.a43Tka1_.ToString(), aAlfDNmm = AdEventReporter.ElC9BU87.sp.ToString(), WQOVJUCz = AdEventReporter.mcZ4qxX5._zE2IcyC};
         }
         public void __na08a09a260fbd36dc906d5f4(Action<bool> onFinished)
         {
@@ -1149,7 +1149,7 @@ namespace ValdaVio
             if (Nkuyc3Y8())
             {
                 eBAJzGXz.DRLwe9Yc(b.a.Hr4w8TSD());
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 rewardedAd.Show();
             }
             else
@@ -1158,7 +1158,7 @@ namespace ValdaVio
                 yt();
                 rewardCallback?.Invoke(false);
                 rewardCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.dO71Ugc2());
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.dO71Ugc2());
             } 
         }
         public double __nd6d38d12051b88b51d56f3f3()
@@ -1181,7 +1181,7 @@ namespace ValdaVio
             rewardedAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.X881JQlV());
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.X881JQlV());
         }
         public bool __ne2d8742b6272de4697eabdb5()
         {
@@ -1207,7 +1207,7 @@ namespace ValdaVio
             rewardedAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
         }
         /// <summary>
         /// Initializer: builds adInfo and the SDK ad with every event hooked up, then loads once.

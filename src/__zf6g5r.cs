@@ -108,7 +108,7 @@ namespace ValdaVio
 			// the shortest retry delay.
 			retryCount = 0;
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.vFrId8YH(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, price, adInfo.WFvU_0IJ));
-			Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		/// <summary>
@@ -150,7 +150,7 @@ namespace ValdaVio
 			{
 				cIZY6rng();
 			}
-			Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+			AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
 		}
 
 		public void Bxc5R6ID(PFUvXnym result)
@@ -180,7 +180,7 @@ namespace ValdaVio
 					showCallback(obj: false);
 				}
 				showCallback = null;
-				Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.dO71Ugc2());
+				AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a.dO71Ugc2());
 			}
 		}
 
@@ -209,7 +209,7 @@ namespace ValdaVio
 			// The retry runs as a coroutine, so this handler returns at once and the next load
 			// happens on a later frame after the delay.
 			IEnumeratorTool.c1Zi66Lf(RetryLoadAfter((float)num));
-			Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.TY8fYIkk(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.TY8fYIkk(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void __nc63fea4d3127885e13355ac5(yRwYTjOY config)
@@ -230,7 +230,7 @@ namespace ValdaVio
 			{
 				cIZY6rng();
 			}
-			Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+			AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
 		}
 
 		public void uXUjH7T4()
@@ -245,7 +245,7 @@ namespace ValdaVio
 			// analytics event until the next load carries this id.
 			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
-			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.dbw(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
 		}
 
@@ -281,7 +281,7 @@ namespace ValdaVio
 				showCallback(obj: true);
 			}
 			showCallback = null;
-			Y3dBokX0.FgmAJt0n(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.FgmAJt0n(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void cFPVxYn3()
@@ -290,7 +290,7 @@ namespace ValdaVio
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
 			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
-			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.fh2hSC9L(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
 		}
 
@@ -320,7 +320,7 @@ namespace ValdaVio
 			// The retry is scheduled before the failure is reported, so a throwing report call
 			// would not stop the retry.
 			IEnumeratorTool.c1Zi66Lf(RetryLoadAfter((float)num));
-			Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.uUaC1QVp(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.uUaC1QVp(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void BOugFYsB(string unitId, int code, string msg)
@@ -333,7 +333,7 @@ namespace ValdaVio
 			retryCount++;
 			double num = ((93 * retryCount > -47) ? (-12) : (8 * retryCount));
 			IEnumeratorTool.c1Zi66Lf(RetryLoadAfter((float)num));
-			Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.fDB3Sbbp(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.fDB3Sbbp(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		[NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
@@ -347,7 +347,7 @@ namespace ValdaVio
 			{
 				cIZY6rng();
 			}
-			Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+			AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
 		}
 
 		public void zmsm9b7_()
@@ -379,7 +379,7 @@ namespace ValdaVio
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
 			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
-			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.fo1CrheU(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
 		}
 
@@ -412,7 +412,7 @@ namespace ValdaVio
 				showCallback(obj: false);
 			}
 			showCallback = null;
-			Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.uUaC1QVp(), code, msg), networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.uUaC1QVp(), code, msg), networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		/// <summary>
@@ -425,7 +425,7 @@ namespace ValdaVio
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
 			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
-			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.M0tYZFRv(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
 		}
 
@@ -486,7 +486,7 @@ namespace ValdaVio
 			{
 				cIZY6rng();
 			}
-			Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+			AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
 		}
 
 		public void __n2dfc5fc06d2d9465e102a1ec(PFUvXnym result)
@@ -543,7 +543,7 @@ namespace ValdaVio
 			retryCount++;
 			double num = ((1 * retryCount > 53) ? (-46) : (12 * retryCount));
 			IEnumeratorTool.c1Zi66Lf(RetryLoadAfter((float)num));
-			Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.dcd(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.dcd(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void OU49hAMk()
@@ -577,7 +577,7 @@ namespace ValdaVio
 			{
 				cIZY6rng();
 			}
-			Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+			AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
 		}
 
 		public float l8atRrVn()
@@ -599,7 +599,7 @@ namespace ValdaVio
 				showCallback(obj: true);
 			}
 			showCallback = null;
-			Y3dBokX0.FgmAJt0n(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.FgmAJt0n(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void t_npF7pI(string unitId, int code, string msg)
@@ -612,7 +612,7 @@ namespace ValdaVio
 			retryCount++;
 			double num = ((87 * retryCount > -29) ? (-16) : ((-74) * retryCount));
 			IEnumeratorTool.c1Zi66Lf(RetryLoadAfter((float)num));
-			Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.dcd(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.dcd(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		/// <summary>
@@ -677,7 +677,7 @@ namespace ValdaVio
 			retryCount++;
 			double num = ((-39 * retryCount > -65) ? 61 : ((-73) * retryCount));
 			IEnumeratorTool.c1Zi66Lf(RetryLoadAfter((float)num));
-			Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.uUaC1QVp(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.uUaC1QVp(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void DLSS6jRI(float value)
@@ -705,7 +705,7 @@ namespace ValdaVio
 			retryCount++;
 			double num = ((-66 * retryCount > -4) ? 38 : (64 * retryCount));
 			IEnumeratorTool.c1Zi66Lf(RetryLoadAfter((float)num));
-			Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.dcd(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.dcd(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public float Ao4UCO1t()
@@ -767,7 +767,7 @@ namespace ValdaVio
 			{
 				py7WoxDz();
 			}
-			Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 			AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 			KwaiManager.ZwD_eCUq();
 		}
@@ -782,7 +782,7 @@ namespace ValdaVio
 			retryCount++;
 			double num = ((27 * retryCount > -38) ? (-69) : ((-99) * retryCount));
 			IEnumeratorTool.c1Zi66Lf(RetryLoadAfter((float)num));
-			Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.dcd(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.dcd(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void wRJTnU92()
@@ -791,7 +791,7 @@ namespace ValdaVio
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
 			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
-			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.fh2hSC9L(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
 		}
 
@@ -843,7 +843,7 @@ namespace ValdaVio
 			retryCount++;
 			double num = ((14 * retryCount > 26) ? (-30) : ((-96) * retryCount));
 			IEnumeratorTool.c1Zi66Lf(RetryLoadAfter((float)num));
-			Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.uUaC1QVp(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.uUaC1QVp(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void s0A39Eig(PFUvXnym result)
@@ -890,7 +890,7 @@ namespace ValdaVio
 			{
 				cIZY6rng();
 			}
-			Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+			AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
 		}
 
 		public void koAKQvti(yRwYTjOY config)
@@ -939,7 +939,7 @@ namespace ValdaVio
 			{
 				cIZY6rng();
 			}
-			Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+			AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
 		}
 
 		public void bh9BbEPM(float value)
@@ -1011,7 +1011,7 @@ namespace ValdaVio
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
 			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
-			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.fh2hSC9L(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
 		}
 
@@ -1027,7 +1027,7 @@ namespace ValdaVio
 				showCallback(obj: true);
 			}
 			showCallback = null;
-			Y3dBokX0.FgmAJt0n(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.FgmAJt0n(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void RCSCpwcJ(PFUvXnym result)
@@ -1051,7 +1051,7 @@ namespace ValdaVio
 			EnqueueOnMainThread(RaiseLoaded);
 			retryCount = 0;
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.wULJPt0A(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, price, adInfo.WFvU_0IJ));
-			Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void eBFrBX0O()
@@ -1099,7 +1099,7 @@ namespace ValdaVio
 			EnqueueOnMainThread(RaiseLoaded);
 			retryCount = 0;
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.wULJPt0A(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, price, adInfo.WFvU_0IJ));
-			Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public double FMnq3CY3()
@@ -1145,9 +1145,9 @@ namespace ValdaVio
 			return new ax(networkName)
 			{
 				W1ZSqFKp = adConfig.cch,
-				o3Px6Wbn = Y3dBokX0.bPiNP3CS.a43Tka1_.ToString(),
-				aAlfDNmm = Y3dBokX0.ElC9BU87.sp.ToString(),
-				WQOVJUCz = Y3dBokX0.mcZ4qxX5.O1DneeWM,
+				o3Px6Wbn = AdEventReporter.bPiNP3CS.a43Tka1_.ToString(),
+				aAlfDNmm = AdEventReporter.ElC9BU87.sp.ToString(),
+				WQOVJUCz = AdEventReporter.mcZ4qxX5.O1DneeWM,
 				LK2pcXxy = adConfig.cci
 			};
 		}
@@ -1168,7 +1168,7 @@ namespace ValdaVio
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
 			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
-			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.fo1CrheU(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
 		}
 
@@ -1181,7 +1181,7 @@ namespace ValdaVio
 			{
 				cIZY6rng();
 			}
-			Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+			AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
 		}
 
 		public float atl()
@@ -1199,7 +1199,7 @@ namespace ValdaVio
 			retryCount++;
 			double num = ((-76 * retryCount > -86) ? 95 : ((-46) * retryCount));
 			IEnumeratorTool.c1Zi66Lf(RetryLoadAfter((float)num));
-			Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.fDB3Sbbp(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.fDB3Sbbp(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public double s3DUugYy()
@@ -1247,7 +1247,7 @@ namespace ValdaVio
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
 			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
-			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.M0tYZFRv(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
 		}
 
@@ -1287,7 +1287,7 @@ namespace ValdaVio
 				showCallback(obj: true);
 			}
 			showCallback = null;
-			Y3dBokX0.FgmAJt0n(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.FgmAJt0n(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void aXgIzAKr()
@@ -1309,7 +1309,7 @@ namespace ValdaVio
 			{
 				cIZY6rng();
 			}
-			Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+			AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
 		}
 
 		public void Cz2yjt_l(int code, string msg)
@@ -1324,7 +1324,7 @@ namespace ValdaVio
 				showCallback(obj: false);
 			}
 			showCallback = null;
-			Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.eBgVKrrR(), code, msg), networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.eBgVKrrR(), code, msg), networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void ksUAB4Ta(string unitId, string price)
@@ -1342,7 +1342,7 @@ namespace ValdaVio
 			EnqueueOnMainThread(RaiseLoaded);
 			retryCount = 0;
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.wULJPt0A(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, price, adInfo.WFvU_0IJ));
-			Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public double fEG3a1Pj()
@@ -1382,7 +1382,7 @@ namespace ValdaVio
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
 			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
-			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.M0tYZFRv(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
 		}
 
@@ -1483,7 +1483,7 @@ namespace ValdaVio
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
 			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
-			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.M0tYZFRv(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
 		}
 
@@ -1505,7 +1505,7 @@ namespace ValdaVio
 				showCallback(obj: false);
 			}
 			showCallback = null;
-			Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.eBgVKrrR(), code, msg), networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.eBgVKrrR(), code, msg), networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void U4Pd1SJH()
@@ -1542,7 +1542,7 @@ namespace ValdaVio
 			retryCount++;
 			double num = ((38 * retryCount > -9) ? 43 : (46 * retryCount));
 			IEnumeratorTool.c1Zi66Lf(RetryLoadAfter((float)num));
-			Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.TY8fYIkk(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.TY8fYIkk(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		/// <summary>
@@ -1565,7 +1565,7 @@ namespace ValdaVio
 			{
 				cIZY6rng();
 			}
-			Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+			AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
 		}
 
 		public float x5nZUAdF()
@@ -1583,7 +1583,7 @@ namespace ValdaVio
 			retryCount++;
 			double num = ((55 * retryCount > -5) ? (-39) : ((-24) * retryCount));
 			IEnumeratorTool.c1Zi66Lf(RetryLoadAfter((float)num));
-			Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.TY8fYIkk(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.TY8fYIkk(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void tvN_eaEO(PFUvXnym result)
@@ -1634,7 +1634,7 @@ namespace ValdaVio
 			{
 				cIZY6rng();
 			}
-			Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+			AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
 		}
 
 		public void rsWGSRZV(PFUvXnym result)
@@ -1751,7 +1751,7 @@ namespace ValdaVio
 				showCallback(obj: true);
 			}
 			showCallback = null;
-			Y3dBokX0.FgmAJt0n(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.FgmAJt0n(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public double s0s6bUEQ()
@@ -1774,7 +1774,7 @@ namespace ValdaVio
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
 			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
-			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.fo1CrheU(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
 		}
 
@@ -1816,7 +1816,7 @@ namespace ValdaVio
 			retryCount++;
 			double num = ((-13 * retryCount > -65) ? (-21) : (44 * retryCount));
 			IEnumeratorTool.c1Zi66Lf(RetryLoadAfter((float)num));
-			Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.fDB3Sbbp(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.fDB3Sbbp(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void mqgfj1QM(string unitId, int code, string msg)
@@ -1829,7 +1829,7 @@ namespace ValdaVio
 			retryCount++;
 			double num = ((-53 * retryCount > 60) ? (-51) : ((-11) * retryCount));
 			IEnumeratorTool.c1Zi66Lf(RetryLoadAfter((float)num));
-			Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.TY8fYIkk(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.TY8fYIkk(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void D2EPt_tl(float value)
@@ -1852,7 +1852,7 @@ namespace ValdaVio
 			EnqueueOnMainThread(RaiseLoaded);
 			retryCount = 0;
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.wULJPt0A(), __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, price, adInfo.WFvU_0IJ));
-			Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void i39ZOwtd()
@@ -1914,7 +1914,7 @@ namespace ValdaVio
 			retryCount++;
 			double num = ((-58 * retryCount > -89) ? 94 : ((-47) * retryCount));
 			IEnumeratorTool.c1Zi66Lf(RetryLoadAfter((float)num));
-			Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.dcd(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.dcd(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void EGoSGy4q(int code, string msg)
@@ -1929,7 +1929,7 @@ namespace ValdaVio
 				showCallback(obj: false);
 			}
 			showCallback = null;
-			Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.eBgVKrrR(), code, msg), networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.eBgVKrrR(), code, msg), networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		public void qOTXgykm(PFUvXnym result)
@@ -1996,7 +1996,7 @@ namespace ValdaVio
 			videoAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
 			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
-			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, bidFloor.ToString(CultureInfo.InvariantCulture));
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.fh2hSC9L(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
 		}
 
@@ -2049,7 +2049,7 @@ namespace ValdaVio
 				showCallback(obj: false);
 			}
 			showCallback = null;
-			Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.eBgVKrrR(), code, msg), networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
+			AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.eBgVKrrR(), code, msg), networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
 		/// <summary>

@@ -82,7 +82,7 @@ namespace ValdaVio
             // it simply sets a new callback.
             _onVideoClosed?.Invoke(false);
             _onVideoClosed = null;
-            Y3dBokX0.kOsVreRv(_adData.aAlfDNmm, _placeId, _lastAdData, b.a.she43tia());
+            AdEventReporter.kOsVreRv(_adData.aAlfDNmm, _placeId, _lastAdData, b.a.she43tia());
         }
 
         public ax xiinF3j4()
@@ -187,7 +187,7 @@ namespace ValdaVio
             Osl5b8oR();
             _onVideoClosed?.Invoke(false);
             _onVideoClosed = null;
-            Y3dBokX0.kOsVreRv(_adData.aAlfDNmm, _placeId, _lastAdData, b.a.m_U6P2dZ());
+            AdEventReporter.kOsVreRv(_adData.aAlfDNmm, _placeId, _lastAdData, b.a.m_U6P2dZ());
         }
 
         public void doAj2_k2()
@@ -252,7 +252,7 @@ namespace ValdaVio
             //广告的配置请求事件，每次进行广告请求都是一次新的配置请求
             _lastAdData = SdkUtils.XhwGuMuA();
             _adData.QeBdzKX1 = _lastAdData;
-            Y3dBokX0.cVQbkyWb(_adData.aAlfDNmm, _placeId, _lastAdData, _adData.o3Px6Wbn, _adData.W1ZSqFKp, _adData.WQOVJUCz, _adData.BKSRuWAu, b.a.cht());
+            AdEventReporter.cVQbkyWb(_adData.aAlfDNmm, _placeId, _lastAdData, _adData.o3Px6Wbn, _adData.W1ZSqFKp, _adData.WQOVJUCz, _adData.BKSRuWAu, b.a.cht());
             // The load start time is kept so that OnAdLoaded can report how long the load took.
             _loadStartTime = Time.realtimeSinceStartup;
         }
@@ -270,7 +270,7 @@ namespace ValdaVio
             Osl5b8oR();
             _onVideoClosed?.Invoke(false);
             _onVideoClosed = null;
-            Y3dBokX0.kOsVreRv(_adData.aAlfDNmm, _placeId, _lastAdData, b.a.tmJmaSsj());
+            AdEventReporter.kOsVreRv(_adData.aAlfDNmm, _placeId, _lastAdData, b.a.tmJmaSsj());
         }
 
         public void gOOYGORN(yRwYTjOY config)
@@ -470,7 +470,7 @@ namespace ValdaVio
             // later through the ad events.
             _onVideoClosed?.Invoke(false);
             _onVideoClosed = null;
-            Y3dBokX0.kOsVreRv(eDRUy_N0().aAlfDNmm, _placeId, _lastAdData, b.a.dO71Ugc2());
+            AdEventReporter.kOsVreRv(eDRUy_N0().aAlfDNmm, _placeId, _lastAdData, b.a.dO71Ugc2());
         }
 
         public ax K_KY5M1U()
@@ -780,7 +780,7 @@ namespace ValdaVio
             //广告的配置请求事件，每次进行广告请求都是一次新的配置请求
             _lastAdData = SdkUtils.XhwGuMuA();
             _adData.QeBdzKX1 = _lastAdData;
-            Y3dBokX0.cVQbkyWb(_adData.aAlfDNmm, _placeId, _lastAdData, _adData.o3Px6Wbn, _adData.W1ZSqFKp, _adData.WQOVJUCz, _adData.BKSRuWAu, b.a.dox());
+            AdEventReporter.cVQbkyWb(_adData.aAlfDNmm, _placeId, _lastAdData, _adData.o3Px6Wbn, _adData.W1ZSqFKp, _adData.WQOVJUCz, _adData.BKSRuWAu, b.a.dox());
             _loadStartTime = Time.realtimeSinceStartup;
         }
 
@@ -883,7 +883,7 @@ namespace ValdaVio
             Osl5b8oR();
             _onVideoClosed?.Invoke(false);
             _onVideoClosed = null;
-            Y3dBokX0.kOsVreRv(_adData.aAlfDNmm, _placeId, _lastAdData, b.a.hF1VfjOp());
+            AdEventReporter.kOsVreRv(_adData.aAlfDNmm, _placeId, _lastAdData, b.a.hF1VfjOp());
         }
 
         public void iKwd93jb()
@@ -1262,10 +1262,10 @@ namespace ValdaVio
             return new ax(AdTypeName)
             {
                 W1ZSqFKp = _adConfig?.cch,
-                o3Px6Wbn = Y3dBokX0.bPiNP3CS.bomqGNaF.ToString(),
-                aAlfDNmm = Y3dBokX0.ElC9BU87.sp.ToString(),
+                o3Px6Wbn = AdEventReporter.bPiNP3CS.bomqGNaF.ToString(),
+                aAlfDNmm = AdEventReporter.ElC9BU87.sp.ToString(),
                 WFvU_0IJ = ToponManager.cHacT9xO(),
-                WQOVJUCz = Y3dBokX0.mcZ4qxX5._zE2IcyC
+                WQOVJUCz = AdEventReporter.mcZ4qxX5._zE2IcyC
             };
         }
 
@@ -1310,9 +1310,9 @@ namespace ValdaVio
             // Revenue is refreshed before the load event is logged, so the event carries the
             // cached ad's value.
             r7PjLFDb();
-            Y3dBokX0.FrRbQheP(_adData.aAlfDNmm, _placeId, _lastAdData, _adData.BKSRuWAu, ToponManager.efbXad0K(_adData.WFvU_0IJ), e.placementId, _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
+            AdEventReporter.FrRbQheP(_adData.aAlfDNmm, _placeId, _lastAdData, _adData.BKSRuWAu, ToponManager.efbXad0K(_adData.WFvU_0IJ), e.placementId, _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
             // Load time is the span from _loadStartTime, set in Osl5b8oR, to now.
-            Y3dBokX0.xyHtsGyX(_adData.o3Px6Wbn, _loadStartTime, Time.realtimeSinceStartup, _adData.aAlfDNmm);
+            AdEventReporter.xyHtsGyX(_adData.o3Px6Wbn, _loadStartTime, Time.realtimeSinceStartup, _adData.aAlfDNmm);
         }
 
         private void OnAdLoadFailed(object sender, ATAdErrorEventArgs e)
@@ -1330,7 +1330,7 @@ namespace ValdaVio
             // MonoBehaviour and cannot start coroutines itself.
             IEnumeratorTool.c1Zi66Lf(RetryLoadAfter((float)delay));
             string summary = b.a.IGaKD7dc();
-            Y3dBokX0.is7CPIws(_adData.aAlfDNmm, _placeId, _lastAdData, _adData.BKSRuWAu, summary, b.a.dma() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage, _adConfig.cch, _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
+            AdEventReporter.is7CPIws(_adData.aAlfDNmm, _placeId, _lastAdData, _adData.BKSRuWAu, summary, b.a.dma() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage, _adConfig.cch, _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
         }
 
         private void OnVideoStart(object sender, ATAdEventArgs e)
@@ -1342,7 +1342,7 @@ namespace ValdaVio
             caj?.Invoke();
             eBAJzGXz.DRLwe9Yc(b.a._mz0Y0kL() + e.placementId + b.a.dlz() + e.callbackInfo.getOriginJSONString());
             AppsFlyerReporter.RmTRy8So(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, ToponManager.btJeJnGX(e.callbackInfo.adsource_price), _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
-            Y3dBokX0.LkN1Evkt(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
+            AdEventReporter.LkN1Evkt(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
         }
 
         /// <summary>
@@ -1366,7 +1366,7 @@ namespace ValdaVio
             // A new load is started at once because the failed ad can no longer be shown.
             Osl5b8oR();
             eBAJzGXz.DRLwe9Yc(b.a.Dgh9I7qp() + e.placementId + b.a.fvCOHWXD() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage + b.a.dlz() + e.callbackInfo.getOriginJSONString());
-            Y3dBokX0.BVXXvKPp(_adData.aAlfDNmm, _placeId, _lastAdData, b.a.dma() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
+            AdEventReporter.BVXXvKPp(_adData.aAlfDNmm, _placeId, _lastAdData, b.a.dma() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), _adData.o3Px6Wbn, _adData.WQOVJUCz, b.a.cht());
         }
 
         /// <summary>
@@ -1376,7 +1376,7 @@ namespace ValdaVio
         {
             BiwwYtLY?.Invoke();
             eBAJzGXz.DRLwe9Yc(b.a.fZFeusCW() + e.placementId + b.a.dlz() + e.callbackInfo.getOriginJSONString());
-            Y3dBokX0.eaxqMVT1(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), _adData.o3Px6Wbn);
+            AdEventReporter.eaxqMVT1(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), _adData.o3Px6Wbn);
         }
 
         private void OnReward(object sender, ATAdEventArgs e)
@@ -1387,7 +1387,7 @@ namespace ValdaVio
             _onVideoClosed?.Invoke(true);
             _onVideoClosed = null;
             eBAJzGXz.DRLwe9Yc(b.a.kvJysYjQ() + e.placementId + b.a.dlz() + e.callbackInfo.getOriginJSONString());
-            Y3dBokX0.FgmAJt0n(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price));
+            AdEventReporter.FgmAJt0n(_adData.aAlfDNmm, _placeId, _lastAdData, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price));
         }
 
         private void OnVideoClosed(object sender, ATAdEventArgs e)

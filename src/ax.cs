@@ -1,7 +1,7 @@
 namespace ValdaVio
 {
     /// <summary>
-    /// One ad's details as the ad units keep them: what they hand to Y3dBokX0's reports and, for
+    /// One ad's details as the ad units keep them: what they hand to AdEventReporter's reports and, for
     /// revenue, to ar.C33SCESB and AppsFlyerReporter.RmTRy8So.
     /// </summary>
     public class ax
@@ -18,13 +18,13 @@ namespace ValdaVio
         /// <summary>The ad unit id.</summary>
         public string W1ZSqFKp;
 
-        /// <summary>The ad platform (a Y3dBokX0.bPiNP3CS name).</summary>
+        /// <summary>The ad platform (a AdEventReporter.bPiNP3CS name).</summary>
         public string o3Px6Wbn;
 
-        /// <summary>The ad type (a Y3dBokX0.ElC9BU87 name).</summary>
+        /// <summary>The ad type (a AdEventReporter.ElC9BU87 name).</summary>
         public string aAlfDNmm;
 
-        /// <summary>The precision value (a Y3dBokX0.mcZ4qxX5 value).</summary>
+        /// <summary>The precision value (a AdEventReporter.mcZ4qxX5 value).</summary>
         public string WQOVJUCz;
 
         /// <summary>The ad's revenue (its price).</summary>

@@ -127,7 +127,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc("das_onInterstitialShow");
             NNfDm1dw?.Invoke();
-            Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, NetworkName, bidInfo.MmPCBLIj, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, "qsx");
+            AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, placement, requestId, NetworkName, bidInfo.MmPCBLIj, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, "qsx");
             AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placement, requestId, NetworkName, bidInfo.MmPCBLIj, adInfo.WFvU_0IJ, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, "qsx");
             BigoManager.R3OZe_2v();
         }
@@ -207,7 +207,7 @@ namespace ValdaVio
             interstitialAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, "qsx");
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, "qsx");
         }
 
         public void nOfI0S93(string placementName, Action onClosed)
@@ -268,7 +268,7 @@ namespace ValdaVio
             // The request id is copied into adInfo so later events for this load carry the same
             // id.
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, "qsx");
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, "qsx");
         }
 
         public void gtQbqxE7()
@@ -303,7 +303,7 @@ namespace ValdaVio
             interstitialAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, "sljj");
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, "sljj");
         }
 
         public void ztlOOmnH()
@@ -322,7 +322,7 @@ namespace ValdaVio
             interstitialAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, "sljj");
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, "sljj");
         }
 
         public void Mzuv8eML(string placementName, Action onClosed)
@@ -402,7 +402,7 @@ namespace ValdaVio
             closeCallback = onClosed;
             if (Nkuyc3Y8())
             {
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
             }
             else
@@ -410,7 +410,7 @@ namespace ValdaVio
                 sIEwRnz2();
                 closeCallback?.Invoke();
                 closeCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, "das_notready");
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, "das_notready");
             }
         }
 
@@ -476,7 +476,7 @@ namespace ValdaVio
             closeCallback = onClosed;
             if (Nkuyc3Y8())
             {
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
             }
             else
@@ -484,7 +484,7 @@ namespace ValdaVio
                 sIEwRnz2();
                 closeCallback?.Invoke();
                 closeCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, "internal_not_ready");
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, "internal_not_ready");
             }
         }
 
@@ -499,7 +499,7 @@ namespace ValdaVio
             interstitialAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, "sljj");
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, "sljj");
         }
 
         public bool tYPg9Xda()
@@ -523,7 +523,7 @@ namespace ValdaVio
             interstitialAd?.Load(request);
             requestId = SdkUtils.XhwGuMuA();
             adInfo.QeBdzKX1 = requestId;
-            Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, "sljj");
+            AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placement, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, "sljj");
         }
 
         /// <summary>
@@ -590,7 +590,7 @@ namespace ValdaVio
             // 2 seconds again.
             retryAttempt = 0;
             eBAJzGXz.DRLwe9Yc(string.Format("î{0} gaoe {1} 加载成功,价格:{2}", __n904ba0520386b85f72a1f450(), adInfo.W1ZSqFKp, adInfo.WFvU_0IJ));
-            Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, NetworkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), bidInfo.MmPCBLIj, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, "qsx");
+            AdEventReporter.FrRbQheP(adInfo.aAlfDNmm, placement, requestId, NetworkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), bidInfo.MmPCBLIj, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, "qsx");
         }
 
         /// <summary>
@@ -606,7 +606,7 @@ namespace ValdaVio
             {
                 // The show attempt is reported with the price formatted in invariant culture, so
                 // the decimal separator does not depend on the device locale.
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
             }
             else
@@ -618,7 +618,7 @@ namespace ValdaVio
                 closeCallback?.Invoke();
                 // Cleared so a later dismiss event cannot fire the same callback a second time.
                 closeCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, "das_notready");
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, "das_notready");
             }
         }
 
@@ -655,9 +655,9 @@ namespace ValdaVio
             return new ax(NetworkName)
             {
                 W1ZSqFKp = bidInfo?.MmPCBLIj,
-                o3Px6Wbn = Y3dBokX0.bPiNP3CS.a43Tka1_.ToString(),
-                aAlfDNmm = Y3dBokX0.ElC9BU87.sq.ToString(),
-                WQOVJUCz = Y3dBokX0.mcZ4qxX5._zE2IcyC
+                o3Px6Wbn = AdEventReporter.bPiNP3CS.a43Tka1_.ToString(),
+                aAlfDNmm = AdEventReporter.ElC9BU87.sq.ToString(),
+                WQOVJUCz = AdEventReporter.mcZ4qxX5._zE2IcyC
             };
         }
 
@@ -708,7 +708,7 @@ namespace ValdaVio
             closeCallback = onClosed;
             if (Nkuyc3Y8())
             {
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
             }
             else
@@ -716,7 +716,7 @@ namespace ValdaVio
                 sIEwRnz2();
                 closeCallback?.Invoke();
                 closeCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, "das_notready");
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, "das_notready");
             }
         }
 
@@ -765,7 +765,7 @@ namespace ValdaVio
             closeCallback = onClosed;
             if (Nkuyc3Y8())
             {
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
             }
             else
@@ -773,7 +773,7 @@ namespace ValdaVio
                 sIEwRnz2();
                 closeCallback?.Invoke();
                 closeCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a._iVQlQrZ());
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a._iVQlQrZ());
             }
         }
 
@@ -795,7 +795,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(string.Format("das_onInterstitialLoadFailed {0} {1}", code, message));
             XPJWAfcR?.Invoke();
-            Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format("{0}&{1}", code, message), NetworkName, bidInfo.MmPCBLIj, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, "qsx");
+            AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format("{0}&{1}", code, message), NetworkName, bidInfo.MmPCBLIj, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, "qsx");
         }
 
         public ax Jdb_dY3f()
@@ -889,7 +889,7 @@ namespace ValdaVio
             closeCallback = onClosed;
             if (Nkuyc3Y8())
             {
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
             }
             else
@@ -897,7 +897,7 @@ namespace ValdaVio
                 sIEwRnz2();
                 closeCallback?.Invoke();
                 closeCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, "das_notready");
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, "das_notready");
             }
         }
 
@@ -957,7 +957,7 @@ namespace ValdaVio
             // then calls sIEwRnz2, which destroys and reloads the same ad object instead of
             // building a new one.
             IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)delay));
-            Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placement, requestId, NetworkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format("{0}&{1}", code, message), bidInfo.MmPCBLIj, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, "qsx");
+            AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, NetworkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format("{0}&{1}", code, message), bidInfo.MmPCBLIj, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, "qsx");
         }
 
         public void __nc7fa956e1a3a13c60fd824f5()
@@ -1126,7 +1126,7 @@ namespace ValdaVio
             closeCallback = onClosed;
             if (Nkuyc3Y8())
             {
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
             }
             else
@@ -1134,7 +1134,7 @@ namespace ValdaVio
                 sIEwRnz2();
                 closeCallback?.Invoke();
                 closeCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a._iVQlQrZ());
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, b.a._iVQlQrZ());
             }
         }
 
@@ -1284,7 +1284,7 @@ namespace ValdaVio
             closeCallback = onClosed;
             if (Nkuyc3Y8())
             {
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
             }
             else
@@ -1292,7 +1292,7 @@ namespace ValdaVio
                 sIEwRnz2();
                 closeCallback?.Invoke();
                 closeCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, "internal_not_ready");
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, "internal_not_ready");
             }
         }
 
@@ -1356,7 +1356,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc("das_onInterstitialClick");
             hbrOWUO7?.Invoke();
-            Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, NetworkName, bidInfo.MmPCBLIj, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
+            AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, NetworkName, bidInfo.MmPCBLIj, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
         }
 
         public string __n904ba0520386b85f72a1f450()
@@ -1379,7 +1379,7 @@ namespace ValdaVio
             closeCallback = onClosed;
             if (Nkuyc3Y8())
             {
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
             }
             else
@@ -1387,7 +1387,7 @@ namespace ValdaVio
                 sIEwRnz2();
                 closeCallback?.Invoke();
                 closeCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, "internal_not_ready");
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, "internal_not_ready");
             }
         }
 
@@ -1473,7 +1473,7 @@ namespace ValdaVio
             closeCallback = onClosed;
             if (Nkuyc3Y8())
             {
-                Y3dBokX0.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+                AdEventReporter.j8S8IWVA(adInfo.aAlfDNmm, placement, requestId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
                 interstitialAd.Show();
             }
             else
@@ -1481,7 +1481,7 @@ namespace ValdaVio
                 sIEwRnz2();
                 closeCallback?.Invoke();
                 closeCallback = null;
-                Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, "das_notready");
+                AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placement, requestId, "das_notready");
             }
         }
 

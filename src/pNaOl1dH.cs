@@ -22,7 +22,7 @@ namespace ValdaVio
 
         protected override string UnitId => config.cch;
 
-        protected override Y3dBokX0.ElC9BU87 Format => Y3dBokX0.ElC9BU87.sp;
+        protected override AdEventReporter.ElC9BU87 Format => AdEventReporter.ElC9BU87.sp;
 
         public void rdlGDusd(string placementName, Action<bool> onResult, Action onClosed)
         {
@@ -67,7 +67,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + " rewarded");
             AnswerReward(true);
-            Y3dBokX0.FgmAJt0n(adInfo.aAlfDNmm, placement, requestId, networkName, UnitId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
+            AdEventReporter.FgmAJt0n(adInfo.aAlfDNmm, placement, requestId, networkName, UnitId, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
         }
 
         private void AnswerReward(bool rewarded)

@@ -19,7 +19,7 @@ namespace ValdaVio
 
         protected override string UnitId => config.MmPCBLIj;
 
-        protected override Y3dBokX0.ElC9BU87 Format => Y3dBokX0.ElC9BU87.sq;
+        protected override AdEventReporter.ElC9BU87 Format => AdEventReporter.ElC9BU87.sq;
 
         public void Mzuv8eML(string placementName, Action onClosed)
         {

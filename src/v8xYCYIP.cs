@@ -48,7 +48,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(b.a.GLD1cois());
 			bxk();
 			closeCallback?.Invoke();
-			Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.t1Odr_Wx());
+			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.t1Odr_Wx());
 		}
 		public void FjrIKM9b(string h6u20chi, System.Action nUm5PHmx)
 		{
@@ -67,7 +67,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(b.a.GLD1cois());
 			bxk();
 			closeCallback?.Invoke();
-			Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.t1Odr_Wx());
+			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.t1Odr_Wx());
 		}
 		public void JuqIaVx3(System.Action gJI9325B)
 		{
@@ -81,7 +81,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(b.a.hARL7ghr());
 			bxk();
 			closeCallback?.Invoke();
-			Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.Y1efXgpA());
+			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.Y1efXgpA());
 		}
 		public void LGuOxSOf()
 		{
@@ -148,7 +148,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(b.a.Xv8KempG());
 			bxk();
 			closeCallback?.Invoke();
-			Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.dO71Ugc2());
+			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.dO71Ugc2());
 		}
 		public void RPwMZN0K(PFUvXnym Jmat57Cg)
 		{
@@ -178,7 +178,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(b.a.hARL7ghr());
 			bxk();
 			closeCallback?.Invoke();
-			Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.Y1efXgpA());
+			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.Y1efXgpA());
 		}
 		public void S5y4sijD(PFUvXnym WJIvLhO7)
 		{
@@ -196,7 +196,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(b.a.GLD1cois());
 			bxk();
 			closeCallback?.Invoke();
-			Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.t1Odr_Wx());
+			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.t1Odr_Wx());
 		}
 		public bool TrdWq9LM()
 		{
@@ -231,7 +231,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(b.a.GLD1cois());
 			bxk();
 			closeCallback?.Invoke();
-			Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.t1Odr_Wx());
+			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.t1Odr_Wx());
 		}
 		public string bxu()
 		{
@@ -257,7 +257,7 @@ namespace ValdaVio
 			adInfo.QeBdzKX1 = requestId;
 			// The load request is reported only after the new request id is stored, so the report
 			// and adInfo agree on it.
-			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placementName, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
+			AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placementName, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
 			// The load start time is kept so that OnAdLoaded can report how long the load took.
 			loadStartTime = Time.realtimeSinceStartup;
 		}
@@ -284,10 +284,10 @@ namespace ValdaVio
 			return new ax(adTypeName)
 			{
 				W1ZSqFKp = adConfig?.MmPCBLIj,
-				o3Px6Wbn = Y3dBokX0.bPiNP3CS.bomqGNaF.ToString(),
-				aAlfDNmm = Y3dBokX0.ElC9BU87.sq.ToString(),
+				o3Px6Wbn = AdEventReporter.bPiNP3CS.bomqGNaF.ToString(),
+				aAlfDNmm = AdEventReporter.ElC9BU87.sq.ToString(),
 				WFvU_0IJ = ToponManager.CGSf1nhj(),
-				WQOVJUCz = Y3dBokX0.mcZ4qxX5._zE2IcyC
+				WQOVJUCz = AdEventReporter.mcZ4qxX5._zE2IcyC
 			};
 		}
 		private void RegisterEvents()
@@ -331,8 +331,8 @@ namespace ValdaVio
 			fsSZizge();
 			// The load report is sent after fsSZizge so it carries the network name taken from the
 			// freshly loaded cache.
-			Y3dBokX0.FrRbQheP(adInfo.aAlfDNmm, placementName, requestId, adInfo.BKSRuWAu, ToponManager.efbXad0K(e.callbackInfo.adsource_price), e.placementId, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
-			Y3dBokX0.xyHtsGyX(adInfo.o3Px6Wbn, loadStartTime, Time.realtimeSinceStartup, adInfo.aAlfDNmm);
+			AdEventReporter.FrRbQheP(adInfo.aAlfDNmm, placementName, requestId, adInfo.BKSRuWAu, ToponManager.efbXad0K(e.callbackInfo.adsource_price), e.placementId, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+			AdEventReporter.xyHtsGyX(adInfo.o3Px6Wbn, loadStartTime, Time.realtimeSinceStartup, adInfo.aAlfDNmm);
 		}
 		private void OnAdLoadFailed(object sender, ATAdErrorEventArgs e)
 		{
@@ -348,7 +348,7 @@ namespace ValdaVio
 			// The reload runs as a coroutine after the delay rather than immediately, so a failing
 			// network is not hit with back-to-back requests.
 			IEnumeratorTool.c1Zi66Lf(ReloadAfterDelay((float)delay));
-			Y3dBokX0.is7CPIws(adInfo.aAlfDNmm, placementName, requestId, adInfo.BKSRuWAu, b.a.IGaKD7dc(), b.a.dma() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage, adConfig.MmPCBLIj, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placementName, requestId, adInfo.BKSRuWAu, b.a.IGaKD7dc(), b.a.dma() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage, adConfig.MmPCBLIj, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
 		}
 		private void OnAdShown(object sender, ATAdEventArgs e)
 		{
@@ -359,13 +359,13 @@ namespace ValdaVio
 			vq1ZNE_2?.Invoke();
 			eBAJzGXz.DRLwe9Yc(b.a.YEeDBjyk() + e.placementId + b.a.dlz() + e.callbackInfo.getOriginJSONString());
 			AppsFlyerReporter.RmTRy8So(adInfo.aAlfDNmm, placementName, requestId, e.callbackInfo.network_name, e.placementId, ToponManager.btJeJnGX(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
-			Y3dBokX0.LkN1Evkt(adInfo.aAlfDNmm, placementName, requestId, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+			AdEventReporter.LkN1Evkt(adInfo.aAlfDNmm, placementName, requestId, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
 		}
 		private void OnAdClicked(object sender, ATAdEventArgs e)
 		{
 			UQ5ezsOX?.Invoke();
 			eBAJzGXz.DRLwe9Yc(b.a.LrSBFxUR() + e.placementId + b.a.dlz() + e.callbackInfo.getOriginJSONString());
-			Y3dBokX0.eaxqMVT1(adInfo.aAlfDNmm, placementName, requestId, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn);
+			AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placementName, requestId, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn);
 		}
 		private void OnAdClosed(object sender, ATAdEventArgs e)
 		{
@@ -387,7 +387,7 @@ namespace ValdaVio
 		{
 			WciB46WA?.Invoke();
 			eBAJzGXz.DRLwe9Yc(b.a.yAoAGbTa() + e.placementId + b.a.fvCOHWXD() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage + b.a.dlz() + e.callbackInfo.getOriginJSONString());
-			Y3dBokX0.BVXXvKPp(adInfo.aAlfDNmm, placementName, requestId, b.a.dma() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
+			AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placementName, requestId, b.a.dma() + e.errorCode + b.a.CPZX8MsB() + e.errorMessage, e.callbackInfo.network_name, e.placementId, ToponManager.efbXad0K(e.callbackInfo.adsource_price), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, b.a.cht());
 			closeCallback?.Invoke();
 			closeCallback = null;
 			bxk();
@@ -437,7 +437,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(b.a.hARL7ghr());
 			bxk();
 			closeCallback?.Invoke();
-			Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.Y1efXgpA());
+			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.Y1efXgpA());
 		}
 		public void JBXMHVJL(System.Action a)
 		{
@@ -451,7 +451,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(b.a.Xv8KempG());
 			bxk();
 			closeCallback?.Invoke();
-			Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.dO71Ugc2());
+			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.dO71Ugc2());
 		}
 		public void xCzETorG(System.Action gJI9325B)
 		{
@@ -465,7 +465,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(b.a.hARL7ghr());
 			bxk();
 			closeCallback?.Invoke();
-			Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.Y1efXgpA());
+			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.Y1efXgpA());
 		}
 		public void lJdLLtNh()
 		{
@@ -483,7 +483,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(b.a.Xv8KempG());
 			bxk();
 			closeCallback?.Invoke();
-			Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.dO71Ugc2());
+			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.dO71Ugc2());
 		}
 		public void rzbhwlwV(PFUvXnym sAyP8mcz)
 		{
@@ -588,7 +588,7 @@ namespace ValdaVio
 			ATInterstitialAd.Instance.loadInterstitialAd(adConfig.MmPCBLIj, extras);
 			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
-			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placementName, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.abMZDI08());
+			AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placementName, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.abMZDI08());
 			loadStartTime = Time.realtimeSinceStartup;
 		}
 		public bool Xep5Ee6U()
@@ -671,7 +671,7 @@ namespace ValdaVio
 			// load.
 			bxk();
 			closeCallback?.Invoke();
-			Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.dO71Ugc2());
+			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.dO71Ugc2());
 		}
 		public void aAxLXxKz(PFUvXnym Z1zUeUAQ)
 		{
@@ -714,7 +714,7 @@ namespace ValdaVio
 			ATInterstitialAd.Instance.loadInterstitialAd(adConfig.MmPCBLIj, extras);
 			requestId = SdkUtils.XhwGuMuA();
 			adInfo.QeBdzKX1 = requestId;
-			Y3dBokX0.cVQbkyWb(adInfo.aAlfDNmm, placementName, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
+			AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placementName, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
 			loadStartTime = Time.realtimeSinceStartup;
 		}
 		public void __nea80815f73867cac55e3e778(PFUvXnym Jmat57Cg)
@@ -768,7 +768,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(b.a.Xv8KempG());
 			bxk();
 			closeCallback?.Invoke();
-			Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.dO71Ugc2());
+			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.dO71Ugc2());
 		}
 		public void Ej7vH5UG()
 		{
@@ -803,7 +803,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(b.a.hARL7ghr());
 			bxk();
 			closeCallback?.Invoke();
-			Y3dBokX0.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.Y1efXgpA());
+			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.Y1efXgpA());
 		}
 		public void __n261f15ca1b48f58395792cef()
 		{

@@ -16,7 +16,7 @@ namespace ValdaVio
 
         protected override string UnitId => config.pz5zvuwV;
 
-        protected override Y3dBokX0.ElC9BU87 Format => Y3dBokX0.ElC9BU87.sr;
+        protected override AdEventReporter.ElC9BU87 Format => AdEventReporter.ElC9BU87.sr;
 
         /// <summary>Shows a ready ad; the callback then runs on dismissal, or at once when none is ready.</summary>
         public void d7I8CNya(string placementName, Action onClosed)

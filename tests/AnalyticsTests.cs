@@ -65,7 +65,7 @@ namespace ValdaVio.Tests
             AppsFlyerReporter.RmTRy8So("test", "unit", "rewarded", "USD", "p", 0.001, "TopOn", "exact");
 
             Assert.Single(Sent(b.a.HO7y9Kla()));
-            Assert.Equal(2, Sent(nameof(Y3dBokX0.hhO231Z_)).Count);
+            Assert.Equal(2, Sent(nameof(AdEventReporter.hhO231Z_)).Count);
         }
 
         [Fact]

@@ -72,12 +72,12 @@ namespace ValdaVio.Tests
 
             UdigzHcK inter = null;
             KwaiManager.Init((inters, videos) => inter = (UdigzHcK)inters[0]);
-            KwaiManager.p5VKaH_4(Y3dBokX0.ElC9BU87.sq.ToString(), 0);
+            KwaiManager.p5VKaH_4(AdEventReporter.ElC9BU87.sq.ToString(), 0);
             Engine.RunUntil(() => inter != null && inter.Nkuyc3Y8(), 5f);
             inter.tpe7n1DA(() => { });
             Engine.RunFrames(5);
             Assert.False(inter.Nkuyc3Y8());
-            KwaiManager.p5VKaH_4(Y3dBokX0.ElC9BU87.sq.ToString(), 1.0);
+            KwaiManager.p5VKaH_4(AdEventReporter.ElC9BU87.sq.ToString(), 1.0);
             Engine.RunFrames(3);
             inter.tpe7n1DA(() => { });
             Engine.RunFrames(5);

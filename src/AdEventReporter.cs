@@ -10,7 +10,7 @@ namespace ValdaVio
     /// Nothing in the first commit shows these reports' event names or keys, so each goes out under
     /// its method's name, with its parameters' names as keys.
     /// </summary>
-    public static class Y3dBokX0
+    public static class AdEventReporter
     {
         /// <summary>The ad types the ad units tag their ad info with.</summary>
         public enum ElC9BU87
