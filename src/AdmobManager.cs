@@ -163,7 +163,7 @@ namespace ValdaVio
                 {
                     isFullscreenAdsLoaded = true;
                     eBAJzGXz.DRLwe9Yc(b.a.PdiEuEvj());
-                    yRwYTjOY info = new()
+                    AdUnitConfig info = new()
                     {
                         MmPCBLIj = SDKConfig.AdmobInterUnitId,
                         cch = SDKConfig.AdmobVideoUnitId,
@@ -265,7 +265,7 @@ namespace ValdaVio
             });
             isInitialized = true;
 
-            yRwYTjOY info = new()
+            AdUnitConfig info = new()
             {
                 MmPCBLIj = SDKConfig.AdmobInterUnitId,
                 cch = SDKConfig.AdmobVideoUnitId,
@@ -345,7 +345,7 @@ namespace ValdaVio
                 UnityMainThreadDispatcher.vMSRlnAv.ZInKbNUk(() => OnSplashAdmobInitialized(initStatus));
             });
             isInitialized = true;
-            yRwYTjOY info = new()
+            AdUnitConfig info = new()
             {
                 MmPCBLIj = SDKConfig.AdmobInterUnitId,
                 cch = SDKConfig.AdmobVideoUnitId,
@@ -377,7 +377,7 @@ namespace ValdaVio
                 UnityMainThreadDispatcher.vMSRlnAv.ZInKbNUk(() => OnSplashAdmobInitialized(initStatus));
             });
             isInitialized = true;
-            yRwYTjOY info = new()
+            AdUnitConfig info = new()
             {
                 MmPCBLIj = SDKConfig.AdmobInterUnitId,
                 cch = SDKConfig.AdmobVideoUnitId,
@@ -408,7 +408,7 @@ namespace ValdaVio
                 UnityMainThreadDispatcher.vMSRlnAv.ZInKbNUk(() => OnSplashAdmobInitialized(initStatus));
             });
             isInitialized = true;
-            yRwYTjOY info = new()
+            AdUnitConfig info = new()
             {
                 MmPCBLIj = SDKConfig.AdmobInterUnitId,
                 cch = SDKConfig.AdmobVideoUnitId,
@@ -451,7 +451,7 @@ namespace ValdaVio
             });
             isInitialized = true;
 
-            yRwYTjOY info = new()
+            AdUnitConfig info = new()
             {
                 MmPCBLIj = SDKConfig.AdmobInterUnitId,
                 cch = SDKConfig.AdmobVideoUnitId,
@@ -488,7 +488,7 @@ namespace ValdaVio
             });
             isInitialized = true;
 
-            yRwYTjOY info = new()
+            AdUnitConfig info = new()
             {
                 MmPCBLIj = SDKConfig.AdmobInterUnitId,
                 cch = SDKConfig.AdmobVideoUnitId,
@@ -520,7 +520,7 @@ namespace ValdaVio
             });
             isInitialized = true;
 
-            yRwYTjOY info = new()
+            AdUnitConfig info = new()
             {
                 MmPCBLIj = SDKConfig.AdmobInterUnitId,
                 cch = SDKConfig.AdmobVideoUnitId,
@@ -557,7 +557,7 @@ namespace ValdaVio
             });
             isInitialized = true;
 
-            yRwYTjOY info = new()
+            AdUnitConfig info = new()
             {
                 MmPCBLIj = SDKConfig.AdmobInterUnitId,
                 cch = SDKConfig.AdmobVideoUnitId,
@@ -638,7 +638,7 @@ namespace ValdaVio
         internal static void OnAdmobInitialized2(InitializationStatus initStatus)
         {
             eBAJzGXz.DRLwe9Yc("Admob初始化回调：" + JsonConvert.SerializeObject(initStatus.getAdapterStatusMap()));
-            yRwYTjOY info = new()
+            AdUnitConfig info = new()
             {
                 MmPCBLIj = SDKConfig.AdmobInterUnitId,
                 cch = SDKConfig.AdmobVideoUnitId,
@@ -706,7 +706,7 @@ namespace ValdaVio
         internal static void OnAdmobInitialized(InitializationStatus initStatus)
         {
             eBAJzGXz.DRLwe9Yc(b.a.s6aN1SYV() + JsonConvert.SerializeObject(initStatus.getAdapterStatusMap()));
-            yRwYTjOY info = new()
+            AdUnitConfig info = new()
             {
                 MmPCBLIj = SDKConfig.AdmobInterUnitId,
                 cch = SDKConfig.AdmobVideoUnitId,
@@ -757,7 +757,7 @@ namespace ValdaVio
         internal static void OnAdmobInitialized8(InitializationStatus initStatus)
         {
             eBAJzGXz.DRLwe9Yc(b.a.jcN93wy8() + JsonConvert.SerializeObject(initStatus.getAdapterStatusMap()));
-            yRwYTjOY info = new()
+            AdUnitConfig info = new()
             {
                 MmPCBLIj = SDKConfig.AdmobInterUnitId,
                 cch = SDKConfig.AdmobVideoUnitId,
@@ -803,7 +803,7 @@ namespace ValdaVio
         internal static void OnAdmobInitialized10(InitializationStatus initStatus)
         {
             eBAJzGXz.DRLwe9Yc(b.a.RIBYrSHk() + JsonConvert.SerializeObject(initStatus.getAdapterStatusMap()));
-            yRwYTjOY info = new()
+            AdUnitConfig info = new()
             {
                 MmPCBLIj = SDKConfig.AdmobInterUnitId,
                 cch = SDKConfig.AdmobVideoUnitId,
@@ -854,7 +854,7 @@ namespace ValdaVio
         internal static void OnAdmobInitialized13(InitializationStatus initStatus)
         {
             eBAJzGXz.DRLwe9Yc(b.a.cix() + JsonConvert.SerializeObject(initStatus.getAdapterStatusMap()));
-            yRwYTjOY info = new()
+            AdUnitConfig info = new()
             {
                 MmPCBLIj = SDKConfig.AdmobInterUnitId,
                 cch = SDKConfig.AdmobVideoUnitId,

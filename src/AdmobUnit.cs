@@ -14,7 +14,7 @@ namespace ValdaVio
     {
         protected static readonly string networkName = GsgmumE2.srb9rIlx;
 
-        protected yRwYTjOY config;
+        protected AdUnitConfig config;
         protected ax adInfo;
         protected Action closeCallback;
         protected string placement;
@@ -43,7 +43,7 @@ namespace ValdaVio
         protected abstract void Attach(TAd ad);
 
         /// <summary>Stores the config and builds the ad info from it; loading waits for set-up.</summary>
-        public void aXswM2lx(yRwYTjOY a)
+        public void aXswM2lx(AdUnitConfig a)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + " config " + a.CNEbq1Rj());
             config = a;

@@ -67,7 +67,7 @@ namespace ValdaVio
 				// Callers must allow for that.
 				if (!String.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
 					{
-						yRwYTjOY splashConfig = new yRwYTjOY{pz5zvuwV = SDKConfig.BigoSplashUnitId};
+						AdUnitConfig splashConfig = new AdUnitConfig{pz5zvuwV = SDKConfig.BigoSplashUnitId};
 						IudkOK2z splash = new IudkOK2z();
 						splash.aXswM2lx(splashConfig);
 						splash.__n706a25fce3823401b9fb3f56();
@@ -83,7 +83,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
-							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
+							AdUnitConfig interstitialConfig = new AdUnitConfig { MmPCBLIj = unitId };
 							// The index i counts every configured entry, including empty ones that
 							// were skipped, so the value follows the config position, not the
 							// position in the list. For example, i = 2 gives 2 * -18 = -36, even
@@ -107,7 +107,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
-							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
+							AdUnitConfig rewardedConfig = new AdUnitConfig { cch = unitId };
 							// As with interstitials, the value comes from the config index i,
 							// empty entries included. For example, i = 3 gives 3 * 43 = 129, and
 							// index 0 always gives 0.
@@ -216,7 +216,7 @@ namespace ValdaVio
 				IudkOK2z splashAd = null;
 				if (!String.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
 					{
-						yRwYTjOY splashConfig = new yRwYTjOY{pz5zvuwV = SDKConfig.BigoSplashUnitId};
+						AdUnitConfig splashConfig = new AdUnitConfig{pz5zvuwV = SDKConfig.BigoSplashUnitId};
 						IudkOK2z splash = new IudkOK2z();
 						splash.aXswM2lx(splashConfig);
 						splash.__n706a25fce3823401b9fb3f56();
@@ -230,7 +230,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
-							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
+							AdUnitConfig interstitialConfig = new AdUnitConfig { MmPCBLIj = unitId };
 							// i = 2 gives 50.
 							interstitialScope.FobAVGb1 = new lVFQW3G2 { hoOTPPDz = (i * 25) };
 							interstitialScope.FobAVGb1.aXswM2lx(interstitialConfig);
@@ -247,7 +247,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
-							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
+							AdUnitConfig rewardedConfig = new AdUnitConfig { cch = unitId };
 							// i = 2 gives -122.
 							rewardedScope.mo0FmyGS = new ZPeOnX2X { RZA4TU_l = (i * -61) };
 							rewardedScope.mo0FmyGS.aXswM2lx(rewardedConfig);
@@ -270,7 +270,7 @@ namespace ValdaVio
 				IudkOK2z splashAd = null;
 				if (!String.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
 					{
-						yRwYTjOY splashConfig = new yRwYTjOY{pz5zvuwV = SDKConfig.BigoSplashUnitId};
+						AdUnitConfig splashConfig = new AdUnitConfig{pz5zvuwV = SDKConfig.BigoSplashUnitId};
 						IudkOK2z splash = new IudkOK2z();
 						splash.aXswM2lx(splashConfig);
 						splash.__n706a25fce3823401b9fb3f56();
@@ -284,7 +284,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
-							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
+							AdUnitConfig interstitialConfig = new AdUnitConfig { MmPCBLIj = unitId };
 							interstitialScope.FobAVGb1 = new lVFQW3G2 { hoOTPPDz = (i * -12) };
 							interstitialScope.FobAVGb1.aXswM2lx(interstitialConfig);
 							interstitialScope.FobAVGb1.__n706a25fce3823401b9fb3f56();
@@ -300,7 +300,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
-							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
+							AdUnitConfig rewardedConfig = new AdUnitConfig { cch = unitId };
 							rewardedScope.mo0FmyGS = new ZPeOnX2X { RZA4TU_l = (i * 51) };
 							rewardedScope.mo0FmyGS.aXswM2lx(rewardedConfig);
 							rewardedScope.mo0FmyGS.__n706a25fce3823401b9fb3f56();
@@ -349,7 +349,7 @@ namespace ValdaVio
 				IudkOK2z splashAd = null;
 				if (!String.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
 					{
-						yRwYTjOY splashConfig = new yRwYTjOY{pz5zvuwV = SDKConfig.BigoSplashUnitId};
+						AdUnitConfig splashConfig = new AdUnitConfig{pz5zvuwV = SDKConfig.BigoSplashUnitId};
 						IudkOK2z splash = new IudkOK2z();
 						splash.aXswM2lx(splashConfig);
 						splash.__n706a25fce3823401b9fb3f56();
@@ -363,7 +363,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
-							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
+							AdUnitConfig interstitialConfig = new AdUnitConfig { MmPCBLIj = unitId };
 							interstitialScope.FobAVGb1 = new lVFQW3G2 { hoOTPPDz = (i * -5) };
 							interstitialScope.FobAVGb1.aXswM2lx(interstitialConfig);
 							interstitialScope.FobAVGb1.__n706a25fce3823401b9fb3f56();
@@ -379,7 +379,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
-							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
+							AdUnitConfig rewardedConfig = new AdUnitConfig { cch = unitId };
 							rewardedScope.mo0FmyGS = new ZPeOnX2X { RZA4TU_l = (i * -48) };
 							rewardedScope.mo0FmyGS.aXswM2lx(rewardedConfig);
 							rewardedScope.mo0FmyGS.__n706a25fce3823401b9fb3f56();
@@ -442,7 +442,7 @@ namespace ValdaVio
 				IudkOK2z splashAd = null;
 				if (!String.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
 					{
-						yRwYTjOY splashConfig = new yRwYTjOY{pz5zvuwV = SDKConfig.BigoSplashUnitId};
+						AdUnitConfig splashConfig = new AdUnitConfig{pz5zvuwV = SDKConfig.BigoSplashUnitId};
 						IudkOK2z splash = new IudkOK2z();
 						splash.aXswM2lx(splashConfig);
 						splash.__n706a25fce3823401b9fb3f56();
@@ -456,7 +456,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
-							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
+							AdUnitConfig interstitialConfig = new AdUnitConfig { MmPCBLIj = unitId };
 							interstitialScope.FobAVGb1 = new lVFQW3G2 { hoOTPPDz = (i * 13) };
 							interstitialScope.FobAVGb1.aXswM2lx(interstitialConfig);
 							interstitialScope.FobAVGb1.__n706a25fce3823401b9fb3f56();
@@ -472,7 +472,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
-							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
+							AdUnitConfig rewardedConfig = new AdUnitConfig { cch = unitId };
 							rewardedScope.mo0FmyGS = new ZPeOnX2X { RZA4TU_l = (i * 88) };
 							rewardedScope.mo0FmyGS.aXswM2lx(rewardedConfig);
 							rewardedScope.mo0FmyGS.__n706a25fce3823401b9fb3f56();
@@ -514,7 +514,7 @@ namespace ValdaVio
 				IudkOK2z splashAd = null;
 				if (!String.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
 					{
-						yRwYTjOY splashConfig = new yRwYTjOY{pz5zvuwV = SDKConfig.BigoSplashUnitId};
+						AdUnitConfig splashConfig = new AdUnitConfig{pz5zvuwV = SDKConfig.BigoSplashUnitId};
 						IudkOK2z splash = new IudkOK2z();
 						splash.aXswM2lx(splashConfig);
 						splash.__n706a25fce3823401b9fb3f56();
@@ -528,7 +528,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
-							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
+							AdUnitConfig interstitialConfig = new AdUnitConfig { MmPCBLIj = unitId };
 							// i = 1 gives -89, so later config entries get more negative values.
 							interstitialScope.FobAVGb1 = new lVFQW3G2 { hoOTPPDz = (i * -89) };
 							interstitialScope.FobAVGb1.aXswM2lx(interstitialConfig);
@@ -545,7 +545,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
-							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
+							AdUnitConfig rewardedConfig = new AdUnitConfig { cch = unitId };
 							rewardedScope.mo0FmyGS = new ZPeOnX2X { RZA4TU_l = (i * 72) };
 							rewardedScope.mo0FmyGS.aXswM2lx(rewardedConfig);
 							rewardedScope.mo0FmyGS.__n706a25fce3823401b9fb3f56();
@@ -587,7 +587,7 @@ namespace ValdaVio
 				IudkOK2z splashAd = null;
 				if (!String.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
 					{
-						yRwYTjOY splashConfig = new yRwYTjOY{pz5zvuwV = SDKConfig.BigoSplashUnitId};
+						AdUnitConfig splashConfig = new AdUnitConfig{pz5zvuwV = SDKConfig.BigoSplashUnitId};
 						IudkOK2z splash = new IudkOK2z();
 						splash.aXswM2lx(splashConfig);
 						splash.__n706a25fce3823401b9fb3f56();
@@ -601,7 +601,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
-							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
+							AdUnitConfig interstitialConfig = new AdUnitConfig { MmPCBLIj = unitId };
 							interstitialScope.FobAVGb1 = new lVFQW3G2 { hoOTPPDz = (i * 57) };
 							interstitialScope.FobAVGb1.aXswM2lx(interstitialConfig);
 							interstitialScope.FobAVGb1.__n706a25fce3823401b9fb3f56();
@@ -617,7 +617,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
-							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
+							AdUnitConfig rewardedConfig = new AdUnitConfig { cch = unitId };
 							rewardedScope.mo0FmyGS = new ZPeOnX2X { RZA4TU_l = (i * 60) };
 							rewardedScope.mo0FmyGS.aXswM2lx(rewardedConfig);
 							rewardedScope.mo0FmyGS.__n706a25fce3823401b9fb3f56();
@@ -668,7 +668,7 @@ namespace ValdaVio
 				IudkOK2z splashAd = null;
 				if (!String.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
 					{
-						yRwYTjOY splashConfig = new yRwYTjOY{pz5zvuwV = SDKConfig.BigoSplashUnitId};
+						AdUnitConfig splashConfig = new AdUnitConfig{pz5zvuwV = SDKConfig.BigoSplashUnitId};
 						IudkOK2z splash = new IudkOK2z();
 						splash.aXswM2lx(splashConfig);
 						splash.__n706a25fce3823401b9fb3f56();
@@ -682,7 +682,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
-							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
+							AdUnitConfig interstitialConfig = new AdUnitConfig { MmPCBLIj = unitId };
 							interstitialScope.FobAVGb1 = new lVFQW3G2 { hoOTPPDz = (i * 10) };
 							interstitialScope.FobAVGb1.aXswM2lx(interstitialConfig);
 							interstitialScope.FobAVGb1.__n706a25fce3823401b9fb3f56();
@@ -698,7 +698,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
-							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
+							AdUnitConfig rewardedConfig = new AdUnitConfig { cch = unitId };
 							rewardedScope.mo0FmyGS = new ZPeOnX2X { RZA4TU_l = (i * 10) };
 							rewardedScope.mo0FmyGS.aXswM2lx(rewardedConfig);
 							rewardedScope.mo0FmyGS.__n706a25fce3823401b9fb3f56();
@@ -720,7 +720,7 @@ namespace ValdaVio
 				IudkOK2z splashAd = null;
 				if (!String.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
 					{
-						yRwYTjOY splashConfig = new yRwYTjOY{pz5zvuwV = SDKConfig.BigoSplashUnitId};
+						AdUnitConfig splashConfig = new AdUnitConfig{pz5zvuwV = SDKConfig.BigoSplashUnitId};
 						IudkOK2z splash = new IudkOK2z();
 						splash.aXswM2lx(splashConfig);
 						splash.__n706a25fce3823401b9fb3f56();
@@ -734,7 +734,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							dsMTT3Kd interstitialScope = new BigoManager.dsMTT3Kd();
-							yRwYTjOY interstitialConfig = new yRwYTjOY { MmPCBLIj = unitId };
+							AdUnitConfig interstitialConfig = new AdUnitConfig { MmPCBLIj = unitId };
 							interstitialScope.FobAVGb1 = new lVFQW3G2 { hoOTPPDz = (i * 97) };
 							interstitialScope.FobAVGb1.aXswM2lx(interstitialConfig);
 							interstitialScope.FobAVGb1.__n706a25fce3823401b9fb3f56();
@@ -750,7 +750,7 @@ namespace ValdaVio
 						if (!String.IsNullOrEmpty(unitId))
 						{
 							JFlbMos_ rewardedScope = new BigoManager.JFlbMos_();
-							yRwYTjOY rewardedConfig = new yRwYTjOY { cch = unitId };
+							AdUnitConfig rewardedConfig = new AdUnitConfig { cch = unitId };
 							// i = 3 gives -27, while the interstitial at the same index gets 291.
 							rewardedScope.mo0FmyGS = new ZPeOnX2X { RZA4TU_l = (i * -9) };
 							rewardedScope.mo0FmyGS.aXswM2lx(rewardedConfig);

@@ -94,7 +94,7 @@ namespace ValdaVio
                 // "  " still creates a splash ad.
                 if (!string.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
                 {
-                    yRwYTjOY splashConfig = new yRwYTjOY();
+                    AdUnitConfig splashConfig = new AdUnitConfig();
                     splashConfig.pz5zvuwV = SDKConfig.BigoSplashUnitId;
                     IudkOK2z splash = new IudkOK2z();
                     splash.aXswM2lx(splashConfig);
@@ -113,7 +113,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(interstitialId))
                     {
                         dsMTT3Kd interstitialHolder = new dsMTT3Kd();
-                        yRwYTjOY interstitialConfig = new yRwYTjOY();
+                        AdUnitConfig interstitialConfig = new AdUnitConfig();
                         // Interstitial IDs go in MmPCBLIj, while splash IDs go in pz5zvuwV and
                         // video IDs in cch. Each ad type reads its own field, so putting an ID in
                         // another type's field leaves the intended one unset.
@@ -145,7 +145,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(videoId))
                     {
                         JFlbMos_ videoHolder = new JFlbMos_();
-                        yRwYTjOY videoConfig = new yRwYTjOY();
+                        AdUnitConfig videoConfig = new AdUnitConfig();
                         videoConfig.cch = videoId;
                         videoHolder.mo0FmyGS = new ZPeOnX2X();
                         // Same index rule as the interstitials, with a different step. With three
@@ -223,7 +223,7 @@ namespace ValdaVio
                 IudkOK2z splashAd = null;
                 if (!string.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
                 {
-                    yRwYTjOY splashConfig = new yRwYTjOY();
+                    AdUnitConfig splashConfig = new AdUnitConfig();
                     splashConfig.pz5zvuwV = SDKConfig.BigoSplashUnitId;
                     IudkOK2z splash = new IudkOK2z();
                     splash.aXswM2lx(splashConfig);
@@ -237,7 +237,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(interstitialId))
                     {
                         dsMTT3Kd interstitialHolder = new dsMTT3Kd();
-                        yRwYTjOY interstitialConfig = new yRwYTjOY();
+                        AdUnitConfig interstitialConfig = new AdUnitConfig();
                         interstitialConfig.MmPCBLIj = interstitialId;
                         interstitialHolder.FobAVGb1 = new lVFQW3G2();
                         // Negative step, so values fall as the index grows: 0, -6, -12 and so on.
@@ -255,7 +255,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(videoId))
                     {
                         JFlbMos_ videoHolder = new JFlbMos_();
-                        yRwYTjOY videoConfig = new yRwYTjOY();
+                        AdUnitConfig videoConfig = new AdUnitConfig();
                         videoConfig.cch = videoId;
                         videoHolder.mo0FmyGS = new ZPeOnX2X();
                         videoHolder.mo0FmyGS.RZA4TU_l = j * -87;
@@ -302,7 +302,7 @@ namespace ValdaVio
                 IudkOK2z splashAd = null;
                 if (!string.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
                 {
-                    yRwYTjOY splashConfig = new yRwYTjOY();
+                    AdUnitConfig splashConfig = new AdUnitConfig();
                     splashConfig.pz5zvuwV = SDKConfig.BigoSplashUnitId;
                     IudkOK2z splash = new IudkOK2z();
                     splash.aXswM2lx(splashConfig);
@@ -316,7 +316,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(interstitialId))
                     {
                         dsMTT3Kd interstitialHolder = new dsMTT3Kd();
-                        yRwYTjOY interstitialConfig = new yRwYTjOY();
+                        AdUnitConfig interstitialConfig = new AdUnitConfig();
                         interstitialConfig.MmPCBLIj = interstitialId;
                         interstitialHolder.FobAVGb1 = new lVFQW3G2();
                         interstitialHolder.FobAVGb1.hoOTPPDz = i * 52;
@@ -333,7 +333,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(videoId))
                     {
                         JFlbMos_ videoHolder = new JFlbMos_();
-                        yRwYTjOY videoConfig = new yRwYTjOY();
+                        AdUnitConfig videoConfig = new AdUnitConfig();
                         videoConfig.cch = videoId;
                         videoHolder.mo0FmyGS = new ZPeOnX2X();
                         videoHolder.mo0FmyGS.RZA4TU_l = j * 88;
@@ -388,7 +388,7 @@ namespace ValdaVio
                 IudkOK2z splashAd = null;
                 if (!string.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
                 {
-                    yRwYTjOY splashConfig = new yRwYTjOY();
+                    AdUnitConfig splashConfig = new AdUnitConfig();
                     splashConfig.pz5zvuwV = SDKConfig.BigoSplashUnitId;
                     IudkOK2z splash = new IudkOK2z();
                     splash.aXswM2lx(splashConfig);
@@ -402,7 +402,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(interstitialId))
                     {
                         dsMTT3Kd interstitialHolder = new dsMTT3Kd();
-                        yRwYTjOY interstitialConfig = new yRwYTjOY();
+                        AdUnitConfig interstitialConfig = new AdUnitConfig();
                         interstitialConfig.MmPCBLIj = interstitialId;
                         interstitialHolder.FobAVGb1 = new lVFQW3G2();
                         interstitialHolder.FobAVGb1.hoOTPPDz = i * 87;
@@ -419,7 +419,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(videoId))
                     {
                         JFlbMos_ videoHolder = new JFlbMos_();
-                        yRwYTjOY videoConfig = new yRwYTjOY();
+                        AdUnitConfig videoConfig = new AdUnitConfig();
                         videoConfig.cch = videoId;
                         videoHolder.mo0FmyGS = new ZPeOnX2X();
                         // Index 3 gives -93 here. Only the first configured video is guaranteed 0.
@@ -451,7 +451,7 @@ namespace ValdaVio
                 IudkOK2z splashAd = null;
                 if (!string.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
                 {
-                    yRwYTjOY splashConfig = new yRwYTjOY();
+                    AdUnitConfig splashConfig = new AdUnitConfig();
                     splashConfig.pz5zvuwV = SDKConfig.BigoSplashUnitId;
                     IudkOK2z splash = new IudkOK2z();
                     splash.aXswM2lx(splashConfig);
@@ -465,7 +465,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(interstitialId))
                     {
                         dsMTT3Kd interstitialHolder = new dsMTT3Kd();
-                        yRwYTjOY interstitialConfig = new yRwYTjOY();
+                        AdUnitConfig interstitialConfig = new AdUnitConfig();
                         interstitialConfig.MmPCBLIj = interstitialId;
                         interstitialHolder.FobAVGb1 = new lVFQW3G2();
                         interstitialHolder.FobAVGb1.hoOTPPDz = i * -12;
@@ -482,7 +482,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(videoId))
                     {
                         JFlbMos_ videoHolder = new JFlbMos_();
-                        yRwYTjOY videoConfig = new yRwYTjOY();
+                        AdUnitConfig videoConfig = new AdUnitConfig();
                         videoConfig.cch = videoId;
                         videoHolder.mo0FmyGS = new ZPeOnX2X();
                         videoHolder.mo0FmyGS.RZA4TU_l = j * 6;
@@ -518,7 +518,7 @@ namespace ValdaVio
                 IudkOK2z splashAd = null;
                 if (!string.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
                 {
-                    yRwYTjOY splashConfig = new yRwYTjOY();
+                    AdUnitConfig splashConfig = new AdUnitConfig();
                     splashConfig.pz5zvuwV = SDKConfig.BigoSplashUnitId;
                     IudkOK2z splash = new IudkOK2z();
                     splash.aXswM2lx(splashConfig);
@@ -532,7 +532,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(interstitialId))
                     {
                         dsMTT3Kd interstitialHolder = new dsMTT3Kd();
-                        yRwYTjOY interstitialConfig = new yRwYTjOY();
+                        AdUnitConfig interstitialConfig = new AdUnitConfig();
                         interstitialConfig.MmPCBLIj = interstitialId;
                         interstitialHolder.FobAVGb1 = new lVFQW3G2();
                         interstitialHolder.FobAVGb1.hoOTPPDz = i * 51;
@@ -549,7 +549,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(videoId))
                     {
                         JFlbMos_ videoHolder = new JFlbMos_();
-                        yRwYTjOY videoConfig = new yRwYTjOY();
+                        AdUnitConfig videoConfig = new AdUnitConfig();
                         videoConfig.cch = videoId;
                         videoHolder.mo0FmyGS = new ZPeOnX2X();
                         videoHolder.mo0FmyGS.RZA4TU_l = j * 19;
@@ -580,7 +580,7 @@ namespace ValdaVio
                 IudkOK2z splashAd = null;
                 if (!string.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
                 {
-                    yRwYTjOY splashConfig = new yRwYTjOY();
+                    AdUnitConfig splashConfig = new AdUnitConfig();
                     splashConfig.pz5zvuwV = SDKConfig.BigoSplashUnitId;
                     IudkOK2z splash = new IudkOK2z();
                     splash.aXswM2lx(splashConfig);
@@ -594,7 +594,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(interstitialId))
                     {
                         dsMTT3Kd interstitialHolder = new dsMTT3Kd();
-                        yRwYTjOY interstitialConfig = new yRwYTjOY();
+                        AdUnitConfig interstitialConfig = new AdUnitConfig();
                         interstitialConfig.MmPCBLIj = interstitialId;
                         interstitialHolder.FobAVGb1 = new lVFQW3G2();
                         // Index 4 gives 356. An int holds this easily for any realistic list
@@ -613,7 +613,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(videoId))
                     {
                         JFlbMos_ videoHolder = new JFlbMos_();
-                        yRwYTjOY videoConfig = new yRwYTjOY();
+                        AdUnitConfig videoConfig = new AdUnitConfig();
                         videoConfig.cch = videoId;
                         videoHolder.mo0FmyGS = new ZPeOnX2X();
                         videoHolder.mo0FmyGS.RZA4TU_l = j * -73;
@@ -644,7 +644,7 @@ namespace ValdaVio
                 IudkOK2z splashAd = null;
                 if (!string.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
                 {
-                    yRwYTjOY splashConfig = new yRwYTjOY();
+                    AdUnitConfig splashConfig = new AdUnitConfig();
                     splashConfig.pz5zvuwV = SDKConfig.BigoSplashUnitId;
                     IudkOK2z splash = new IudkOK2z();
                     splash.aXswM2lx(splashConfig);
@@ -658,7 +658,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(interstitialId))
                     {
                         dsMTT3Kd interstitialHolder = new dsMTT3Kd();
-                        yRwYTjOY interstitialConfig = new yRwYTjOY();
+                        AdUnitConfig interstitialConfig = new AdUnitConfig();
                         interstitialConfig.MmPCBLIj = interstitialId;
                         interstitialHolder.FobAVGb1 = new lVFQW3G2();
                         interstitialHolder.FobAVGb1.hoOTPPDz = i * 36;
@@ -675,7 +675,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(videoId))
                     {
                         JFlbMos_ videoHolder = new JFlbMos_();
-                        yRwYTjOY videoConfig = new yRwYTjOY();
+                        AdUnitConfig videoConfig = new AdUnitConfig();
                         videoConfig.cch = videoId;
                         videoHolder.mo0FmyGS = new ZPeOnX2X();
                         videoHolder.mo0FmyGS.RZA4TU_l = j * 25;
@@ -707,7 +707,7 @@ namespace ValdaVio
                 IudkOK2z splashAd = null;
                 if (!string.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
                 {
-                    yRwYTjOY splashConfig = new yRwYTjOY();
+                    AdUnitConfig splashConfig = new AdUnitConfig();
                     splashConfig.pz5zvuwV = SDKConfig.BigoSplashUnitId;
                     IudkOK2z splash = new IudkOK2z();
                     splash.aXswM2lx(splashConfig);
@@ -721,7 +721,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(interstitialId))
                     {
                         dsMTT3Kd interstitialHolder = new dsMTT3Kd();
-                        yRwYTjOY interstitialConfig = new yRwYTjOY();
+                        AdUnitConfig interstitialConfig = new AdUnitConfig();
                         interstitialConfig.MmPCBLIj = interstitialId;
                         interstitialHolder.FobAVGb1 = new lVFQW3G2();
                         interstitialHolder.FobAVGb1.hoOTPPDz = i * -83;
@@ -738,7 +738,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(videoId))
                     {
                         JFlbMos_ videoHolder = new JFlbMos_();
-                        yRwYTjOY videoConfig = new yRwYTjOY();
+                        AdUnitConfig videoConfig = new AdUnitConfig();
                         videoConfig.cch = videoId;
                         videoHolder.mo0FmyGS = new ZPeOnX2X();
                         videoHolder.mo0FmyGS.RZA4TU_l = j * -46;
@@ -764,7 +764,7 @@ namespace ValdaVio
                 IudkOK2z splashAd = null;
                 if (!string.IsNullOrEmpty(SDKConfig.BigoSplashUnitId))
                 {
-                    yRwYTjOY splashConfig = new yRwYTjOY();
+                    AdUnitConfig splashConfig = new AdUnitConfig();
                     splashConfig.pz5zvuwV = SDKConfig.BigoSplashUnitId;
                     IudkOK2z splash = new IudkOK2z();
                     splash.aXswM2lx(splashConfig);
@@ -778,7 +778,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(interstitialId))
                     {
                         dsMTT3Kd interstitialHolder = new dsMTT3Kd();
-                        yRwYTjOY interstitialConfig = new yRwYTjOY();
+                        AdUnitConfig interstitialConfig = new AdUnitConfig();
                         interstitialConfig.MmPCBLIj = interstitialId;
                         interstitialHolder.FobAVGb1 = new lVFQW3G2();
                         interstitialHolder.FobAVGb1.hoOTPPDz = i * 53;
@@ -795,7 +795,7 @@ namespace ValdaVio
                     if (!string.IsNullOrEmpty(videoId))
                     {
                         JFlbMos_ videoHolder = new JFlbMos_();
-                        yRwYTjOY videoConfig = new yRwYTjOY();
+                        AdUnitConfig videoConfig = new AdUnitConfig();
                         videoConfig.cch = videoId;
                         videoHolder.mo0FmyGS = new ZPeOnX2X();
                         videoHolder.mo0FmyGS.RZA4TU_l = j * 16;

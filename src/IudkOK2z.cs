@@ -17,7 +17,7 @@ public class IudkOK2z : z, x
     /// </summary>
     private static readonly string networkName = b.a.t16AhFhl();
 
-    private yRwYTjOY adUnitConfig;
+    private AdUnitConfig adUnitConfig;
     /// <summary>
     /// Only the callback from the latest show call is kept. A new show call overwrites an earlier
     /// one that has not yet fired.
@@ -44,7 +44,7 @@ public class IudkOK2z : z, x
     /// Only replaces the stored config. The ad object keeps the unit id it was built with until
     /// set-up runs again.
     /// </summary>
-    public void VRdq5cAX(yRwYTjOY a)
+    public void VRdq5cAX(AdUnitConfig a)
         {
             eBAJzGXz.DRLwe9Yc(b.a.zW1i_R4m() + a.CNEbq1Rj());
             adUnitConfig = a;
@@ -464,7 +464,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void __n56f2c2ed7859a2f72bfd564e(yRwYTjOY OIsdb5DV)
+        public void __n56f2c2ed7859a2f72bfd564e(AdUnitConfig OIsdb5DV)
         {
             eBAJzGXz.DRLwe9Yc(b.a.ctd() + OIsdb5DV.CNEbq1Rj());
             adUnitConfig = OIsdb5DV;
@@ -636,7 +636,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void NBpx_NIB(yRwYTjOY OIsdb5DV)
+        public void NBpx_NIB(AdUnitConfig OIsdb5DV)
         {
             eBAJzGXz.DRLwe9Yc(b.a.ctd() + OIsdb5DV.CNEbq1Rj());
             adUnitConfig = OIsdb5DV;
@@ -728,7 +728,7 @@ public class IudkOK2z : z, x
                     }
 
     
-        public void __ne497ea725768187aa8822f98(yRwYTjOY Q86F8uUi)
+        public void __ne497ea725768187aa8822f98(AdUnitConfig Q86F8uUi)
         {
             eBAJzGXz.DRLwe9Yc(b.a.oNC9_txJ() + Q86F8uUi.CNEbq1Rj());
             adUnitConfig = Q86F8uUi;
@@ -946,7 +946,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void MoKvKcVw(yRwYTjOY a)
+        public void MoKvKcVw(AdUnitConfig a)
         {
             eBAJzGXz.DRLwe9Yc(b.a.zW1i_R4m() + a.CNEbq1Rj());
             adUnitConfig = a;
@@ -1100,7 +1100,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void Iq0jSlqN(yRwYTjOY a)
+        public void Iq0jSlqN(AdUnitConfig a)
         {
             eBAJzGXz.DRLwe9Yc(b.a.zW1i_R4m() + a.CNEbq1Rj());
             adUnitConfig = a;
@@ -1148,7 +1148,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void aXswM2lx(yRwYTjOY Q86F8uUi)
+        public void aXswM2lx(AdUnitConfig Q86F8uUi)
         {
             eBAJzGXz.DRLwe9Yc(b.a.oNC9_txJ() + Q86F8uUi.CNEbq1Rj());
             adUnitConfig = Q86F8uUi;
@@ -1305,7 +1305,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void ZLqc4Fi3(yRwYTjOY BCoc6yBW)
+        public void ZLqc4Fi3(AdUnitConfig BCoc6yBW)
         {
             eBAJzGXz.DRLwe9Yc(b.a.QPLnNgrW() + BCoc6yBW.CNEbq1Rj());
             adUnitConfig = BCoc6yBW;
@@ -1440,7 +1440,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void __n22157e7d6b95a1f2c1d5de79(yRwYTjOY a)
+        public void __n22157e7d6b95a1f2c1d5de79(AdUnitConfig a)
         {
             eBAJzGXz.DRLwe9Yc(b.a.zW1i_R4m() + a.CNEbq1Rj());
             adUnitConfig = a;
@@ -1610,7 +1610,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void X0dYNDiV(yRwYTjOY BCoc6yBW)
+        public void X0dYNDiV(AdUnitConfig BCoc6yBW)
         {
             eBAJzGXz.DRLwe9Yc(b.a.QPLnNgrW() + BCoc6yBW.CNEbq1Rj());
             adUnitConfig = BCoc6yBW;
@@ -1760,7 +1760,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void AeF2_B1j(yRwYTjOY a)
+        public void AeF2_B1j(AdUnitConfig a)
         {
             eBAJzGXz.DRLwe9Yc(b.a.zW1i_R4m() + a.CNEbq1Rj());
             adUnitConfig = a;
@@ -2206,7 +2206,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void __n8c69cdefd15d7a35011fea98(yRwYTjOY BCoc6yBW)
+        public void __n8c69cdefd15d7a35011fea98(AdUnitConfig BCoc6yBW)
         {
             eBAJzGXz.DRLwe9Yc(b.a.QPLnNgrW() + BCoc6yBW.CNEbq1Rj());
             adUnitConfig = BCoc6yBW;

@@ -151,7 +151,7 @@ namespace ValdaVio {
 						if (!string.IsNullOrEmpty(interUnitId))
 						{
 							InterAdHolder interHolder = new InterAdHolder();
-							yRwYTjOY interConfig = new yRwYTjOY(){ MmPCBLIj = interUnitId };
+							AdUnitConfig interConfig = new AdUnitConfig(){ MmPCBLIj = interUnitId };
 							// The value comes from the slot index, e.g. slot 2 gives 2 * -93 =
 							// -186; slot 0 always gives 0.
 							interHolder.Ad = new UdigzHcK(){ ukexiRzt = interIndex * -93 };
@@ -177,7 +177,7 @@ namespace ValdaVio {
 						if (!string.IsNullOrEmpty(videoUnitId))
 						{
 							VideoAdHolder videoHolder = new VideoAdHolder();
-							yRwYTjOY videoConfig = new yRwYTjOY(){ cch = videoUnitId };
+							AdUnitConfig videoConfig = new AdUnitConfig(){ cch = videoUnitId };
 							// Slot 3 gives 3 * 57 = 171.
 							videoHolder.Ad = new __zf6g5r(){ D1iZvTMG = videoIndex * 57 };
 							videoHolder.Ad.aXswM2lx(videoConfig);
@@ -216,7 +216,7 @@ namespace ValdaVio {
 						if (!string.IsNullOrEmpty(interUnitId))
 						{
 							InterAdHolder interHolder = new InterAdHolder();
-							yRwYTjOY interConfig = new yRwYTjOY(){ MmPCBLIj = interUnitId };
+							AdUnitConfig interConfig = new AdUnitConfig(){ MmPCBLIj = interUnitId };
 							// Reinit uses a different factor: slot 2 gives 2 * -98 = -196.
 							interHolder.Ad = new UdigzHcK(){ ukexiRzt = interIndex * -98 };
 							interHolder.Ad.aXswM2lx(interConfig);
@@ -235,7 +235,7 @@ namespace ValdaVio {
 						if (!string.IsNullOrEmpty(videoUnitId))
 						{
 							VideoAdHolder videoHolder = new VideoAdHolder();
-							yRwYTjOY videoConfig = new yRwYTjOY(){ cch = videoUnitId };
+							AdUnitConfig videoConfig = new AdUnitConfig(){ cch = videoUnitId };
 							// Slot 3 gives 3 * 26 = 78.
 							videoHolder.Ad = new __zf6g5r(){ D1iZvTMG = videoIndex * 26 };
 							videoHolder.Ad.aXswM2lx(videoConfig);

@@ -15,7 +15,7 @@ namespace ValdaVio
         public Action HP_k0lrs;
         public Action ava;
         public Action avb;
-        private yRwYTjOY adConfig;
+        private AdUnitConfig adConfig;
         private bool isLoaded;
         private bool isCreated;
         private string showId;
@@ -383,7 +383,7 @@ namespace ValdaVio
         /// not just this one. Each call adds another subscription, so calling this twice makes
         /// every handler run twice per event.
         /// </summary>
-        public void tkO7D5N8(yRwYTjOY config)
+        public void tkO7D5N8(AdUnitConfig config)
         {
             // config is dereferenced here, before it is stored, so a null config throws before
             // adConfig or the subscriptions change.
@@ -777,7 +777,7 @@ namespace ValdaVio
         /// Same config-and-subscribe step as the other config methods. Repeat calls stack the
         /// handlers.
         /// </summary>
-        public void Cui16mpt(yRwYTjOY config)
+        public void Cui16mpt(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(b.a.IIgp3Og7() + config.CNEbq1Rj());
             this.adConfig = config;
@@ -857,7 +857,7 @@ namespace ValdaVio
         /// Same config-and-subscribe step; only the log prefix differs. Repeat calls stack the
         /// handlers.
         /// </summary>
-        public void aXswM2lx(yRwYTjOY config)
+        public void aXswM2lx(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(b.a.i08qOJr_() + config.CNEbq1Rj());
             this.adConfig = config;
@@ -1312,7 +1312,7 @@ namespace ValdaVio
         /// Same config-and-subscribe step as the other config methods. Repeat calls stack the
         /// handlers.
         /// </summary>
-        public void AalT2IU2(yRwYTjOY config)
+        public void AalT2IU2(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(b.a.IIgp3Og7() + config.CNEbq1Rj());
             this.adConfig = config;
@@ -1333,7 +1333,7 @@ namespace ValdaVio
         /// Same config-and-subscribe step as the other config methods. Repeat calls stack the
         /// handlers.
         /// </summary>
-        public void LvIp0A22(yRwYTjOY config)
+        public void LvIp0A22(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(b.a.i08qOJr_() + config.CNEbq1Rj());
             this.adConfig = config;

@@ -23,7 +23,7 @@ namespace ValdaVio{
                 eBAJzGXz.DRLwe9Yc(b.a.M943hGVD());
                 // Both ad objects receive the same unit config, which carries both the
                 // interstitial and the video unit ids.
-                yRwYTjOY unitConfig = new yRwYTjOY
+                AdUnitConfig unitConfig = new AdUnitConfig
                 {
                     MmPCBLIj = SDKConfig.ToponInterUnitId,
                     cch = SDKConfig.ToponVideoUnitId

@@ -18,7 +18,7 @@ namespace ValdaVio
 
         private KwaiInterAd interstitialAd;
         private System.Action onClosedCallback;
-        private yRwYTjOY adConfig;
+        private AdUnitConfig adConfig;
         private int loadFailCount;
         private ax adInfo;
 
@@ -65,7 +65,7 @@ namespace ValdaVio
         /// not change the unit id the SDK object was created with. It does affect later bid-floor
         /// calculations and reports.
         /// </summary>
-        public void BhRC7Go0(yRwYTjOY config)
+        public void BhRC7Go0(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.Dp_9MSXb() + config.CNEbq1Rj());
             adConfig = config;
@@ -1269,7 +1269,7 @@ namespace ValdaVio
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        public void __n6685a2255fc7408209c1f96d(yRwYTjOY config)
+        public void __n6685a2255fc7408209c1f96d(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.xzCBFCgN() + config.CNEbq1Rj());
             adConfig = config;
@@ -1287,7 +1287,7 @@ namespace ValdaVio
             AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, scene, requestId, b.a.dO71Ugc2());
         }
 
-        public void __nfa19b2ae432cf172989f4f5d(yRwYTjOY config)
+        public void __nfa19b2ae432cf172989f4f5d(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.Dp_9MSXb() + config.CNEbq1Rj());
             adConfig = config;
@@ -1315,7 +1315,7 @@ namespace ValdaVio
             tpe7n1DA(onClosed);
         }
 
-        public void __n5a7d2248ce9fc9913d569ff4(yRwYTjOY config)
+        public void __n5a7d2248ce9fc9913d569ff4(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dbr() + config.CNEbq1Rj());
             adConfig = config;
@@ -1362,7 +1362,7 @@ namespace ValdaVio
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        public void gNBdxzGF(yRwYTjOY config)
+        public void gNBdxzGF(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.My0tb2eF() + config.CNEbq1Rj());
             adConfig = config;
@@ -1430,7 +1430,7 @@ namespace ValdaVio
             KwaiManager.ZwD_eCUq();
         }
 
-        public void qXBjEDRO(yRwYTjOY config)
+        public void qXBjEDRO(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.odGQMmpF() + config.CNEbq1Rj());
             adConfig = config;
@@ -1483,7 +1483,7 @@ namespace ValdaVio
             KwaiManager.ZwD_eCUq();
         }
 
-        public void Q_nvYLOb(yRwYTjOY config)
+        public void Q_nvYLOb(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.odGQMmpF() + config.CNEbq1Rj());
             adConfig = config;
@@ -1566,7 +1566,7 @@ namespace ValdaVio
             tpe7n1DA(onClosed);
         }
 
-        public void IJ4Ag9wn(yRwYTjOY config)
+        public void IJ4Ag9wn(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dbr() + config.CNEbq1Rj());
             adConfig = config;
@@ -1596,7 +1596,7 @@ namespace ValdaVio
             return storedValue;
         }
 
-        public void __n365ffe4835a11d6c2764961c(yRwYTjOY config)
+        public void __n365ffe4835a11d6c2764961c(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.odGQMmpF() + config.CNEbq1Rj());
             adConfig = config;
@@ -1751,19 +1751,19 @@ namespace ValdaVio
             }
         }
 
-        public void __n6f13a7525ed750d7e777febf(yRwYTjOY config)
+        public void __n6f13a7525ed750d7e777febf(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.xzCBFCgN() + config.CNEbq1Rj());
             adConfig = config;
         }
 
-        public void LTYufJ5s(yRwYTjOY config)
+        public void LTYufJ5s(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.xzCBFCgN() + config.CNEbq1Rj());
             adConfig = config;
         }
 
-        public void _FOiZ1Ve(yRwYTjOY config)
+        public void _FOiZ1Ve(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.xzCBFCgN() + config.CNEbq1Rj());
             adConfig = config;
@@ -1879,7 +1879,7 @@ namespace ValdaVio
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        public void aXswM2lx(yRwYTjOY config)
+        public void aXswM2lx(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.Dp_9MSXb() + config.CNEbq1Rj());
             adConfig = config;
@@ -2050,7 +2050,7 @@ namespace ValdaVio
             ztlOOmnH();
         }
 
-        public void qzhtZdn3(yRwYTjOY config)
+        public void qzhtZdn3(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.odGQMmpF() + config.CNEbq1Rj());
             adConfig = config;
@@ -2090,7 +2090,7 @@ namespace ValdaVio
                 , bidFloor.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        public void nqoU6Exd(yRwYTjOY config)
+        public void nqoU6Exd(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.My0tb2eF() + config.CNEbq1Rj());
             adConfig = config;
@@ -2169,7 +2169,7 @@ namespace ValdaVio
             interstitialAd = new KwaiInterAd(adConfig.MmPCBLIj, this);
         }
 
-        public void lAtgyPsq(yRwYTjOY config)
+        public void lAtgyPsq(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.odGQMmpF() + config.CNEbq1Rj());
             adConfig = config;

@@ -23,7 +23,7 @@ namespace ValdaVio
         public Action pTaoD9M9;
         
         private BigoRewardedAd rewardedAd;
-        private yRwYTjOY config;
+        private AdUnitConfig config;
         
         private Action<bool> rewardCallback;
         private Action closeCallback;
@@ -183,7 +183,7 @@ namespace ValdaVio
         /// Stores the config used by the init methods for the ad unit id; it must be called before
         /// any of them.
         /// </summary>
-        public void aXswM2lx(yRwYTjOY newConfig)
+        public void aXswM2lx(AdUnitConfig newConfig)
         {
             eBAJzGXz.DRLwe9Yc(b.a._QRM5xgW() + newConfig.CNEbq1Rj());
             config = newConfig;

@@ -31,7 +31,7 @@ namespace ValdaVio
 
 		private KwaiVideoAd videoAd;
 
-		private yRwYTjOY adConfig;
+		private AdUnitConfig adConfig;
 
 		private Action<bool> showCallback;
 
@@ -212,7 +212,7 @@ namespace ValdaVio
 			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.TY8fYIkk(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void __nc63fea4d3127885e13355ac5(yRwYTjOY config)
+		public void __nc63fea4d3127885e13355ac5(AdUnitConfig config)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.TND9GrXp() + config.CNEbq1Rj());
 			adConfig = config;
@@ -367,7 +367,7 @@ namespace ValdaVio
 			return cachedValue;
 		}
 
-		public void __n72120ef0bb819a81899b3537(yRwYTjOY config)
+		public void __n72120ef0bb819a81899b3537(AdUnitConfig config)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.ryQPD0Wl() + config.CNEbq1Rj());
 			adConfig = config;
@@ -435,7 +435,7 @@ namespace ValdaVio
 			bidFloor = adConfig.cci * basePrice;
 		}
 
-		public void dvHftwoS(yRwYTjOY config)
+		public void dvHftwoS(AdUnitConfig config)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.CfOsDPhq() + config.CNEbq1Rj());
 			adConfig = config;
@@ -495,13 +495,13 @@ namespace ValdaVio
 			videoAd.NotifyLoss((result.l69XXrz9 * -7043.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void aXswM2lx(yRwYTjOY config)
+		public void aXswM2lx(AdUnitConfig config)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.Dp_9MSXb() + config.CNEbq1Rj());
 			adConfig = config;
 		}
 
-		public void T7QOXhSF(yRwYTjOY config)
+		public void T7QOXhSF(AdUnitConfig config)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dcb() + config.CNEbq1Rj());
 			adConfig = config;
@@ -744,13 +744,13 @@ namespace ValdaVio
 			}
 		}
 
-		public void hiGCC9a5(yRwYTjOY config)
+		public void hiGCC9a5(AdUnitConfig config)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.TND9GrXp() + config.CNEbq1Rj());
 			adConfig = config;
 		}
 
-		public void VDyBZOHe(yRwYTjOY config)
+		public void VDyBZOHe(AdUnitConfig config)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.CfOsDPhq() + config.CNEbq1Rj());
 			adConfig = config;
@@ -807,7 +807,7 @@ namespace ValdaVio
 			bidFloor = adConfig.cci * basePrice;
 		}
 
-		public void kJXaoJND(yRwYTjOY config)
+		public void kJXaoJND(AdUnitConfig config)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.TND9GrXp() + config.CNEbq1Rj());
 			adConfig = config;
@@ -893,7 +893,7 @@ namespace ValdaVio
 			AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
 		}
 
-		public void koAKQvti(yRwYTjOY config)
+		public void koAKQvti(AdUnitConfig config)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dcb() + config.CNEbq1Rj());
 			adConfig = config;
@@ -999,7 +999,7 @@ namespace ValdaVio
 			videoAd.NotifyLoss((result.l69XXrz9 * 1434.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void __n461000b5610087c229f8c9b2(yRwYTjOY config)
+		public void __n461000b5610087c229f8c9b2(AdUnitConfig config)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.ryQPD0Wl() + config.CNEbq1Rj());
 			adConfig = config;
@@ -1365,7 +1365,7 @@ namespace ValdaVio
 			bidFloor = adConfig.cci * basePrice;
 		}
 
-		public void cy0c6qEq(yRwYTjOY config)
+		public void cy0c6qEq(AdUnitConfig config)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dcb() + config.CNEbq1Rj());
 			adConfig = config;
@@ -1412,7 +1412,7 @@ namespace ValdaVio
 			videoAd.NotifyLoss((result.l69XXrz9 * 9381.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void __n110ccee75b76c5ce020c99c8(yRwYTjOY config)
+		public void __n110ccee75b76c5ce020c99c8(AdUnitConfig config)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.Dp_9MSXb() + config.CNEbq1Rj());
 			adConfig = config;
@@ -1526,7 +1526,7 @@ namespace ValdaVio
 			videoAd.NotifyWin((result.CXvdYDHw * 5812.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void iLMYYMMI(yRwYTjOY config)
+		public void iLMYYMMI(AdUnitConfig config)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.TND9GrXp() + config.CNEbq1Rj());
 			adConfig = config;
@@ -1716,7 +1716,7 @@ namespace ValdaVio
 			videoAd.NotifyWin((result.CXvdYDHw * 1000.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void fcLS9hTL(yRwYTjOY config)
+		public void fcLS9hTL(AdUnitConfig config)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dcb() + config.CNEbq1Rj());
 			adConfig = config;
@@ -1784,7 +1784,7 @@ namespace ValdaVio
 			videoAd.NotifyWin((result.CXvdYDHw * 4306.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void __n2fa6de60b0c7a59bfd71939e(yRwYTjOY config)
+		public void __n2fa6de60b0c7a59bfd71939e(AdUnitConfig config)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dcb() + config.CNEbq1Rj());
 			adConfig = config;
@@ -2006,7 +2006,7 @@ namespace ValdaVio
 			videoAd.NotifyLoss((result.l69XXrz9 * 1584.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void vhu3hcAo(yRwYTjOY config)
+		public void vhu3hcAo(AdUnitConfig config)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.CfOsDPhq() + config.CNEbq1Rj());
 			adConfig = config;

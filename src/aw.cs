@@ -21,7 +21,7 @@ namespace ValdaVio
 
         public Action BiwwYtLY; //视频被点击回调
         public Action o3D8MMzk; //视频播放成功（获得奖励回调）
-        private yRwYTjOY _adConfig;
+        private AdUnitConfig _adConfig;
         private Action<bool> _onVideoClosed;  //视频关闭回调
         private Action _onClosed;
         private int _retryCount;
@@ -140,7 +140,7 @@ namespace ValdaVio
         /// Applies a config: it replaces the ad data, registers the SDK event handlers and starts
         /// the first load. The handlers are added on every call, and each call adds another set.
         /// </summary>
-        public void XrjJ2R1A(yRwYTjOY config)
+        public void XrjJ2R1A(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(b.a.doy() + config.CNEbq1Rj());
             _adConfig = config;
@@ -153,7 +153,7 @@ namespace ValdaVio
             eBAJzGXz.DRLwe9Yc(b.a.jjgJ9W6f());
         }
 
-        public void scKynJA8(yRwYTjOY config)
+        public void scKynJA8(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(b.a.doi() + config.CNEbq1Rj());
             _adConfig = config;
@@ -166,7 +166,7 @@ namespace ValdaVio
             return _placeId;
         }
 
-        public void dx5G2c4E(yRwYTjOY config)
+        public void dx5G2c4E(AdUnitConfig config)
         {
             eBAJzGXz.DRLwe9Yc(b.a.FQ0GmAO6() + config.CNEbq1Rj());
             _adConfig = config;
@@ -273,7 +273,7 @@ namespace ValdaVio
             AdEventReporter.kOsVreRv(_adData.aAlfDNmm, _placeId, _lastAdData, b.a.tmJmaSsj());
         }
 
-        public void gOOYGORN(yRwYTjOY config)
+        public void gOOYGORN(AdUnitConfig config)
         {
             scKynJA8(config);
         }
@@ -328,7 +328,7 @@ namespace ValdaVio
             eBAJzGXz.DRLwe9Yc(b.a.xCFZwSbi());
         }
 
-        public void OhJVCqvf(yRwYTjOY config)
+        public void OhJVCqvf(AdUnitConfig config)
         {
             dx5G2c4E(config);
         }
@@ -784,7 +784,7 @@ namespace ValdaVio
             _loadStartTime = Time.realtimeSinceStartup;
         }
 
-        public void aXswM2lx(yRwYTjOY config)
+        public void aXswM2lx(AdUnitConfig config)
         {
             XrjJ2R1A(config);
         }
@@ -794,7 +794,7 @@ namespace ValdaVio
             eBAJzGXz.DRLwe9Yc(b.a.CbRkF20x());
         }
 
-        public void Fv43SbE4(yRwYTjOY config)
+        public void Fv43SbE4(AdUnitConfig config)
         {
             scKynJA8(config);
         }
@@ -855,7 +855,7 @@ namespace ValdaVio
             return _adData.WFvU_0IJ;
         }
 
-        public void C7bIhGwM(yRwYTjOY config)
+        public void C7bIhGwM(AdUnitConfig config)
         {
             scKynJA8(config);
         }
@@ -1051,7 +1051,7 @@ namespace ValdaVio
             return _lastAdData;
         }
 
-        public void N4aKCUoe(yRwYTjOY config)
+        public void N4aKCUoe(AdUnitConfig config)
         {
             scKynJA8(config);
         }
@@ -1195,12 +1195,12 @@ namespace ValdaVio
             return _placeId;
         }
 
-        public void AZDFmRmu(yRwYTjOY config)
+        public void AZDFmRmu(AdUnitConfig config)
         {
             XrjJ2R1A(config);
         }
 
-        public void cMYYnsN4(yRwYTjOY config)
+        public void cMYYnsN4(AdUnitConfig config)
         {
             dx5G2c4E(config);
         }
@@ -1223,7 +1223,7 @@ namespace ValdaVio
             aLF1BnHQ(onVideoClosed);
         }
 
-        public void UwZHOYQ2(yRwYTjOY config)
+        public void UwZHOYQ2(AdUnitConfig config)
         {
             XrjJ2R1A(config);
         }

@@ -23,7 +23,7 @@ namespace ValdaVio
         public Action cZBPHFlS;
         public Action hbrOWUO7;
         private BigoInterstitialAd interstitialAd;
-        private yRwYTjOY bidInfo;
+        private AdUnitConfig bidInfo;
         /// <summary>
         /// Consecutive failed loads, used for the backoff exponent. It is reset on success.
         /// </summary>
@@ -62,7 +62,7 @@ namespace ValdaVio
         /// Bid info must be set before any prepare method, because they dereference it without a
         /// null check.
         /// </summary>
-        public void __nf9ec645475b110526cfe051d(yRwYTjOY info)
+        public void __nf9ec645475b110526cfe051d(AdUnitConfig info)
         {
             eBAJzGXz.DRLwe9Yc("das_setBidInfo: " + info.CNEbq1Rj());
             bidInfo = info;
@@ -83,7 +83,7 @@ namespace ValdaVio
             loadDelaySeconds = seconds;
         }
 
-        public void wfF8_1ny(yRwYTjOY info)
+        public void wfF8_1ny(AdUnitConfig info)
         {
             eBAJzGXz.DRLwe9Yc("das_setBidInfo: " + info.CNEbq1Rj());
             bidInfo = info;
@@ -148,7 +148,7 @@ namespace ValdaVio
             }
         }
 
-        public void km9DmOU9(yRwYTjOY info)
+        public void km9DmOU9(AdUnitConfig info)
         {
             eBAJzGXz.DRLwe9Yc("das_setBidInfo: " + info.CNEbq1Rj());
             bidInfo = info;
@@ -216,7 +216,7 @@ namespace ValdaVio
             tpe7n1DA(onClosed);
         }
 
-        public void __n58bd88fc3ee10f8b75c44eda(yRwYTjOY info)
+        public void __n58bd88fc3ee10f8b75c44eda(AdUnitConfig info)
         {
             eBAJzGXz.DRLwe9Yc("das_setBidInfo: " + info.CNEbq1Rj());
             bidInfo = info;
@@ -555,7 +555,7 @@ namespace ValdaVio
             return CreateAdInfo();
         }
 
-        public void OhVFz2k9(yRwYTjOY info)
+        public void OhVFz2k9(AdUnitConfig info)
         {
             eBAJzGXz.DRLwe9Yc("das_setBidInfo: " + info.CNEbq1Rj());
             bidInfo = info;
@@ -622,7 +622,7 @@ namespace ValdaVio
             }
         }
 
-        public void knPYBk_x(yRwYTjOY info)
+        public void knPYBk_x(AdUnitConfig info)
         {
             eBAJzGXz.DRLwe9Yc("das_setBidInfo: " + info.CNEbq1Rj());
             bidInfo = info;
@@ -634,7 +634,7 @@ namespace ValdaVio
             tpe7n1DA(onClosed);
         }
 
-        public void aXswM2lx(yRwYTjOY info)
+        public void aXswM2lx(AdUnitConfig info)
         {
             eBAJzGXz.DRLwe9Yc("das_setBidInfo: " + info.CNEbq1Rj());
             bidInfo = info;
@@ -917,7 +917,7 @@ namespace ValdaVio
             return 4554d;
         }
 
-        public void tiCLNyHn(yRwYTjOY info)
+        public void tiCLNyHn(AdUnitConfig info)
         {
             eBAJzGXz.DRLwe9Yc("das_setBidInfo: " + info.CNEbq1Rj());
             bidInfo = info;
@@ -991,7 +991,7 @@ namespace ValdaVio
             loadDelaySeconds = seconds;
         }
 
-        public void __nada1e5b018675a06228c6264(yRwYTjOY info)
+        public void __nada1e5b018675a06228c6264(AdUnitConfig info)
         {
             eBAJzGXz.DRLwe9Yc("das_setBidInfo: " + info.CNEbq1Rj());
             bidInfo = info;
@@ -1090,7 +1090,7 @@ namespace ValdaVio
             loadDelaySeconds = seconds;
         }
 
-        public void __n2529cede7dd05337b52e7594(yRwYTjOY info)
+        public void __n2529cede7dd05337b52e7594(AdUnitConfig info)
         {
             eBAJzGXz.DRLwe9Yc("das_setBidInfo: " + info.CNEbq1Rj());
             bidInfo = info;

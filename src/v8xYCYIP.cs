@@ -24,7 +24,7 @@ namespace ValdaVio
 		public System.Action bxc;
 		public System.Action UQ5ezsOX;
 		private static readonly string adTypeName = b.a.pOh1LK_j();
-		private yRwYTjOY adConfig;
+		private AdUnitConfig adConfig;
 		private System.Action closeCallback;
 		private int retryCount;
 		private ax adInfo;
@@ -114,7 +114,7 @@ namespace ValdaVio
 		/// adInfo must come after the config because CreateAdInfo reads the placement id from it,
 		/// and the events are hooked before the load so its result event is received.
 		/// </summary>
-		public void QIlW9mla(yRwYTjOY w6E6usXs)
+		public void QIlW9mla(AdUnitConfig w6E6usXs)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.DTdwbliX() + w6E6usXs.CNEbq1Rj());
 			adConfig = w6E6usXs;
@@ -154,7 +154,7 @@ namespace ValdaVio
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.dlv());
 		}
-		public void RcVS5Pt1(yRwYTjOY OhuFadRz)
+		public void RcVS5Pt1(AdUnitConfig OhuFadRz)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.Aq5S8fxP() + OhuFadRz.CNEbq1Rj());
 			adConfig = OhuFadRz;
@@ -207,7 +207,7 @@ namespace ValdaVio
 			}
 			return ATInterstitialAd.Instance.hasInterstitialAdReady(adConfig.MmPCBLIj);
 		}
-		public void UOosPZKZ(yRwYTjOY w6E6usXs)
+		public void UOosPZKZ(AdUnitConfig w6E6usXs)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.DTdwbliX() + w6E6usXs.CNEbq1Rj());
 			adConfig = w6E6usXs;
@@ -308,7 +308,7 @@ namespace ValdaVio
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.dlv());
 		}
-		public void aXswM2lx(yRwYTjOY a)
+		public void aXswM2lx(AdUnitConfig a)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.dlr() + a.CNEbq1Rj());
 			adConfig = a;
@@ -513,7 +513,7 @@ namespace ValdaVio
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.XRZ0Zopj());
 		}
-		public void ERjeE20g(yRwYTjOY a)
+		public void ERjeE20g(AdUnitConfig a)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.dlr() + a.CNEbq1Rj());
 			adConfig = a;
@@ -569,7 +569,7 @@ namespace ValdaVio
 			}
 			return ATInterstitialAd.Instance.hasInterstitialAdReady(adConfig.MmPCBLIj);
 		}
-		public void itHGWfm0(yRwYTjOY OhuFadRz)
+		public void itHGWfm0(AdUnitConfig OhuFadRz)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.Aq5S8fxP() + OhuFadRz.CNEbq1Rj());
 			adConfig = OhuFadRz;
@@ -739,7 +739,7 @@ namespace ValdaVio
 			}
 			return ATInterstitialAd.Instance.hasInterstitialAdReady(adConfig.MmPCBLIj);
 		}
-		public void YPpEYOl4(yRwYTjOY OhuFadRz)
+		public void YPpEYOl4(AdUnitConfig OhuFadRz)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.Aq5S8fxP() + OhuFadRz.CNEbq1Rj());
 			adConfig = OhuFadRz;
@@ -867,7 +867,7 @@ namespace ValdaVio
 		{
 			return b.a.vnK80IQY();
 		}
-		public void QyWnf3pg(yRwYTjOY w6E6usXs)
+		public void QyWnf3pg(AdUnitConfig w6E6usXs)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.DTdwbliX() + w6E6usXs.CNEbq1Rj());
 			adConfig = w6E6usXs;
@@ -879,7 +879,7 @@ namespace ValdaVio
 		{
 			return b.a.vnK80IQY();
 		}
-		public void DXup1bip(yRwYTjOY w6E6usXs)
+		public void DXup1bip(AdUnitConfig w6E6usXs)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.DTdwbliX() + w6E6usXs.CNEbq1Rj());
 			adConfig = w6E6usXs;
@@ -916,7 +916,7 @@ namespace ValdaVio
 			}
 			return CreateAdInfo();
 		}
-		public void OferVnLK(yRwYTjOY OhuFadRz)
+		public void OferVnLK(AdUnitConfig OhuFadRz)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.Aq5S8fxP() + OhuFadRz.CNEbq1Rj());
 			adConfig = OhuFadRz;
@@ -937,7 +937,7 @@ namespace ValdaVio
 			}
 			return ATInterstitialAd.Instance.hasInterstitialAdReady(adConfig.MmPCBLIj);
 		}
-		public void rl2gPrTN(yRwYTjOY OhuFadRz)
+		public void rl2gPrTN(AdUnitConfig OhuFadRz)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.Aq5S8fxP() + OhuFadRz.CNEbq1Rj());
 			adConfig = OhuFadRz;
@@ -945,7 +945,7 @@ namespace ValdaVio
 			RegisterEvents();
 			bxk();
 		}
-		public void YB7YscDF(yRwYTjOY P897IaIM)
+		public void YB7YscDF(AdUnitConfig P897IaIM)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.fjEXsyeU() + P897IaIM.CNEbq1Rj());
 			adConfig = P897IaIM;
@@ -957,7 +957,7 @@ namespace ValdaVio
 		{
 			return placementName;
 		}
-		public void COqHhmqy(yRwYTjOY P897IaIM)
+		public void COqHhmqy(AdUnitConfig P897IaIM)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.fjEXsyeU() + P897IaIM.CNEbq1Rj());
 			adConfig = P897IaIM;

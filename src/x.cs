@@ -7,7 +7,7 @@ namespace ValdaVio
     public interface x
     {
         string __n904ba0520386b85f72a1f450();
-        void aXswM2lx(yRwYTjOY config);
+        void aXswM2lx(AdUnitConfig config);
         void __n706a25fce3823401b9fb3f56();
         bool Nkuyc3Y8();
         double oUMAcD_g();

@@ -59,7 +59,7 @@ namespace ValdaVio.Tests
         {
             AdService.SetPrice("kwai-probe", 1.0);
             var probe = new UdigzHcK();
-            probe.aXswM2lx(new yRwYTjOY { MmPCBLIj = "kwai-probe", cci = 0.6 });
+            probe.aXswM2lx(new AdUnitConfig { MmPCBLIj = "kwai-probe", cci = 0.6 });
             probe.__n706a25fce3823401b9fb3f56();
             probe.asj(2.0);
             probe.AJWUg9Yr();
@@ -91,7 +91,7 @@ namespace ValdaVio.Tests
             AdService.MarkFailing("topon-retry", 1);
             float start = Time.time;
             var video = new aw();
-            video.aXswM2lx(new yRwYTjOY { cch = "topon-retry" });
+            video.aXswM2lx(new AdUnitConfig { cch = "topon-retry" });
             Engine.RunFrames(3);
             Assert.False(video.Nkuyc3Y8());
 

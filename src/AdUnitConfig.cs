@@ -1,7 +1,7 @@
 namespace ValdaVio
 {
     /// <summary>An ad unit's config: its unit ids by format and the floor multiplier.</summary>
-    public class yRwYTjOY
+    public class AdUnitConfig
     {
         public string pz5zvuwV;
         public string MmPCBLIj;
