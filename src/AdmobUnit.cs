@@ -76,12 +76,12 @@ namespace ValdaVio
             return adInfo ?? CreateAdInfo();
         }
 
-        public void Jt2yeD5K(PFUvXnym result)
+        public void Jt2yeD5K(AuctionResult result)
         {
             eBAJzGXz.DRLwe9Yc(string.Format(CultureInfo.InvariantCulture, "{0} won, second price {1} ({2})", __n904ba0520386b85f72a1f450(), result.CXvdYDHw, result._wAJcKPt));
         }
 
-        public void rsWGSRZV(PFUvXnym result)
+        public void rsWGSRZV(AuctionResult result)
         {
             eBAJzGXz.DRLwe9Yc(string.Format(CultureInfo.InvariantCulture, "{0} lost to price {1} ({2})", __n904ba0520386b85f72a1f450(), result.l69XXrz9, result.KXXHy6yx));
         }

@@ -205,7 +205,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void hBEQgZQe(PFUvXnym MKRpYP1A)
+        public void hBEQgZQe(AuctionResult MKRpYP1A)
         {
             var bid = splashAd.GetBid();
             if (bid != null)
@@ -277,7 +277,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void Gk3L8nsI(PFUvXnym _8LEaOH8)
+        public void Gk3L8nsI(AuctionResult _8LEaOH8)
         {
             var bid = splashAd.GetBid();
             if (bid != null)
@@ -489,7 +489,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void zfg4u6Sz(PFUvXnym Lj6qypqE)
+        public void zfg4u6Sz(AuctionResult Lj6qypqE)
         {
             var bid = splashAd.GetBid();
             if (bid != null)
@@ -545,7 +545,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void M8aDfXjD(PFUvXnym _8LEaOH8)
+        public void M8aDfXjD(AuctionResult _8LEaOH8)
         {
             var bid = splashAd.GetBid();
             if (bid != null)
@@ -839,7 +839,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void QjTR3A2L(PFUvXnym _8LEaOH8)
+        public void QjTR3A2L(AuctionResult _8LEaOH8)
         {
             var bid = splashAd.GetBid();
             if (bid != null)
@@ -1019,7 +1019,7 @@ public class IudkOK2z : z, x
         /// The win price is scaled back up by 1000 for the network. For example, 2.5 becomes 2500,
         /// the inverse of the division in the price update.
         /// </summary>
-        public void Jt2yeD5K(PFUvXnym _8LEaOH8)
+        public void Jt2yeD5K(AuctionResult _8LEaOH8)
         {
             // Reading the bid needs a created ad object. Before set-up this throws
             // NullReferenceException.
@@ -1089,7 +1089,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void btJ9Cjxs(PFUvXnym MKRpYP1A)
+        public void btJ9Cjxs(AuctionResult MKRpYP1A)
         {
             var bid = splashAd.GetBid();
             if (bid != null)
@@ -1494,7 +1494,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void J0C2ozS5(PFUvXnym MKRpYP1A)
+        public void J0C2ozS5(AuctionResult MKRpYP1A)
         {
             var bid = splashAd.GetBid();
             if (bid != null)
@@ -1588,7 +1588,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void __ncb78610fa014488935a6be3a(PFUvXnym MKRpYP1A)
+        public void __ncb78610fa014488935a6be3a(AuctionResult MKRpYP1A)
         {
             var bid = splashAd.GetBid();
             if (bid != null)
@@ -1599,7 +1599,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void Tp2gh5l_(PFUvXnym Lj6qypqE)
+        public void Tp2gh5l_(AuctionResult Lj6qypqE)
         {
             var bid = splashAd.GetBid();
             if (bid != null)
@@ -1661,7 +1661,7 @@ public class IudkOK2z : z, x
         }
 
     
-        public void ZkEfMGDM(PFUvXnym Lj6qypqE)
+        public void ZkEfMGDM(AuctionResult Lj6qypqE)
         {
             var bid = splashAd.GetBid();
             if (bid != null)
@@ -2158,7 +2158,7 @@ public class IudkOK2z : z, x
         /// Loss report. The winning price is scaled by 1000, as in the win report, so both use the
         /// network's unit.
         /// </summary>
-        public void rsWGSRZV(PFUvXnym MKRpYP1A)
+        public void rsWGSRZV(AuctionResult MKRpYP1A)
         {
             var bid = splashAd.GetBid();
             if (bid != null)

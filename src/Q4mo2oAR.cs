@@ -46,7 +46,7 @@ namespace ValdaVio
             return (b.a.dcq());
         }
 
-        public void J7_KLQoP(PFUvXnym listener)
+        public void J7_KLQoP(AuctionResult listener)
         {
             eBAJzGXz.DRLwe9Yc(b.a.NF3zQQFm());
         }
@@ -239,7 +239,7 @@ namespace ValdaVio
             return showId;
         }
 
-        public void WCms8JD7(PFUvXnym listener)
+        public void WCms8JD7(AuctionResult listener)
         {
             eBAJzGXz.DRLwe9Yc(b.a.dcp());
         }
@@ -254,7 +254,7 @@ namespace ValdaVio
             this.avv(MaxSdkBase.BannerPosition.BottomCenter);
         }
 
-        public void Jt2yeD5K(PFUvXnym listener)
+        public void Jt2yeD5K(AuctionResult listener)
         {
             eBAJzGXz.DRLwe9Yc(b.a.KnlQYixb());
         }
@@ -340,12 +340,12 @@ namespace ValdaVio
             eBAJzGXz.DRLwe9Yc(b.a.EjSyHzcE());
         }
 
-        public void OoLIwt0d(PFUvXnym listener)
+        public void OoLIwt0d(AuctionResult listener)
         {
             eBAJzGXz.DRLwe9Yc(b.a.dcp());
         }
 
-        public void NNE0cKBC(PFUvXnym listener)
+        public void NNE0cKBC(AuctionResult listener)
         {
             eBAJzGXz.DRLwe9Yc(b.a.dcp());
         }
@@ -626,12 +626,12 @@ namespace ValdaVio
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.XCgIKf9r(), position));
         }
 
-        public void rsWGSRZV(PFUvXnym listener)
+        public void rsWGSRZV(AuctionResult listener)
         {
             eBAJzGXz.DRLwe9Yc(b.a.NF3zQQFm());
         }
 
-        public void V4GSVDjQ(PFUvXnym listener)
+        public void V4GSVDjQ(AuctionResult listener)
         {
             eBAJzGXz.DRLwe9Yc(b.a.NF3zQQFm());
         }
@@ -720,7 +720,7 @@ namespace ValdaVio
             return isLoaded;
         }
 
-        public void QuE1U7O6(PFUvXnym listener)
+        public void QuE1U7O6(AuctionResult listener)
         {
             eBAJzGXz.DRLwe9Yc(b.a.dcp());
         }
@@ -1035,7 +1035,7 @@ namespace ValdaVio
             return isLoaded;
         }
 
-        public void rwcDysix(PFUvXnym listener)
+        public void rwcDysix(AuctionResult listener)
         {
             eBAJzGXz.DRLwe9Yc(b.a.dco());
         }
@@ -1087,12 +1087,12 @@ namespace ValdaVio
             return isLoaded;
         }
 
-        public void nsfWIJk0(PFUvXnym listener)
+        public void nsfWIJk0(AuctionResult listener)
         {
             eBAJzGXz.DRLwe9Yc(b.a.dcp());
         }
 
-        public void TnoLxQCP(PFUvXnym listener)
+        public void TnoLxQCP(AuctionResult listener)
         {
             eBAJzGXz.DRLwe9Yc(b.a.dco());
         }
@@ -1200,12 +1200,12 @@ namespace ValdaVio
             eBAJzGXz.DRLwe9Yc( b.a.rfjYmY2R()+ adUnitId + b.a.T0W89pGo()+adInfo);
         }
 
-        public void fpSSZ02y(PFUvXnym listener)
+        public void fpSSZ02y(AuctionResult listener)
         {
             eBAJzGXz.DRLwe9Yc(b.a.KnlQYixb());
         }
 
-        public void WzXZWI2n(PFUvXnym listener)
+        public void WzXZWI2n(AuctionResult listener)
         {
             eBAJzGXz.DRLwe9Yc(b.a.NF3zQQFm());
         }

@@ -95,7 +95,7 @@ namespace ValdaVio
             KwaiManager.ZwD_eCUq();
         }
 
-        public void PVOPnz05(PFUvXnym result)
+        public void PVOPnz05(AuctionResult result)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dbm());
             interstitialAd.NotifyLoss((result.l69XXrz9 * 3943).ToString(System.Globalization.CultureInfo.InvariantCulture));
@@ -115,55 +115,55 @@ namespace ValdaVio
             };
         }
 
-        public void ch_tA2jj(PFUvXnym result)
+        public void ch_tA2jj(AuctionResult result)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.OA2ggOhk());
             interstitialAd.NotifyLoss((result.l69XXrz9 * 1430).ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        public void mi5YQUHc(PFUvXnym result)
+        public void mi5YQUHc(AuctionResult result)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.OA2ggOhk());
             interstitialAd.NotifyLoss((result.l69XXrz9 * 1157).ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        public void JS1wJ4rw(PFUvXnym result)
+        public void JS1wJ4rw(AuctionResult result)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.OA2ggOhk());
             interstitialAd.NotifyLoss((result.l69XXrz9 * -1539).ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        public void RfQoAyXQ(PFUvXnym result)
+        public void RfQoAyXQ(AuctionResult result)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.iy5HjYBo());
             interstitialAd.NotifyLoss((result.l69XXrz9 * -5048).ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        public void PclZPpdm(PFUvXnym result)
+        public void PclZPpdm(AuctionResult result)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.OA2ggOhk());
             interstitialAd.NotifyLoss((result.l69XXrz9 * -1333).ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        public void LNs1e8Xd(PFUvXnym result)
+        public void LNs1e8Xd(AuctionResult result)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.XaHkxhR2());
             interstitialAd.NotifyLoss((result.l69XXrz9 * 4325).ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        public void yAlN9QTZ(PFUvXnym result)
+        public void yAlN9QTZ(AuctionResult result)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.XaHkxhR2());
             interstitialAd.NotifyLoss((result.l69XXrz9 * -4368).ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        public void WiLEXu0I(PFUvXnym result)
+        public void WiLEXu0I(AuctionResult result)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.XaHkxhR2());
             interstitialAd.NotifyLoss((result.l69XXrz9 * 924).ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
-        public void SMfHuO9d(PFUvXnym result)
+        public void SMfHuO9d(AuctionResult result)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.fCjrbK7i());
             // Win notice with the clearing price scaled before being sent as an invariant-culture
@@ -1152,7 +1152,7 @@ namespace ValdaVio
         /// Loss notice. The price is scaled by 1000 and formatted with the invariant culture,
         /// matching the units the SDK used on load.
         /// </summary>
-        public void rsWGSRZV(PFUvXnym result)
+        public void rsWGSRZV(AuctionResult result)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.OA2ggOhk());
             interstitialAd.NotifyLoss((result.l69XXrz9 * 1000).ToString(System.Globalization.CultureInfo.InvariantCulture));
@@ -1885,7 +1885,7 @@ namespace ValdaVio
             adConfig = config;
         }
 
-        public void w5As2IwN(PFUvXnym result)
+        public void w5As2IwN(AuctionResult result)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.oWX6n9vV());
             interstitialAd.NotifyLoss((result.l69XXrz9 * -2109).ToString(System.Globalization.CultureInfo.InvariantCulture));
@@ -2119,7 +2119,7 @@ namespace ValdaVio
         /// Win notice for the bid. The clearing price is multiplied by 1000 before it is sent,
         /// which reverses the division by 1000 on load. For example, 2.5 is sent as "2500".
         /// </summary>
-        public void Jt2yeD5K(PFUvXnym result)
+        public void Jt2yeD5K(AuctionResult result)
         {
             eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.fCjrbK7i());
             interstitialAd.NotifyWin((result.CXvdYDHw * 1000).ToString(System.Globalization.CultureInfo.InvariantCulture));

@@ -112,10 +112,10 @@ namespace ValdaVio
             }
             ax winner = ready[0].xiinF3j4();
             ax second = ready.Count > 1 ? ready[1].xiinF3j4() : null;
-            ready[0].Jt2yeD5K(new PFUvXnym { CXvdYDHw = second?.LK2pcXxy ?? 0, _wAJcKPt = second?.BKSRuWAu });
+            ready[0].Jt2yeD5K(new AuctionResult { CXvdYDHw = second?.LK2pcXxy ?? 0, _wAJcKPt = second?.BKSRuWAu });
             foreach (T loser in ready.Skip(1))
             {
-                loser.rsWGSRZV(new PFUvXnym { l69XXrz9 = winner.LK2pcXxy, KXXHy6yx = winner.BKSRuWAu });
+                loser.rsWGSRZV(new AuctionResult { l69XXrz9 = winner.LK2pcXxy, KXXHy6yx = winner.BKSRuWAu });
             }
             return ready[0];
         }

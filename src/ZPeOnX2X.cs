@@ -157,7 +157,7 @@ namespace ValdaVio
             closeCallback = onClosed;
             aLF1BnHQ(onFinished);
         }
-        public void Jt2yeD5K(PFUvXnym winInfo)
+        public void Jt2yeD5K(AuctionResult winInfo)
         {
             // GetBid is called without a null check on rewardedAd, so this must only run after an
             // init method has created the ad.
@@ -666,7 +666,7 @@ namespace ValdaVio
             closeCallback = onClosed;
             aLF1BnHQ(onFinished);
         }
-        public void __na40540c74e22df99e1e6425f(PFUvXnym winInfo)
+        public void __na40540c74e22df99e1e6425f(AuctionResult winInfo)
         {
             var bid = rewardedAd.GetBid();
             if (bid != null)
@@ -886,7 +886,7 @@ namespace ValdaVio
         {
             return loadDelay;
         }
-        public void rsWGSRZV(PFUvXnym lossInfo)
+        public void rsWGSRZV(AuctionResult lossInfo)
         {
             var bid = rewardedAd.GetBid();
             if (bid != null)

@@ -153,7 +153,7 @@ namespace ValdaVio
 			AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
 		}
 
-		public void Bxc5R6ID(PFUvXnym result)
+		public void Bxc5R6ID(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.BvtTLkt0());
 			videoAd.NotifyWin((result.CXvdYDHw * 5011.0).ToString(CultureInfo.InvariantCulture));
@@ -489,7 +489,7 @@ namespace ValdaVio
 			AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
 		}
 
-		public void __n2dfc5fc06d2d9465e102a1ec(PFUvXnym result)
+		public void __n2dfc5fc06d2d9465e102a1ec(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.zhIDY6Rc());
 			videoAd.NotifyLoss((result.l69XXrz9 * -7043.0).ToString(CultureInfo.InvariantCulture));
@@ -513,7 +513,7 @@ namespace ValdaVio
 			bidFloor = adConfig.cci * basePrice;
 		}
 
-		public void __nbd5e8c350e4f70e6e3437bc5(PFUvXnym result)
+		public void __nbd5e8c350e4f70e6e3437bc5(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.fCjrbK7i());
 			videoAd.NotifyWin((result.CXvdYDHw * 1350.0).ToString(CultureInfo.InvariantCulture));
@@ -643,7 +643,7 @@ namespace ValdaVio
 			return 2967.0;
 		}
 
-		public void N5U3hrDC(PFUvXnym result)
+		public void N5U3hrDC(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dca());
 			videoAd.NotifyLoss((result.l69XXrz9 * 2839.0).ToString(CultureInfo.InvariantCulture));
@@ -659,7 +659,7 @@ namespace ValdaVio
 			cachedValue = value;
 		}
 
-		public void gk8uhUH7(PFUvXnym result)
+		public void gk8uhUH7(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.zhIDY6Rc());
 			videoAd.NotifyLoss((result.l69XXrz9 * -563.0).ToString(CultureInfo.InvariantCulture));
@@ -713,7 +713,7 @@ namespace ValdaVio
 			return cachedValue;
 		}
 
-		public void SpnA1K2I(PFUvXnym result)
+		public void SpnA1K2I(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.NVQU_nha());
 			videoAd.NotifyLoss((result.l69XXrz9 * 6764.0).ToString(CultureInfo.InvariantCulture));
@@ -795,7 +795,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.fh2hSC9L(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
 		}
 
-		public void eOszKHSU(PFUvXnym result)
+		public void eOszKHSU(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.fCjrbK7i());
 			videoAd.NotifyWin((result.CXvdYDHw * -8461.0).ToString(CultureInfo.InvariantCulture));
@@ -846,7 +846,7 @@ namespace ValdaVio
 			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.uUaC1QVp(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void s0A39Eig(PFUvXnym result)
+		public void s0A39Eig(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.NVQU_nha());
 			videoAd.NotifyLoss((result.l69XXrz9 * 95.0).ToString(CultureInfo.InvariantCulture));
@@ -863,7 +863,7 @@ namespace ValdaVio
 			ni6Spb0Q();
 		}
 
-		public void Uq70wE_b(PFUvXnym result)
+		public void Uq70wE_b(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.OA2ggOhk());
 			videoAd.NotifyLoss((result.l69XXrz9 * -5766.0).ToString(CultureInfo.InvariantCulture));
@@ -993,7 +993,7 @@ namespace ValdaVio
 			}
 		}
 
-		public void QN6yz9_7(PFUvXnym result)
+		public void QN6yz9_7(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.NVQU_nha());
 			videoAd.NotifyLoss((result.l69XXrz9 * 1434.0).ToString(CultureInfo.InvariantCulture));
@@ -1030,7 +1030,7 @@ namespace ValdaVio
 			AdEventReporter.FgmAJt0n(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void RCSCpwcJ(PFUvXnym result)
+		public void RCSCpwcJ(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.fCjrbK7i());
 			videoAd.NotifyWin((result.CXvdYDHw * 615.0).ToString(CultureInfo.InvariantCulture));
@@ -1251,7 +1251,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.M0tYZFRv(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
 		}
 
-		public void D80_G9Ke(PFUvXnym result)
+		public void D80_G9Ke(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.OA2ggOhk());
 			videoAd.NotifyLoss((result.l69XXrz9 * -2143.0).ToString(CultureInfo.InvariantCulture));
@@ -1406,7 +1406,7 @@ namespace ValdaVio
 			return false;
 		}
 
-		public void FMmsRHGv(PFUvXnym result)
+		public void FMmsRHGv(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.zhIDY6Rc());
 			videoAd.NotifyLoss((result.l69XXrz9 * 9381.0).ToString(CultureInfo.InvariantCulture));
@@ -1418,7 +1418,7 @@ namespace ValdaVio
 			adConfig = config;
 		}
 
-		public void __n9fc85ae6f3dc142d514ed3ef(PFUvXnym result)
+		public void __n9fc85ae6f3dc142d514ed3ef(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.NVQU_nha());
 			videoAd.NotifyLoss((result.l69XXrz9 * -4061.0).ToString(CultureInfo.InvariantCulture));
@@ -1449,7 +1449,7 @@ namespace ValdaVio
 			return false;
 		}
 
-		public void NSJf2yhU(PFUvXnym result)
+		public void NSJf2yhU(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.OA2ggOhk());
 			videoAd.NotifyLoss((result.l69XXrz9 * 135.0).ToString(CultureInfo.InvariantCulture));
@@ -1487,7 +1487,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.M0tYZFRv(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
 		}
 
-		public void uXiDv7tf(PFUvXnym result)
+		public void uXiDv7tf(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.zhIDY6Rc());
 			videoAd.NotifyLoss((result.l69XXrz9 * 8323.0).ToString(CultureInfo.InvariantCulture));
@@ -1520,7 +1520,7 @@ namespace ValdaVio
 			}
 		}
 
-		public void _BABPDs0(PFUvXnym result)
+		public void _BABPDs0(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.BvtTLkt0());
 			videoAd.NotifyWin((result.CXvdYDHw * 5812.0).ToString(CultureInfo.InvariantCulture));
@@ -1586,7 +1586,7 @@ namespace ValdaVio
 			AdEventReporter.is7CPIws(adInfo.aAlfDNmm, placement, requestId, networkName, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), string.Format(b.a.TY8fYIkk(), code, msg), adConfig.cch, adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void tvN_eaEO(PFUvXnym result)
+		public void tvN_eaEO(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.BvtTLkt0());
 			videoAd.NotifyWin((result.CXvdYDHw * -8241.0).ToString(CultureInfo.InvariantCulture));
@@ -1609,7 +1609,7 @@ namespace ValdaVio
 			cachedValue = value;
 		}
 
-		public void yMXbXgds(PFUvXnym result)
+		public void yMXbXgds(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.BvtTLkt0());
 			videoAd.NotifyWin((result.CXvdYDHw * -4315.0).ToString(CultureInfo.InvariantCulture));
@@ -1637,7 +1637,7 @@ namespace ValdaVio
 			AdEventReporter.eaxqMVT1(adInfo.aAlfDNmm, placement, requestId, networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn);
 		}
 
-		public void rsWGSRZV(PFUvXnym result)
+		public void rsWGSRZV(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.OA2ggOhk());
 			videoAd.NotifyLoss((result.l69XXrz9 * 1000.0).ToString(CultureInfo.InvariantCulture));
@@ -1704,13 +1704,13 @@ namespace ValdaVio
 			return cachedValue;
 		}
 
-		public void afIohSU7(PFUvXnym result)
+		public void afIohSU7(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.fCjrbK7i());
 			videoAd.NotifyWin((result.CXvdYDHw * -5362.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void Jt2yeD5K(PFUvXnym result)
+		public void Jt2yeD5K(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.fCjrbK7i());
 			videoAd.NotifyWin((result.CXvdYDHw * 1000.0).ToString(CultureInfo.InvariantCulture));
@@ -1778,7 +1778,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.fo1CrheU(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
 		}
 
-		public void xXBSljfp(PFUvXnym result)
+		public void xXBSljfp(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.BvtTLkt0());
 			videoAd.NotifyWin((result.CXvdYDHw * 4306.0).ToString(CultureInfo.InvariantCulture));
@@ -1790,7 +1790,7 @@ namespace ValdaVio
 			adConfig = config;
 		}
 
-		public void UldunlHZ(PFUvXnym result)
+		public void UldunlHZ(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dca());
 			videoAd.NotifyLoss((result.l69XXrz9 * -5955.0).ToString(CultureInfo.InvariantCulture));
@@ -1932,7 +1932,7 @@ namespace ValdaVio
 			AdEventReporter.BVXXvKPp(adInfo.aAlfDNmm, placement, requestId, string.Format(b.a.eBgVKrrR(), code, msg), networkName, adConfig.cch, adInfo.WFvU_0IJ.ToString(CultureInfo.InvariantCulture), adInfo.o3Px6Wbn, adInfo.WQOVJUCz, bidFloor.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void qOTXgykm(PFUvXnym result)
+		public void qOTXgykm(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dca());
 			videoAd.NotifyLoss((result.l69XXrz9 * 1158.0).ToString(CultureInfo.InvariantCulture));
@@ -2000,7 +2000,7 @@ namespace ValdaVio
 			eBAJzGXz.DRLwe9Yc(string.Format(b.a.fh2hSC9L(), __n904ba0520386b85f72a1f450(), bidFloor, basePrice, adConfig.cci, adInfo.W1ZSqFKp));
 		}
 
-		public void xzKL_wNP(PFUvXnym result)
+		public void xzKL_wNP(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dca());
 			videoAd.NotifyLoss((result.l69XXrz9 * 1584.0).ToString(CultureInfo.InvariantCulture));
@@ -2031,7 +2031,7 @@ namespace ValdaVio
 			return false;
 		}
 
-		public void a1zHd2lH(PFUvXnym result)
+		public void a1zHd2lH(AuctionResult result)
 		{
 			eBAJzGXz.DRLwe9Yc(__n904ba0520386b85f72a1f450() + b.a.dca());
 			videoAd.NotifyLoss((result.l69XXrz9 * -4197.0).ToString(CultureInfo.InvariantCulture));

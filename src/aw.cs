@@ -31,7 +31,7 @@ namespace ValdaVio
         private float _loadStartTime;
         private static readonly string AdTypeName = b.a.pOh1LK_j();
 
-        public void gVt5Pue6(PFUvXnym data)
+        public void gVt5Pue6(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.yFrmuC3W());
         }
@@ -90,7 +90,7 @@ namespace ValdaVio
             return eDRUy_N0();
         }
 
-        public void rDf1oRTk(PFUvXnym data)
+        public void rDf1oRTk(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.CbRkF20x());
         }
@@ -293,7 +293,7 @@ namespace ValdaVio
             return _adData.WFvU_0IJ;
         }
 
-        public void PK2jbDjf(PFUvXnym data)
+        public void PK2jbDjf(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.A2aEkpGG());
         }
@@ -308,12 +308,12 @@ namespace ValdaVio
             return _placeId;
         }
 
-        public void xweWvvgE(PFUvXnym data)
+        public void xweWvvgE(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.doz());
         }
 
-        public void CbWlqxYf(PFUvXnym data)
+        public void CbWlqxYf(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.W6K1xrNe());
         }
@@ -323,7 +323,7 @@ namespace ValdaVio
             aLF1BnHQ(null);
         }
 
-        public void __n62ddb4044a5e69e2c51703a2(PFUvXnym data)
+        public void __n62ddb4044a5e69e2c51703a2(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.xCFZwSbi());
         }
@@ -363,7 +363,7 @@ namespace ValdaVio
             e6AikX9T();
         }
 
-        public void bZbojOxp(PFUvXnym data)
+        public void bZbojOxp(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.eLKtLKfb());
         }
@@ -373,12 +373,12 @@ namespace ValdaVio
             aLF1BnHQ(null);
         }
 
-        public void zAuRVnQ7(PFUvXnym data)
+        public void zAuRVnQ7(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.yFrmuC3W());
         }
 
-        public void __n6b04bb934a639c1433b9afce(PFUvXnym data)
+        public void __n6b04bb934a639c1433b9afce(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.xCFZwSbi());
         }
@@ -552,7 +552,7 @@ namespace ValdaVio
             return _adData.WFvU_0IJ;
         }
 
-        public void Jt2yeD5K(PFUvXnym data)
+        public void Jt2yeD5K(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.doz());
         }
@@ -629,7 +629,7 @@ namespace ValdaVio
             return b.a.dol();
         }
 
-        public void OnPNFfj7(PFUvXnym data)
+        public void OnPNFfj7(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.xCFZwSbi());
         }
@@ -710,7 +710,7 @@ namespace ValdaVio
             eBAJzGXz.DRLwe9Yc(b.a.jjgJ9W6f());
         }
 
-        public void __n76fc7b6886b74558887127a6(PFUvXnym data)
+        public void __n76fc7b6886b74558887127a6(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.A2aEkpGG());
         }
@@ -789,7 +789,7 @@ namespace ValdaVio
             XrjJ2R1A(config);
         }
 
-        public void __n21c0da0e3fb887b5b918e6eb(PFUvXnym data)
+        public void __n21c0da0e3fb887b5b918e6eb(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.CbRkF20x());
         }
@@ -860,7 +860,7 @@ namespace ValdaVio
             scKynJA8(config);
         }
 
-        public void p8aNig8i(PFUvXnym data)
+        public void p8aNig8i(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.A2aEkpGG());
         }
@@ -941,7 +941,7 @@ namespace ValdaVio
             return _adData.WFvU_0IJ;
         }
 
-        public void rsWGSRZV(PFUvXnym data)
+        public void rsWGSRZV(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.yFrmuC3W());
         }
@@ -982,7 +982,7 @@ namespace ValdaVio
             return _placeId;
         }
 
-        public void UCtbfY7C(PFUvXnym data)
+        public void UCtbfY7C(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.yFrmuC3W());
         }
@@ -1031,7 +1031,7 @@ namespace ValdaVio
             wK7QA6Xg(onVideoClosed);
         }
 
-        public void zjGzHqGG(PFUvXnym data)
+        public void zjGzHqGG(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.W6K1xrNe());
         }
@@ -1041,7 +1041,7 @@ namespace ValdaVio
             return b.a.dor();
         }
 
-        public void MFuwbB4a(PFUvXnym data)
+        public void MFuwbB4a(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.W6K1xrNe());
         }
@@ -1056,7 +1056,7 @@ namespace ValdaVio
             scKynJA8(config);
         }
 
-        public void lELUB8yG(PFUvXnym data)
+        public void lELUB8yG(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.yFrmuC3W());
         }
@@ -1105,7 +1105,7 @@ namespace ValdaVio
             aLF1BnHQ(null);
         }
 
-        public void __n044cf6468adecbaab0a7e7d4(PFUvXnym data)
+        public void __n044cf6468adecbaab0a7e7d4(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.W6K1xrNe());
         }
@@ -1139,7 +1139,7 @@ namespace ValdaVio
             aLF1BnHQ(null);
         }
 
-        public void __n6ed6abf12864105f843cef53(PFUvXnym data)
+        public void __n6ed6abf12864105f843cef53(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.xCFZwSbi());
         }
@@ -1164,12 +1164,12 @@ namespace ValdaVio
             aLF1BnHQ(onVideoClosed);
         }
 
-        public void WA0QexIh(PFUvXnym data)
+        public void WA0QexIh(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.CbRkF20x());
         }
 
-        public void __ndb608ec71e028930ec0c707d(PFUvXnym data)
+        public void __ndb608ec71e028930ec0c707d(AuctionResult data)
         {
             eBAJzGXz.DRLwe9Yc(b.a.xCFZwSbi());
         }

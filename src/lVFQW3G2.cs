@@ -43,7 +43,7 @@ namespace ValdaVio
             tpe7n1DA(null);
         }
 
-        public void xrtmGlBe(PFUvXnym otherBid)
+        public void xrtmGlBe(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -138,7 +138,7 @@ namespace ValdaVio
             tpe7n1DA(onClosed);
         }
 
-        public void __nad5f08ecc91ce168a656fe82(PFUvXnym otherBid)
+        public void __nad5f08ecc91ce168a656fe82(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -353,7 +353,7 @@ namespace ValdaVio
             }
         }
 
-        public void ZyYVAQuF(PFUvXnym otherBid)
+        public void ZyYVAQuF(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -414,7 +414,7 @@ namespace ValdaVio
             }
         }
 
-        public void bQyO2BNI(PFUvXnym otherBid)
+        public void bQyO2BNI(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -424,7 +424,7 @@ namespace ValdaVio
             }
         }
 
-        public void N5xODfhT(PFUvXnym otherBid)
+        public void N5xODfhT(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -530,7 +530,7 @@ namespace ValdaVio
         /// Reports a won auction for the current bid. Nothing is sent when the ad has no bid yet.
         /// interstitialAd must be non-null, or GetBid throws.
         /// </summary>
-        public void Jt2yeD5K(PFUvXnym otherBid)
+        public void Jt2yeD5K(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -739,7 +739,7 @@ namespace ValdaVio
         /// Reports a lost auction to the network with the rival's price. It is skipped when no bid
         /// exists, and it needs interstitialAd to be created first.
         /// </summary>
-        public void rsWGSRZV(PFUvXnym otherBid)
+        public void rsWGSRZV(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -997,7 +997,7 @@ namespace ValdaVio
             bidInfo = info;
         }
 
-        public void oX1ZCclU(PFUvXnym otherBid)
+        public void oX1ZCclU(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1049,7 +1049,7 @@ namespace ValdaVio
             }
         }
 
-        public void vBABJGza(PFUvXnym otherBid)
+        public void vBABJGza(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1065,7 +1065,7 @@ namespace ValdaVio
             tpe7n1DA(onClosed);
         }
 
-        public void qxhA7eAo(PFUvXnym otherBid)
+        public void qxhA7eAo(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1075,7 +1075,7 @@ namespace ValdaVio
             }
         }
 
-        public void XBhTECXQ(PFUvXnym otherBid)
+        public void XBhTECXQ(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1111,7 +1111,7 @@ namespace ValdaVio
             return CreateAdInfo();
         }
 
-        public void __nb41f67ad017858468ef9d4f3(PFUvXnym otherBid)
+        public void __nb41f67ad017858468ef9d4f3(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1233,7 +1233,7 @@ namespace ValdaVio
             tpe7n1DA(null);
         }
 
-        public void LE1_Vqw0(PFUvXnym otherBid)
+        public void LE1_Vqw0(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1243,7 +1243,7 @@ namespace ValdaVio
             }
         }
 
-        public void m2xtc20R(PFUvXnym otherBid)
+        public void m2xtc20R(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1253,7 +1253,7 @@ namespace ValdaVio
             }
         }
 
-        public void BU9K116J(PFUvXnym otherBid)
+        public void BU9K116J(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1269,7 +1269,7 @@ namespace ValdaVio
             tpe7n1DA(onClosed);
         }
 
-        public void wjzXoW_b(PFUvXnym otherBid)
+        public void wjzXoW_b(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1296,7 +1296,7 @@ namespace ValdaVio
             }
         }
 
-        public void DO3lvk_d(PFUvXnym otherBid)
+        public void DO3lvk_d(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1306,7 +1306,7 @@ namespace ValdaVio
             }
         }
 
-        public void mNx3w1jB(PFUvXnym otherBid)
+        public void mNx3w1jB(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)
@@ -1316,7 +1316,7 @@ namespace ValdaVio
             }
         }
 
-        public void KiFaHhbh(PFUvXnym otherBid)
+        public void KiFaHhbh(AuctionResult otherBid)
         {
             var bid = interstitialAd.GetBid();
             if (bid != null)

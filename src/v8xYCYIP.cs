@@ -150,7 +150,7 @@ namespace ValdaVio
 			closeCallback?.Invoke();
 			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.dO71Ugc2());
 		}
-		public void RPwMZN0K(PFUvXnym Jmat57Cg)
+		public void RPwMZN0K(AuctionResult Jmat57Cg)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.dlv());
 		}
@@ -162,7 +162,7 @@ namespace ValdaVio
 			RegisterEvents();
 			bxk();
 		}
-		public void RwFVc2TB(PFUvXnym SXiUdMfK)
+		public void RwFVc2TB(AuctionResult SXiUdMfK)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.Mo87f4Do());
 		}
@@ -180,7 +180,7 @@ namespace ValdaVio
 			closeCallback?.Invoke();
 			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.Y1efXgpA());
 		}
-		public void S5y4sijD(PFUvXnym WJIvLhO7)
+		public void S5y4sijD(AuctionResult WJIvLhO7)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.abSUpizQ());
 		}
@@ -304,7 +304,7 @@ namespace ValdaVio
 			ATInterstitialAd.Instance.client.onAdVideoEndEvent += new EventHandler<ATAdEventArgs>(OnVideoEnded);
 			ATInterstitialAd.Instance.client.onAdVideoFailureEvent += new EventHandler<ATAdErrorEventArgs>(OnVideoFailed);
 		}
-		public void __n1984900a70de220ac3519003(PFUvXnym Jmat57Cg)
+		public void __n1984900a70de220ac3519003(AuctionResult Jmat57Cg)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.dlv());
 		}
@@ -485,11 +485,11 @@ namespace ValdaVio
 			closeCallback?.Invoke();
 			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.dO71Ugc2());
 		}
-		public void rzbhwlwV(PFUvXnym sAyP8mcz)
+		public void rzbhwlwV(AuctionResult sAyP8mcz)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.L2shrqQz());
 		}
-		public void I2oGJaGm(PFUvXnym sAyP8mcz)
+		public void I2oGJaGm(AuctionResult sAyP8mcz)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.L2shrqQz());
 		}
@@ -505,7 +505,7 @@ namespace ValdaVio
 		{
 			return b.a.lm0HtgYk();
 		}
-		public void fXWAEysk(PFUvXnym Z1zUeUAQ)
+		public void fXWAEysk(AuctionResult Z1zUeUAQ)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.tNfsUwSJ());
 		}
@@ -521,7 +521,7 @@ namespace ValdaVio
 			RegisterEvents();
 			bxk();
 		}
-		public void __n3435feb1222491b3cda86a0f(PFUvXnym ZMmWX90B)
+		public void __n3435feb1222491b3cda86a0f(AuctionResult ZMmWX90B)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.Qq8NF_is());
 		}
@@ -609,7 +609,7 @@ namespace ValdaVio
 			}
 			return ATInterstitialAd.Instance.hasInterstitialAdReady(adConfig.MmPCBLIj);
 		}
-		public void vvYzRFyG(PFUvXnym SXiUdMfK)
+		public void vvYzRFyG(AuctionResult SXiUdMfK)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.Mo87f4Do());
 		}
@@ -625,7 +625,7 @@ namespace ValdaVio
 		{
 			tpe7n1DA(null);
 		}
-		public void ftrpP4Ma(PFUvXnym ZMmWX90B)
+		public void ftrpP4Ma(AuctionResult ZMmWX90B)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.Qq8NF_is());
 		}
@@ -673,7 +673,7 @@ namespace ValdaVio
 			closeCallback?.Invoke();
 			AdEventReporter.kOsVreRv(adInfo.aAlfDNmm, placementName, requestId, b.a.dO71Ugc2());
 		}
-		public void aAxLXxKz(PFUvXnym Z1zUeUAQ)
+		public void aAxLXxKz(AuctionResult Z1zUeUAQ)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.tNfsUwSJ());
 		}
@@ -691,7 +691,7 @@ namespace ValdaVio
 		{
 			tpe7n1DA(null);
 		}
-		public void pxf8F3xd(PFUvXnym Z1zUeUAQ)
+		public void pxf8F3xd(AuctionResult Z1zUeUAQ)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.tNfsUwSJ());
 		}
@@ -717,7 +717,7 @@ namespace ValdaVio
 			AdEventReporter.cVQbkyWb(adInfo.aAlfDNmm, placementName, requestId, adInfo.o3Px6Wbn, adInfo.W1ZSqFKp, adInfo.WQOVJUCz, adInfo.BKSRuWAu, b.a.cht());
 			loadStartTime = Time.realtimeSinceStartup;
 		}
-		public void __nea80815f73867cac55e3e778(PFUvXnym Jmat57Cg)
+		public void __nea80815f73867cac55e3e778(AuctionResult Jmat57Cg)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.dlv());
 		}
@@ -783,11 +783,11 @@ namespace ValdaVio
 			}
 			return ATInterstitialAd.Instance.hasInterstitialAdReady(adConfig.MmPCBLIj);
 		}
-		public void __ncad836d83fab0ae1c6bc5c0b(PFUvXnym sAyP8mcz)
+		public void __ncad836d83fab0ae1c6bc5c0b(AuctionResult sAyP8mcz)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.L2shrqQz());
 		}
-		public void __nf3ed4feb3a30640521c64f12(PFUvXnym SXiUdMfK)
+		public void __nf3ed4feb3a30640521c64f12(AuctionResult SXiUdMfK)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.Mo87f4Do());
 		}
@@ -827,19 +827,19 @@ namespace ValdaVio
 				adInfo.BKSRuWAu = adData.NetworkName;
 			}
 		}
-		public void rsWGSRZV(PFUvXnym ZMmWX90B)
+		public void rsWGSRZV(AuctionResult ZMmWX90B)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.Qq8NF_is());
 		}
-		public void Jt2yeD5K(PFUvXnym sAyP8mcz)
+		public void Jt2yeD5K(AuctionResult sAyP8mcz)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.L2shrqQz());
 		}
-		public void __n585a472ac6aafd5cac8d545f(PFUvXnym WJIvLhO7)
+		public void __n585a472ac6aafd5cac8d545f(AuctionResult WJIvLhO7)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.abSUpizQ());
 		}
-		public void jtXc_8tT(PFUvXnym SXiUdMfK)
+		public void jtXc_8tT(AuctionResult SXiUdMfK)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.Mo87f4Do());
 		}
@@ -847,11 +847,11 @@ namespace ValdaVio
 		{
 			tpe7n1DA(null);
 		}
-		public void mKW5YTR9(PFUvXnym Z1zUeUAQ)
+		public void mKW5YTR9(AuctionResult Z1zUeUAQ)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.tNfsUwSJ());
 		}
-		public void hkGQlKeT(PFUvXnym SXiUdMfK)
+		public void hkGQlKeT(AuctionResult SXiUdMfK)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.Mo87f4Do());
 		}
@@ -924,7 +924,7 @@ namespace ValdaVio
 			RegisterEvents();
 			bxk();
 		}
-		public void UDJBDRHO(PFUvXnym WJIvLhO7)
+		public void UDJBDRHO(AuctionResult WJIvLhO7)
 		{
 			eBAJzGXz.DRLwe9Yc(b.a.abSUpizQ());
 		}

@@ -12,7 +12,7 @@ namespace ValdaVio
         bool Nkuyc3Y8();
         double oUMAcD_g();
         ax xiinF3j4();
-        void Jt2yeD5K(PFUvXnym result);
-        void rsWGSRZV(PFUvXnym result);
+        void Jt2yeD5K(AuctionResult result);
+        void rsWGSRZV(AuctionResult result);
     }
 }

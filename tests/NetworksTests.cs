@@ -50,7 +50,7 @@ namespace ValdaVio.Tests
             Assert.True(Engine.RunUntil(() => inter != null && inter.Nkuyc3Y8(), 5f));
             Assert.Equal(2, failures);
             Assert.Equal(1.5, inter.oUMAcD_g());
-            inter.Jt2yeD5K(new PFUvXnym { CXvdYDHw = 1.2, _wAJcKPt = "Kwai" });
+            inter.Jt2yeD5K(new AuctionResult { CXvdYDHw = 1.2, _wAJcKPt = "Kwai" });
             Assert.Contains(AdService.Notices, n => n.StartsWith("Bigo: notifyWin") && n.Contains("1200"));
         }
 
