@@ -341,7 +341,7 @@ internal static class Program
             }
             case "video-page":
             {
-                var page = new f7Ku3Yn2(() => Console.WriteLine("page set up"), message => Console.WriteLine("page message: " + message));
+                var page = new VideoPage(() => Console.WriteLine("page set up"), message => Console.WriteLine("page message: " + message));
                 page.bna = () => Console.WriteLine("callback bna");
                 page.EHPNrFsV = value => Console.WriteLine("callback EHPNrFsV " + value);
                 page.rRHRliBv = () => Console.WriteLine("callback rRHRliBv (page closed)");

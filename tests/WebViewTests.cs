@@ -63,7 +63,7 @@ namespace ValdaVio.Tests
         public void VideoPageLoadsAndAPageMessageRaisesItsCallbacksInOrder()
         {
             var seen = new List<string>();
-            var page = new f7Ku3Yn2(() => { }, message => seen.Add("message"));
+            var page = new VideoPage(() => { }, message => seen.Add("message"));
             page.bna = () => seen.Add("bna");
             bool loaded = false;
 

@@ -5,7 +5,7 @@ using OPS.Obfuscator.Attribute;
 namespace ValdaVio {
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class f7Ku3Yn2 : lwGfuBZR {
+    public class VideoPage : lwGfuBZR {
         /// <summary>
         /// Each action is raised through a null-conditional call, so an action with no subscriber
         /// is skipped without error. A subscriber that throws stops the remaining checks for that
@@ -279,7 +279,7 @@ namespace ValdaVio {
         /// Passes both callbacks straight to the base, then sets aX3LQCQP. The base constructor
         /// therefore runs before that field is set here.
         /// </summary>
-        public f7Ku3Yn2(Action onInit, Action<string> onMessage) : base(onInit, onMessage) {
+        public VideoPage(Action onInit, Action<string> onMessage) : base(onInit, onMessage) {
             aX3LQCQP = b.a.dkk();
         }
 
