@@ -5,7 +5,7 @@ using UnityEngine;
 namespace ValdaVio
 {
     /// <summary>
-    /// Shows and hides the H5 game page and the web view, through one lwGfuBZR. It keeps the page LoadAndShowUrl
+    /// Shows and hides the H5 game page and the web view, through one WebViewPage. It keeps the page LoadAndShowUrl
     /// loaded (until HideUrl drops it), whether it is shown, and the hide callback of the last ShowH5 or ShowWebView,
     /// raised once when the page is hidden. With no page kept, ShowH5 has nothing to show and calls its failure
     /// callback.
@@ -27,14 +27,14 @@ namespace ValdaVio
             }
         }
 
-        private lwGfuBZR webView;
+        private WebViewPage webView;
         private string h5Url;
         private bool isShowH5;
         private Action onHide;
 
         public void Init()
         {
-            webView = new lwGfuBZR(null, null);
+            webView = new WebViewPage(null, null);
         }
 
         /// <summary>Keeps url as the H5 page and shows it within rectTransform's rectangle.</summary>

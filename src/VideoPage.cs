@@ -5,7 +5,7 @@ using OPS.Obfuscator.Attribute;
 namespace ValdaVio {
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class VideoPage : lwGfuBZR {
+    public class VideoPage : WebViewPage {
         /// <summary>
         /// Each action is raised through a null-conditional call, so an action with no subscriber
         /// is skipped without error. A subscriber that throws stops the remaining checks for that

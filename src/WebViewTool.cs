@@ -9,7 +9,7 @@ namespace ValdaVio
     /// when a popup's page has loaded.
     /// </summary>
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class WebViewTool : lwGfuBZR
+    public class WebViewTool : WebViewPage
     {
         private static WebViewTool instance;
 

@@ -11,7 +11,7 @@ namespace ValdaVio
     /// loaded by kNI0Ei_l has loaded.
     /// </summary>
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class lwGfuBZR
+    public class WebViewPage
     {
         /// <summary>The native web view; null until mFsFWI8p sets it up, and again after MRGULeLO.</summary>
         protected WebViewObject cePFQf0v;
@@ -23,7 +23,7 @@ namespace ValdaVio
         private readonly Action<string> onMessage;
         private Action onLoaded;
 
-        public lwGfuBZR(Action onInit, Action<string> onMessage)
+        public WebViewPage(Action onInit, Action<string> onMessage)
         {
             this.onInit = onInit;
             this.onMessage = onMessage;
