@@ -22,7 +22,7 @@ namespace ValdaVio
 
         public void avd()
         {
-            KhjJaB2N.CSwYY6_g(this.adConfig.Mj22n9OW);
+            MaxSdkBridge.CSwYY6_g(this.adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(b.a.ofP8Q2IE()+ this.adConfig.Mj22n9OW);
         }
 
@@ -74,15 +74,15 @@ namespace ValdaVio
 
                 // The banner must be created for this ad unit id before the next call works on it,
                 // so these two calls stay in this order.
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 // A new show id is drawn only inside the create branch, so every later show reuses
                 // the id from the first creation until this branch runs again.
                 showId = SdkUtils.XhwGuMuA();
             }
 
             // This show call runs on every call, whether or not the creation branch ran.
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.dck(), position));
         }
 
@@ -125,12 +125,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.o9Z7s9Ah(), position));
         }
 
@@ -152,12 +152,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.j3aTKEJ0(), position));
         }
 
@@ -179,7 +179,7 @@ namespace ValdaVio
         {
             // The SDK call comes before the flag reset, so if the call throws, the loaded flag
             // keeps its previous value.
-            KhjJaB2N.a5elVA4k(this.adConfig.Mj22n9OW);
+            MaxSdkBridge.a5elVA4k(this.adConfig.Mj22n9OW);
             this.isLoaded = false;
             eBAJzGXz.DRLwe9Yc(b.a.x71660a7()+ this.adConfig.Mj22n9OW);
         }
@@ -316,12 +316,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.o9Z7s9Ah(), position));
         }
 
@@ -363,12 +363,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.o9Z7s9Ah(), position));
         }
 
@@ -412,12 +412,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.Ft3aUaoI(), position));
         }
 
@@ -454,12 +454,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.XCgIKf9r(), position));
         }
 
@@ -486,12 +486,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.o9Z7s9Ah(), position));
         }
 
@@ -538,11 +538,11 @@ namespace ValdaVio
         {
             if (visible)
             {
-                KhjJaB2N.I8p02lA_(this.adConfig.Mj22n9OW);
+                MaxSdkBridge.I8p02lA_(this.adConfig.Mj22n9OW);
             }
             else
             {
-                KhjJaB2N.VI_1NnQ6(this.adConfig.Mj22n9OW);
+                MaxSdkBridge.VI_1NnQ6(this.adConfig.Mj22n9OW);
             }
         }
 
@@ -555,11 +555,11 @@ namespace ValdaVio
         {
             if (visible)
             {
-                KhjJaB2N.I8p02lA_(this.adConfig.Mj22n9OW);
+                MaxSdkBridge.I8p02lA_(this.adConfig.Mj22n9OW);
             }
             else
             {
-                KhjJaB2N.VI_1NnQ6(this.adConfig.Mj22n9OW);
+                MaxSdkBridge.VI_1NnQ6(this.adConfig.Mj22n9OW);
             }
         }
 
@@ -576,12 +576,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.XCgIKf9r(), position));
         }
 
@@ -600,7 +600,7 @@ namespace ValdaVio
         /// </summary>
         public void Q3hzzpaR()
         {
-            KhjJaB2N.CSwYY6_g(this.adConfig.Mj22n9OW);
+            MaxSdkBridge.CSwYY6_g(this.adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(b.a.ofP8Q2IE()+ this.adConfig.Mj22n9OW);
         }
 
@@ -617,12 +617,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.XCgIKf9r(), position));
         }
 
@@ -650,11 +650,11 @@ namespace ValdaVio
         {
             if (visible)
             {
-                KhjJaB2N.I8p02lA_(this.adConfig.Mj22n9OW);
+                MaxSdkBridge.I8p02lA_(this.adConfig.Mj22n9OW);
             }
             else
             {
-                KhjJaB2N.VI_1NnQ6(this.adConfig.Mj22n9OW);
+                MaxSdkBridge.VI_1NnQ6(this.adConfig.Mj22n9OW);
             }
         }
 
@@ -671,12 +671,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.dck(), position));
         }
 
@@ -711,7 +711,7 @@ namespace ValdaVio
 
         public void SBk4xF9q()
         {
-            KhjJaB2N.CSwYY6_g(this.adConfig.Mj22n9OW);
+            MaxSdkBridge.CSwYY6_g(this.adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(b.a.ofP8Q2IE()+ this.adConfig.Mj22n9OW);
         }
 
@@ -749,12 +749,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.j3aTKEJ0(), position));
         }
 
@@ -802,12 +802,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.dck(), position));
         }
 
@@ -816,7 +816,7 @@ namespace ValdaVio
         /// </summary>
         public void PzFTMJ6B()
         {
-            KhjJaB2N.a5elVA4k(this.adConfig.Mj22n9OW);
+            MaxSdkBridge.a5elVA4k(this.adConfig.Mj22n9OW);
             this.isLoaded = false;
             eBAJzGXz.DRLwe9Yc(b.a.x71660a7()+ this.adConfig.Mj22n9OW);
         }
@@ -830,11 +830,11 @@ namespace ValdaVio
         {
             if (visible)
             {
-                KhjJaB2N.I8p02lA_(this.adConfig.Mj22n9OW);
+                MaxSdkBridge.I8p02lA_(this.adConfig.Mj22n9OW);
             }
             else
             {
-                KhjJaB2N.VI_1NnQ6(this.adConfig.Mj22n9OW);
+                MaxSdkBridge.VI_1NnQ6(this.adConfig.Mj22n9OW);
             }
         }
 
@@ -912,12 +912,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.o9Z7s9Ah(), position));
         }
 
@@ -944,12 +944,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.dck(), position));
         }
 
@@ -975,11 +975,11 @@ namespace ValdaVio
         {
             if (visible)
             {
-                KhjJaB2N.I8p02lA_(this.adConfig.Mj22n9OW);
+                MaxSdkBridge.I8p02lA_(this.adConfig.Mj22n9OW);
             }
             else
             {
-                KhjJaB2N.VI_1NnQ6(this.adConfig.Mj22n9OW);
+                MaxSdkBridge.VI_1NnQ6(this.adConfig.Mj22n9OW);
             }
         }
 
@@ -988,7 +988,7 @@ namespace ValdaVio
         /// </summary>
         public void pxEzW5fQ()
         {
-            KhjJaB2N.a5elVA4k(this.adConfig.Mj22n9OW);
+            MaxSdkBridge.a5elVA4k(this.adConfig.Mj22n9OW);
             this.isLoaded = false;
             eBAJzGXz.DRLwe9Yc(b.a.x71660a7()+ this.adConfig.Mj22n9OW);
         }
@@ -1011,12 +1011,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.j3aTKEJ0(), position));
         }
 
@@ -1073,12 +1073,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.Ft3aUaoI(), position));
         }
 
@@ -1115,12 +1115,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.XCgIKf9r(), position));
         }
 
@@ -1172,12 +1172,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.dck(), position));
         }
 
@@ -1212,7 +1212,7 @@ namespace ValdaVio
 
         public void UngW3LEJ()
         {
-            KhjJaB2N.CSwYY6_g(this.adConfig.Mj22n9OW);
+            MaxSdkBridge.CSwYY6_g(this.adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(b.a.ofP8Q2IE()+ this.adConfig.Mj22n9OW);
         }
 
@@ -1257,12 +1257,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.XCgIKf9r(), position));
         }
 
@@ -1294,12 +1294,12 @@ namespace ValdaVio
                     return;
                 }
 
-                KhjJaB2N.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
-                KhjJaB2N.QJvpggDB(adConfig.Mj22n9OW);
+                MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
             }
 
-            KhjJaB2N.aux(adConfig.Mj22n9OW);
+            MaxSdkBridge.aux(adConfig.Mj22n9OW);
             eBAJzGXz.DRLwe9Yc(string.Format(b.a.Ft3aUaoI(), position));
         }
 

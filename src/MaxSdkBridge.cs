@@ -5,7 +5,7 @@ namespace ValdaVio
 {
 	[NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
 	[NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-	public class KhjJaB2N
+	public class MaxSdkBridge
 	{
 		/// <summary>
 		/// Static pass-through to MaxSdkAndroid: it keeps no state and checks nothing, so null,
