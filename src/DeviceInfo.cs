@@ -14,7 +14,7 @@ namespace ValdaVio;
 
 [OPS.Obfuscator.Attribute.NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
 [OPS.Obfuscator.Attribute.NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-public class tJEjWNCv
+public class DeviceInfo
 {
 	[SpecialName]
 	public static string RN29XkNH()
