@@ -10,7 +10,7 @@ namespace ValdaVio
     /// the reports differ only in which key and value getters on b.a they use.
     /// </summary>
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class WdodH8R_
+    public class DeviceReport
     {
         /// <summary>
         /// Uses the same key getters as jW42JOGl, so the two always produce the same report shape.
