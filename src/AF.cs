@@ -102,7 +102,7 @@ namespace ValdaVio
             dict.TryAdd(b.a.cnq(), SdkUtils.XhwGuMuA());
             dict.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
 
-            eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL
+            eBAJzGXz.DRLwe9Yc(LogPrefixes.tcfLLzOL
                         + b.a.qN04FSiC()
                         + eventName
                         + b.a.tdNX3ZlW()
@@ -154,7 +154,7 @@ namespace ValdaVio
             dict.TryAdd(b.a.cnq(), SdkUtils.XhwGuMuA());
             dict.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
 
-            eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL
+            eBAJzGXz.DRLwe9Yc(LogPrefixes.tcfLLzOL
                         + b.a.qN04FSiC()
                         + eventName
                         + b.a.tdNX3ZlW()

@@ -210,7 +210,7 @@ namespace ValdaVio
             parameters.TryAdd(b.a.c3rSJIxV(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.u88yjA16(), BackendClient.piX5U2ZH);
 
-            eBAJzGXz.DRLwe9Yc($"{x2xb5zbC.tcfLLzOL}{b.a.GMatzYr2()}{eventName}{b.a.cpi()}{JsonConvert.SerializeObject(parameters)}");
+            eBAJzGXz.DRLwe9Yc($"{LogPrefixes.tcfLLzOL}{b.a.GMatzYr2()}{eventName}{b.a.cpi()}{JsonConvert.SerializeObject(parameters)}");
             AppsFlyerSDK.AppsFlyer.sendEvent(eventName, parameters);
         }
 
@@ -375,7 +375,7 @@ namespace ValdaVio
             parameters.TryAdd(b.a.cnu(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.GAvrWg3r(), BackendClient.piX5U2ZH);
 
-            eBAJzGXz.DRLwe9Yc($"{x2xb5zbC.tcfLLzOL}{b.a.R5wfpvAq()}{eventName}{b.a.vMKRPr4K()}{JsonConvert.SerializeObject(parameters)}");
+            eBAJzGXz.DRLwe9Yc($"{LogPrefixes.tcfLLzOL}{b.a.R5wfpvAq()}{eventName}{b.a.vMKRPr4K()}{JsonConvert.SerializeObject(parameters)}");
             AppsFlyerSDK.AppsFlyer.sendEvent(eventName, parameters);
         }
 
@@ -599,7 +599,7 @@ namespace ValdaVio
             parameters.TryAdd(b.a.c3rSJIxV(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.u88yjA16(), BackendClient.piX5U2ZH);
 
-            eBAJzGXz.DRLwe9Yc($"{x2xb5zbC.tcfLLzOL}{b.a.GMatzYr2()}{eventName}{b.a.cpi()}{JsonConvert.SerializeObject(parameters)}");
+            eBAJzGXz.DRLwe9Yc($"{LogPrefixes.tcfLLzOL}{b.a.GMatzYr2()}{eventName}{b.a.cpi()}{JsonConvert.SerializeObject(parameters)}");
             AppsFlyerSDK.AppsFlyer.sendEvent(eventName, parameters);
         }
 

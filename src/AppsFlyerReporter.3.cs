@@ -131,7 +131,7 @@ namespace ValdaVio
             values.TryAdd(b.a.GAvrWg3r(), BackendClient.piX5U2ZH);
             // The event is logged before it is handed to AppsFlyer, so the log shows the exact
             // payload, including the added identifiers.
-            eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.R5wfpvAq() + eventName + b.a.vMKRPr4K() + Newtonsoft.Json.JsonConvert.SerializeObject(values));
+            eBAJzGXz.DRLwe9Yc(LogPrefixes.tcfLLzOL + b.a.R5wfpvAq() + eventName + b.a.vMKRPr4K() + Newtonsoft.Json.JsonConvert.SerializeObject(values));
             AppsFlyer.sendEvent(eventName, values);
         }
 
@@ -167,7 +167,7 @@ namespace ValdaVio
             values.TryAdd(b.a.r7N1AyC5(), d1WS2R4C.Be1LhSCp);
             values.TryAdd(b.a.cnq(), SdkUtils.XhwGuMuA());
             values.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
-            eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.qN04FSiC() + eventName + b.a.tdNX3ZlW() + Newtonsoft.Json.JsonConvert.SerializeObject(values));
+            eBAJzGXz.DRLwe9Yc(LogPrefixes.tcfLLzOL + b.a.qN04FSiC() + eventName + b.a.tdNX3ZlW() + Newtonsoft.Json.JsonConvert.SerializeObject(values));
             AppsFlyer.sendEvent(eventName, values);
         }
 
@@ -183,7 +183,7 @@ namespace ValdaVio
             values.TryAdd(b.a.cph(), d1WS2R4C.Be1LhSCp);
             values.TryAdd(b.a.c3rSJIxV(), SdkUtils.XhwGuMuA());
             values.TryAdd(b.a.u88yjA16(), BackendClient.piX5U2ZH);
-            eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.GMatzYr2() + eventName + b.a.cpi() + Newtonsoft.Json.JsonConvert.SerializeObject(values));
+            eBAJzGXz.DRLwe9Yc(LogPrefixes.tcfLLzOL + b.a.GMatzYr2() + eventName + b.a.cpi() + Newtonsoft.Json.JsonConvert.SerializeObject(values));
             AppsFlyer.sendEvent(eventName, values);
         }
 

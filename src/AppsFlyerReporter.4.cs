@@ -147,7 +147,7 @@ namespace ValdaVio
             XOVAIKor.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
             // The event name and the final parameter set are logged before sending, so the log
             // shows exactly what was passed to AppsFlyer.sendEvent.
-            eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL+b.a.qN04FSiC()+UeP5kd1i+b.a.tdNX3ZlW()+JsonConvert.SerializeObject(XOVAIKor));
+            eBAJzGXz.DRLwe9Yc(LogPrefixes.tcfLLzOL+b.a.qN04FSiC()+UeP5kd1i+b.a.tdNX3ZlW()+JsonConvert.SerializeObject(XOVAIKor));
             AppsFlyer.sendEvent(UeP5kd1i, XOVAIKor);
         }
         /// <summary>
@@ -668,7 +668,7 @@ namespace ValdaVio
             z9D84kma.TryAdd(b.a.coq(),SdkUtils.XhwGuMuA());
             z9D84kma.TryAdd(b.a.cor(), BackendClient.piX5U2ZH);
 
-            eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL+b.a.Y22UJ9nL()+QfNojRCq+b.a.Dki_AIu3()+JsonConvert.SerializeObject(z9D84kma));
+            eBAJzGXz.DRLwe9Yc(LogPrefixes.tcfLLzOL+b.a.Y22UJ9nL()+QfNojRCq+b.a.Dki_AIu3()+JsonConvert.SerializeObject(z9D84kma));
             AppsFlyer.sendEvent(QfNojRCq, z9D84kma);}
     }
 }

@@ -114,7 +114,7 @@ namespace ValdaVio
 
             // The log is written after enrichment and before sending, so it shows exactly the
             // payload sent, identifiers included.
-            eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.R5wfpvAq() + eventName + b.a.vMKRPr4K() + JsonConvert.SerializeObject(parameters));
+            eBAJzGXz.DRLwe9Yc(LogPrefixes.tcfLLzOL + b.a.R5wfpvAq() + eventName + b.a.vMKRPr4K() + JsonConvert.SerializeObject(parameters));
             AppsFlyerSDK.AppsFlyer.sendEvent(eventName, parameters);
         }
 
@@ -154,7 +154,7 @@ namespace ValdaVio
             parameters.TryAdd(b.a.cnq(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
 
-            eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.qN04FSiC() + eventName + b.a.tdNX3ZlW() + JsonConvert.SerializeObject(parameters));
+            eBAJzGXz.DRLwe9Yc(LogPrefixes.tcfLLzOL + b.a.qN04FSiC() + eventName + b.a.tdNX3ZlW() + JsonConvert.SerializeObject(parameters));
             AppsFlyerSDK.AppsFlyer.sendEvent(eventName, parameters);
         }
 
@@ -275,7 +275,7 @@ namespace ValdaVio
             parameters.TryAdd(b.a.c3rSJIxV(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.u88yjA16(), BackendClient.piX5U2ZH);
 
-            eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.GMatzYr2() + eventName + b.a.cpi() + JsonConvert.SerializeObject(parameters));
+            eBAJzGXz.DRLwe9Yc(LogPrefixes.tcfLLzOL + b.a.GMatzYr2() + eventName + b.a.cpi() + JsonConvert.SerializeObject(parameters));
             AppsFlyerSDK.AppsFlyer.sendEvent(eventName, parameters);
         }
 
@@ -348,7 +348,7 @@ namespace ValdaVio
             parameters.TryAdd(b.a.coq(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.cor(), BackendClient.piX5U2ZH);
 
-            eBAJzGXz.DRLwe9Yc(x2xb5zbC.tcfLLzOL + b.a.Y22UJ9nL() + eventName + b.a.Dki_AIu3() + JsonConvert.SerializeObject(parameters));
+            eBAJzGXz.DRLwe9Yc(LogPrefixes.tcfLLzOL + b.a.Y22UJ9nL() + eventName + b.a.Dki_AIu3() + JsonConvert.SerializeObject(parameters));
             AppsFlyerSDK.AppsFlyer.sendEvent(eventName, parameters);
         }
 

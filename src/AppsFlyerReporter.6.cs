@@ -424,7 +424,7 @@ namespace ValdaVio
             // The log line is written before the send, so it shows the exact parameters, identity
             // keys included.
             eBAJzGXz.DRLwe9Yc(
-                x2xb5zbC.tcfLLzOL + "appsflyer event:" + eventName + " value:" +
+                LogPrefixes.tcfLLzOL + "appsflyer event:" + eventName + " value:" +
                 JsonConvert.SerializeObject(parameters));
             AppsFlyerSDK.AppsFlyer.sendEvent(eventName, parameters);
         }

@@ -5,7 +5,7 @@ using System.Globalization;
 using AppsFlyerSDK;
 using Newtonsoft.Json;
 using UnityEngine;
-using ServiceConfig = ValdaVio.x2xb5zbC;
+using ServiceConfig = ValdaVio.LogPrefixes;
 
 namespace ValdaVio
 {

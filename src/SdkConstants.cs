@@ -4,6 +4,6 @@ namespace ValdaVio
     public static class SdkConstants
     {
         /// <summary>The tag put before the SDK's log lines, the same one AppsFlyerReporter's senders use.</summary>
-        public static readonly string LogTag = x2xb5zbC.tcfLLzOL;
+        public static readonly string LogTag = LogPrefixes.tcfLLzOL;
     }
 }

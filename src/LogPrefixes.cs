@@ -1,9 +1,9 @@
 namespace ValdaVio
 {
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class x2xb5zbC
+    public class LogPrefixes
     {
-        public x2xb5zbC() { }
+        public LogPrefixes() { }
 
         /// <summary>
         /// Each string is read from b.a once, when the type is first used, and then stays fixed for
