@@ -423,7 +423,7 @@ namespace ValdaVio
 
         private static void RequestLogSendLog()
         {
-            vcXDnAP7.XysMcyPL(j2i2LMO_.i8h5X66H ?? (j2i2LMO_.i8h5X66H = new Action<int>(j2i2LMO_.tXuh1sJi.sa)));
+            LevelListeners.XysMcyPL(j2i2LMO_.i8h5X66H ?? (j2i2LMO_.i8h5X66H = new Action<int>(j2i2LMO_.tXuh1sJi.sa)));
         }
 
         public static void SetRequestInfo(string value, string second, string third, string fourth)
@@ -457,7 +457,7 @@ namespace ValdaVio
 
 		private static void 请求Pay数据()
 		{
-			vcXDnAP7.XysMcyPL(j2i2LMO_.i8h5X66H ?? (j2i2LMO_.i8h5X66H = new Action<int>(j2i2LMO_.tXuh1sJi.sa)));
+			LevelListeners.XysMcyPL(j2i2LMO_.i8h5X66H ?? (j2i2LMO_.i8h5X66H = new Action<int>(j2i2LMO_.tXuh1sJi.sa)));
 		}
 
         public static float LimitHigh

@@ -439,12 +439,12 @@ namespace ValdaVio
 
         static void cukY_iWl()
         {
-            vcXDnAP7.XysMcyPL(j2i2LMO_.i8h5X66H ?? (j2i2LMO_.i8h5X66H = j2i2LMO_.tXuh1sJi.sa));
+            LevelListeners.XysMcyPL(j2i2LMO_.i8h5X66H ?? (j2i2LMO_.i8h5X66H = j2i2LMO_.tXuh1sJi.sa));
         }
 
         static void OyyV5_Vp()
         {
-            vcXDnAP7.XysMcyPL(j2i2LMO_.i8h5X66H ?? (j2i2LMO_.i8h5X66H = j2i2LMO_.tXuh1sJi.sa));
+            LevelListeners.XysMcyPL(j2i2LMO_.i8h5X66H ?? (j2i2LMO_.i8h5X66H = j2i2LMO_.tXuh1sJi.sa));
         }
 
         /// <summary>

@@ -103,7 +103,7 @@ namespace ValdaVio
         }
         static void uGFBrglX()
         {
-            vcXDnAP7.XysMcyPL(j2i2LMO_.tXuh1sJi.sa);
+            LevelListeners.XysMcyPL(j2i2LMO_.tXuh1sJi.sa);
         }
         public static void kFNiGsYg(string ClCWEoR_, float lROUc_zU, string KmXWPdJR, int a)
         {
@@ -225,7 +225,7 @@ namespace ValdaVio
         }
         static void YldASdKd()
         {
-            vcXDnAP7.XysMcyPL(j2i2LMO_.tXuh1sJi.sa);
+            LevelListeners.XysMcyPL(j2i2LMO_.tXuh1sJi.sa);
         }
         /// <summary>
         /// Session length is measured in real seconds since the start recorded in xpCQcxZR. For

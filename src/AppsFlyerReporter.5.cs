@@ -355,7 +355,7 @@ namespace ValdaVio
         private static void TinQTPG5()
         {
             // The value is computed once, cached in i8h5X66H, and reused on later calls.
-            vcXDnAP7.XysMcyPL(AppsFlyerReporter.j2i2LMO_.i8h5X66H ?? (AppsFlyerReporter.j2i2LMO_.i8h5X66H = AppsFlyerReporter.j2i2LMO_.tXuh1sJi.sa));
+            LevelListeners.XysMcyPL(AppsFlyerReporter.j2i2LMO_.i8h5X66H ?? (AppsFlyerReporter.j2i2LMO_.i8h5X66H = AppsFlyerReporter.j2i2LMO_.tXuh1sJi.sa));
         }
 
         public static void zHxENoAJ(Dictionary<string, object> config)

@@ -232,7 +232,7 @@ namespace ValdaVio
 
 		private static void rs() {
 
-			vcXDnAP7.XysMcyPL((int LhE09mh7) => {
+			LevelListeners.XysMcyPL((int LhE09mh7) => {
 
 				int stored;
 				string key = b.a.tbO_HLga();

@@ -77,7 +77,7 @@ namespace ValdaVio
         {
             // The callback runs once for each level value the source passes in. The event name is
             // built from that level, so each level gets its own event name.
-            vcXDnAP7.XysMcyPL(delegate(int level)
+            LevelListeners.XysMcyPL(delegate(int level)
             {
                 Dictionary<string, string> properties = new Dictionary<string, string>
                 {

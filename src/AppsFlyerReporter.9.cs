@@ -51,7 +51,7 @@ namespace ValdaVio
 
         /// <summary>
         /// The cache of the level callback the level registrations (OyyV5_Vp and its copies) hand
-        /// to vcXDnAP7.XysMcyPL: one instance, one cached delegate.
+        /// to LevelListeners.XysMcyPL: one instance, one cached delegate.
         /// </summary>
         private sealed class j2i2LMO_
         {

@@ -3,7 +3,7 @@ using System;
 namespace ValdaVio
 {
     /// <summary>Registers the SDK's level listeners.</summary>
-    public static class vcXDnAP7
+    public static class LevelListeners
     {
         /// <summary>The listener is added to the level event, z91NuBBX.dqx.</summary>
         public static void XysMcyPL(Action<int> listener)
