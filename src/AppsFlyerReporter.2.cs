@@ -84,7 +84,7 @@ namespace ValdaVio
         private static void bIlhXteI(int value)
         {
             eBAJzGXz.DRLwe9Yc(b.a.cnr() + value.ToString());
-            z91NuBBX.dqx -= new Action<int>(bIlhXteI);
+            LevelEvent.dqx -= new Action<int>(bIlhXteI);
 
             ve5g4ncW();
             appsFlyerAdapter.Puu4oXoj();

@@ -632,9 +632,9 @@ namespace ValdaVio
         static void AFAnOcnr(int xyr8UL5D)
         {
             eBAJzGXz.DRLwe9Yc(b.a.cnr() + xyr8UL5D);
-            // Removes bIlhXteI from z91NuBBX.dqx, so this handler does not run again for later
+            // Removes bIlhXteI from LevelEvent.dqx, so this handler does not run again for later
             // raises.
-            z91NuBBX.dqx -= bIlhXteI;
+            LevelEvent.dqx -= bIlhXteI;
             ve5g4ncW();
             appsFlyerAdapter.Puu4oXoj();
         }

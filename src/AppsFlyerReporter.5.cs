@@ -560,7 +560,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc(b.a.cnr() + code);
             // The handler is detached before cleanup so it cannot fire again during or after it.
-            z91NuBBX.dqx -= bIlhXteI;
+            LevelEvent.dqx -= bIlhXteI;
             ve5g4ncW();
             appsFlyerAdapter.Puu4oXoj();
         }

@@ -22,7 +22,7 @@ namespace ValdaVio
         /// <summary>The level goes to AppsFlyerReporter's level listener, which reports each new level once.</summary>
         public static void MainEvent(int level)
         {
-            z91NuBBX.dqx?.Invoke(level);
+            LevelEvent.dqx?.Invoke(level);
         }
 
         /// <summary>A custom event goes out through AppsFlyerReporter's event path and EventReportClient's event request.</summary>

@@ -5,10 +5,10 @@ namespace ValdaVio
     /// <summary>Registers the SDK's level listeners.</summary>
     public static class LevelListeners
     {
-        /// <summary>The listener is added to the level event, z91NuBBX.dqx.</summary>
+        /// <summary>The listener is added to the level event, LevelEvent.dqx.</summary>
         public static void XysMcyPL(Action<int> listener)
         {
-            z91NuBBX.dqx += listener;
+            LevelEvent.dqx += listener;
         }
     }
 }

@@ -74,7 +74,7 @@ namespace ValdaVio.Tests
             AppsFlyerReporter.qy();
             Engine.RunFrames(2);
 
-            foreach (int level in new[] { 3, 3, 4 }) z91NuBBX.dqx?.Invoke(level);
+            foreach (int level in new[] { 3, 3, 4 }) LevelEvent.dqx?.Invoke(level);
 
             Assert.Equal(2, Sent(b.a.ayMJKb3I()).Count);
         }

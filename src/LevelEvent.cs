@@ -3,7 +3,7 @@ using System;
 namespace ValdaVio
 {
     /// <summary>The level event: each new level the game reaches is raised here as an int.</summary>
-    public static class z91NuBBX
+    public static class LevelEvent
     {
         public static Action<int> dqx;
     }
