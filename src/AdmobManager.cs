@@ -1507,18 +1507,18 @@ namespace ValdaVio
         /// </summary>
         public static void ApplyConfig(Dictionary<string, object> config)
         {
-            if (vcOP7NdA.xauEgBHr(config, b.a.ticWLFXQ(), out var appId))
+            if (ConfigMap.xauEgBHr(config, b.a.ticWLFXQ(), out var appId))
             {
                 SDKConfig.AdmobAppId = appId.ToString();
             }
 
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.lGshpcyt(), out var videoUnitId))
+            if (ConfigMap.xauEgBHr(config, b.a.lGshpcyt(), out var videoUnitId))
             {
                 SDKConfig.AdmobVideoUnitId = videoUnitId.ToString();
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.VnD4zyhu(), out var interUnitId))
+            if (ConfigMap.xauEgBHr(config, b.a.VnD4zyhu(), out var interUnitId))
             {
                 SDKConfig.AdmobInterUnitId = interUnitId.ToString();
             }
@@ -1526,7 +1526,7 @@ namespace ValdaVio
 
             // The tier is written only if the value parses as an int. For example, "3" is stored
             // as 3, while "3.0" or "high" is only logged and the previous tier is kept.
-            if (vcOP7NdA.xauEgBHr(config, b.a.HdfizKr1(), out var levelValue))
+            if (ConfigMap.xauEgBHr(config, b.a.HdfizKr1(), out var levelValue))
             {
                 string levelText = levelValue.ToString();
                 if (int.TryParse(levelText, out int result))
@@ -1541,7 +1541,7 @@ namespace ValdaVio
 
             // The store check is an exact, case-sensitive string match. Any other value turns
             // IsGooglePlay off, and InitAdmob then refuses to start.
-            if (vcOP7NdA.xauEgBHr(config, b.a.vJXr2mPw(),
+            if (ConfigMap.xauEgBHr(config, b.a.vJXr2mPw(),
                     out var storeValue))
             {
                 IsGooglePlay = storeValue.ToString().Equals(b.a.pb3HkWNN());
@@ -1549,7 +1549,7 @@ namespace ValdaVio
 
             // The allowlist is replaced, not merged. A present but empty value yields an empty
             // list, which IsCountryAllowed treats as allow-all.
-            if (vcOP7NdA.xauEgBHr(config, b.a.FfcqYAQI(),
+            if (ConfigMap.xauEgBHr(config, b.a.FfcqYAQI(),
                     out var countriesValue))
             {
                 // The Replace runs before Split. Split accepts ASCII and full-width commas and

@@ -318,7 +318,7 @@ namespace ValdaVio{
         /// </summary>
         public static void LdRIiUfW(Dictionary<string, object> config)
         {
-            if (vcOP7NdA.xauEgBHr(config, b.a.d3S4nrrm(), out var appIdValue))
+            if (ConfigMap.xauEgBHr(config, b.a.d3S4nrrm(), out var appIdValue))
             {
                 string text = appIdValue.ToString();
                 // An empty value leaves the current setting in place. A blank remote field
@@ -329,7 +329,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.elO_8PRn(), out var appKeyValue))
+            if (ConfigMap.xauEgBHr(config, b.a.elO_8PRn(), out var appKeyValue))
             {
                 string text = appKeyValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -338,7 +338,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.K7bJQnhg(), out var videoUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.K7bJQnhg(), out var videoUnitValue))
             {
                 string text = videoUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -347,7 +347,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.Xgwkm_wU(), out var interUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.Xgwkm_wU(), out var interUnitValue))
             {
                 string text = interUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -356,7 +356,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.B60ejzh3(), out var numberValue))
+            if (ConfigMap.xauEgBHr(config, b.a.B60ejzh3(), out var numberValue))
             {
                 string text = numberValue.ToString();
                 // Only a value that parses as an int is stored. A value that does not parse is
@@ -371,7 +371,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnk(), out var enabledValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnk(), out var enabledValue))
             {
                 // The switch becomes true only on an exact, case-sensitive match with the expected
                 // text. Any other value turns the SDK off, while a missing key leaves the switch
@@ -379,7 +379,7 @@ namespace ValdaVio{
                 JKCR9STI = enabledValue.ToString().Equals(b.a.dnl());
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnm(), out var countriesValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnm(), out var countriesValue))
             {
                 // After the replace, the list is split on the ASCII and the full-width comma and
                 // semicolon, and empty pieces are dropped. Each code is upper-cased and duplicates
@@ -439,7 +439,7 @@ namespace ValdaVio{
 
         public static void B0zf6yLI(Dictionary<string, object> config)
         {
-            if (vcOP7NdA.xauEgBHr(config, b.a.ticWLFXQ(), out var appIdValue))
+            if (ConfigMap.xauEgBHr(config, b.a.ticWLFXQ(), out var appIdValue))
             {
                 string text = appIdValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -448,7 +448,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnp(), out var appKeyValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnp(), out var appKeyValue))
             {
                 string text = appKeyValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -457,7 +457,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.lGshpcyt(), out var videoUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.lGshpcyt(), out var videoUnitValue))
             {
                 string text = videoUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -466,7 +466,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.VnD4zyhu(), out var interUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.VnD4zyhu(), out var interUnitValue))
             {
                 string text = interUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -475,7 +475,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.HdfizKr1(), out var numberValue))
+            if (ConfigMap.xauEgBHr(config, b.a.HdfizKr1(), out var numberValue))
             {
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
@@ -488,12 +488,12 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.vJXr2mPw(), out var enabledValue))
+            if (ConfigMap.xauEgBHr(config, b.a.vJXr2mPw(), out var enabledValue))
             {
                 JKCR9STI = enabledValue.ToString().Equals(b.a.pb3HkWNN());
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.FfcqYAQI(), out var countriesValue))
+            if (ConfigMap.xauEgBHr(config, b.a.FfcqYAQI(), out var countriesValue))
             {
                 allowedCountries = (from country in countriesValue.ToString().Replace(b.a.chs(), b.a.cht()).Split(new char[4] { ',', ';', '，', '；' }, StringSplitOptions.RemoveEmptyEntries)
                 select country.ToUpper()).Distinct().ToList();
@@ -507,7 +507,7 @@ namespace ValdaVio{
 
         public static void mGS37bFN(Dictionary<string, object> config)
         {
-            if (vcOP7NdA.xauEgBHr(config, b.a.X8UVRuox(), out var appIdValue))
+            if (ConfigMap.xauEgBHr(config, b.a.X8UVRuox(), out var appIdValue))
             {
                 string text = appIdValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -516,7 +516,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnv(), out var appKeyValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnv(), out var appKeyValue))
             {
                 string text = appKeyValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -525,7 +525,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnw(), out var videoUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnw(), out var videoUnitValue))
             {
                 string text = videoUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -534,7 +534,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.QcbIGnIo(), out var interUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.QcbIGnIo(), out var interUnitValue))
             {
                 string text = interUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -543,7 +543,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.JMvS2QvX(), out var numberValue))
+            if (ConfigMap.xauEgBHr(config, b.a.JMvS2QvX(), out var numberValue))
             {
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
@@ -556,12 +556,12 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnx(), out var enabledValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnx(), out var enabledValue))
             {
                 JKCR9STI = enabledValue.ToString().Equals(b.a.ODy9CzWQ());
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.pXgpmc1Y(), out var countriesValue))
+            if (ConfigMap.xauEgBHr(config, b.a.pXgpmc1Y(), out var countriesValue))
             {
                 allowedCountries = (from country in countriesValue.ToString().Replace(b.a.z44vVPM8(), b.a.oWzFC6uk()).Split(new char[4] { ',', ';', '，', '；' }, StringSplitOptions.RemoveEmptyEntries)
                 select country.ToUpper()).Distinct().ToList();
@@ -733,7 +733,7 @@ namespace ValdaVio{
 
         public static void BrdyE8w7(Dictionary<string, object> config)
         {
-            if (vcOP7NdA.xauEgBHr(config, b.a.X88XtfFu(), out var appIdValue))
+            if (ConfigMap.xauEgBHr(config, b.a.X88XtfFu(), out var appIdValue))
             {
                 string text = appIdValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -742,7 +742,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.f9NHLWjB(), out var appKeyValue))
+            if (ConfigMap.xauEgBHr(config, b.a.f9NHLWjB(), out var appKeyValue))
             {
                 string text = appKeyValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -751,7 +751,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.G_gcUJog(), out var videoUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.G_gcUJog(), out var videoUnitValue))
             {
                 string text = videoUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -760,7 +760,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnq(), out var interUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnq(), out var interUnitValue))
             {
                 string text = interUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -769,7 +769,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.qlPw9c58(), out var numberValue))
+            if (ConfigMap.xauEgBHr(config, b.a.qlPw9c58(), out var numberValue))
             {
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
@@ -782,12 +782,12 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.mJsmO7wK(), out var enabledValue))
+            if (ConfigMap.xauEgBHr(config, b.a.mJsmO7wK(), out var enabledValue))
             {
                 JKCR9STI = enabledValue.ToString().Equals(b.a.G2_CrtP4());
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.ktld3LOF(), out var countriesValue))
+            if (ConfigMap.xauEgBHr(config, b.a.ktld3LOF(), out var countriesValue))
             {
                 allowedCountries = (from country in countriesValue.ToString().Replace(b.a.SC3TysYO(), b.a.ZmOKvDxq()).Split(new char[4] { ',', ';', '，', '；' }, StringSplitOptions.RemoveEmptyEntries)
                 select country.ToUpper()).Distinct().ToList();
@@ -1116,7 +1116,7 @@ namespace ValdaVio{
 
         public static void rRO1OE8J(Dictionary<string, object> config)
         {
-            if (vcOP7NdA.xauEgBHr(config, b.a.d3S4nrrm(), out var appIdValue))
+            if (ConfigMap.xauEgBHr(config, b.a.d3S4nrrm(), out var appIdValue))
             {
                 string text = appIdValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1125,7 +1125,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.elO_8PRn(), out var appKeyValue))
+            if (ConfigMap.xauEgBHr(config, b.a.elO_8PRn(), out var appKeyValue))
             {
                 string text = appKeyValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1134,7 +1134,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.K7bJQnhg(), out var videoUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.K7bJQnhg(), out var videoUnitValue))
             {
                 string text = videoUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1143,7 +1143,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.Xgwkm_wU(), out var interUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.Xgwkm_wU(), out var interUnitValue))
             {
                 string text = interUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1152,7 +1152,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.B60ejzh3(), out var numberValue))
+            if (ConfigMap.xauEgBHr(config, b.a.B60ejzh3(), out var numberValue))
             {
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
@@ -1165,12 +1165,12 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnk(), out var enabledValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnk(), out var enabledValue))
             {
                 JKCR9STI = enabledValue.ToString().Equals(b.a.dnl());
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnm(), out var countriesValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnm(), out var countriesValue))
             {
                 allowedCountries = (from country in countriesValue.ToString().Replace(b.a.CifJzmNd(), b.a.dnn()).Split(new char[4] { ',', ';', '，', '；' }, StringSplitOptions.RemoveEmptyEntries)
                 select country.ToUpper()).Distinct().ToList();
@@ -1179,7 +1179,7 @@ namespace ValdaVio{
 
         public static void ZGReJgny(Dictionary<string, object> config)
         {
-            if (vcOP7NdA.xauEgBHr(config, b.a.d3S4nrrm(), out var appIdValue))
+            if (ConfigMap.xauEgBHr(config, b.a.d3S4nrrm(), out var appIdValue))
             {
                 string text = appIdValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1188,7 +1188,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.elO_8PRn(), out var appKeyValue))
+            if (ConfigMap.xauEgBHr(config, b.a.elO_8PRn(), out var appKeyValue))
             {
                 string text = appKeyValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1197,7 +1197,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.K7bJQnhg(), out var videoUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.K7bJQnhg(), out var videoUnitValue))
             {
                 string text = videoUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1206,7 +1206,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.Xgwkm_wU(), out var interUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.Xgwkm_wU(), out var interUnitValue))
             {
                 string text = interUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1215,7 +1215,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.B60ejzh3(), out var numberValue))
+            if (ConfigMap.xauEgBHr(config, b.a.B60ejzh3(), out var numberValue))
             {
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
@@ -1228,12 +1228,12 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnk(), out var enabledValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnk(), out var enabledValue))
             {
                 JKCR9STI = enabledValue.ToString().Equals(b.a.dnl());
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnm(), out var countriesValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnm(), out var countriesValue))
             {
                 allowedCountries = (from country in countriesValue.ToString().Replace(b.a.CifJzmNd(), b.a.dnn()).Split(new char[4] { ',', ';', '，', '；' }, StringSplitOptions.RemoveEmptyEntries)
                 select country.ToUpper()).Distinct().ToList();
@@ -1412,7 +1412,7 @@ namespace ValdaVio{
 
         public static void mvo2U0EM(Dictionary<string, object> config)
         {
-            if (vcOP7NdA.xauEgBHr(config, b.a.X8UVRuox(), out var appIdValue))
+            if (ConfigMap.xauEgBHr(config, b.a.X8UVRuox(), out var appIdValue))
             {
                 string text = appIdValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1421,7 +1421,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnv(), out var appKeyValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnv(), out var appKeyValue))
             {
                 string text = appKeyValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1430,7 +1430,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnw(), out var videoUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnw(), out var videoUnitValue))
             {
                 string text = videoUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1439,7 +1439,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.QcbIGnIo(), out var interUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.QcbIGnIo(), out var interUnitValue))
             {
                 string text = interUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1448,7 +1448,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.JMvS2QvX(), out var numberValue))
+            if (ConfigMap.xauEgBHr(config, b.a.JMvS2QvX(), out var numberValue))
             {
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
@@ -1461,12 +1461,12 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnx(), out var enabledValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnx(), out var enabledValue))
             {
                 JKCR9STI = enabledValue.ToString().Equals(b.a.ODy9CzWQ());
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.pXgpmc1Y(), out var countriesValue))
+            if (ConfigMap.xauEgBHr(config, b.a.pXgpmc1Y(), out var countriesValue))
             {
                 allowedCountries = (from country in countriesValue.ToString().Replace(b.a.z44vVPM8(), b.a.oWzFC6uk()).Split(new char[4] { ',', ';', '，', '；' }, StringSplitOptions.RemoveEmptyEntries)
                 select country.ToUpper()).Distinct().ToList();
@@ -1677,7 +1677,7 @@ namespace ValdaVio{
 
         public static void O0sPx2CX(Dictionary<string, object> config)
         {
-            if (vcOP7NdA.xauEgBHr(config, b.a.X8UVRuox(), out var appIdValue))
+            if (ConfigMap.xauEgBHr(config, b.a.X8UVRuox(), out var appIdValue))
             {
                 string text = appIdValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1686,7 +1686,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnv(), out var appKeyValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnv(), out var appKeyValue))
             {
                 string text = appKeyValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1695,7 +1695,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnw(), out var videoUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnw(), out var videoUnitValue))
             {
                 string text = videoUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1704,7 +1704,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.QcbIGnIo(), out var interUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.QcbIGnIo(), out var interUnitValue))
             {
                 string text = interUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1713,7 +1713,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.JMvS2QvX(), out var numberValue))
+            if (ConfigMap.xauEgBHr(config, b.a.JMvS2QvX(), out var numberValue))
             {
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
@@ -1726,12 +1726,12 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnx(), out var enabledValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnx(), out var enabledValue))
             {
                 JKCR9STI = enabledValue.ToString().Equals(b.a.ODy9CzWQ());
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.pXgpmc1Y(), out var countriesValue))
+            if (ConfigMap.xauEgBHr(config, b.a.pXgpmc1Y(), out var countriesValue))
             {
                 allowedCountries = (from country in countriesValue.ToString().Replace(b.a.z44vVPM8(), b.a.oWzFC6uk()).Split(new char[4] { ',', ';', '，', '；' }, StringSplitOptions.RemoveEmptyEntries)
                 select country.ToUpper()).Distinct().ToList();
@@ -1763,7 +1763,7 @@ namespace ValdaVio{
 
         public static void Glr0UoLO(Dictionary<string, object> config)
         {
-            if (vcOP7NdA.xauEgBHr(config, b.a.Pwqk2LR0(), out var appIdValue))
+            if (ConfigMap.xauEgBHr(config, b.a.Pwqk2LR0(), out var appIdValue))
             {
                 string text = appIdValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1772,7 +1772,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.n3_y7nmu(), out var appKeyValue))
+            if (ConfigMap.xauEgBHr(config, b.a.n3_y7nmu(), out var appKeyValue))
             {
                 string text = appKeyValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1781,7 +1781,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.p6hFOgW2(), out var videoUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.p6hFOgW2(), out var videoUnitValue))
             {
                 string text = videoUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1790,7 +1790,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.xex13RFo(), out var interUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.xex13RFo(), out var interUnitValue))
             {
                 string text = interUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1799,7 +1799,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.LPibJ8mt(), out var numberValue))
+            if (ConfigMap.xauEgBHr(config, b.a.LPibJ8mt(), out var numberValue))
             {
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
@@ -1812,12 +1812,12 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.cZXiX3Aj(), out var enabledValue))
+            if (ConfigMap.xauEgBHr(config, b.a.cZXiX3Aj(), out var enabledValue))
             {
                 JKCR9STI = enabledValue.ToString().Equals(b.a.s6nK665r());
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.n8sSusSW(), out var countriesValue))
+            if (ConfigMap.xauEgBHr(config, b.a.n8sSusSW(), out var countriesValue))
             {
                 allowedCountries = (from country in countriesValue.ToString().Replace(b.a.pS7UD_d7(), b.a.we74KffZ()).Split(new char[4] { ',', ';', '，', '；' }, StringSplitOptions.RemoveEmptyEntries)
                 select country.ToUpper()).Distinct().ToList();
@@ -1865,7 +1865,7 @@ namespace ValdaVio{
 
         public static void bzl(Dictionary<string, object> config)
         {
-            if (vcOP7NdA.xauEgBHr(config, b.a.Pwqk2LR0(), out var appIdValue))
+            if (ConfigMap.xauEgBHr(config, b.a.Pwqk2LR0(), out var appIdValue))
             {
                 string text = appIdValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1874,7 +1874,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.n3_y7nmu(), out var appKeyValue))
+            if (ConfigMap.xauEgBHr(config, b.a.n3_y7nmu(), out var appKeyValue))
             {
                 string text = appKeyValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1883,7 +1883,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.p6hFOgW2(), out var videoUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.p6hFOgW2(), out var videoUnitValue))
             {
                 string text = videoUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1892,7 +1892,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.xex13RFo(), out var interUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.xex13RFo(), out var interUnitValue))
             {
                 string text = interUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1901,7 +1901,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.LPibJ8mt(), out var numberValue))
+            if (ConfigMap.xauEgBHr(config, b.a.LPibJ8mt(), out var numberValue))
             {
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
@@ -1914,12 +1914,12 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.cZXiX3Aj(), out var enabledValue))
+            if (ConfigMap.xauEgBHr(config, b.a.cZXiX3Aj(), out var enabledValue))
             {
                 JKCR9STI = enabledValue.ToString().Equals(b.a.s6nK665r());
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.n8sSusSW(), out var countriesValue))
+            if (ConfigMap.xauEgBHr(config, b.a.n8sSusSW(), out var countriesValue))
             {
                 allowedCountries = (from country in countriesValue.ToString().Replace(b.a.pS7UD_d7(), b.a.we74KffZ()).Split(new char[4] { ',', ';', '，', '；' }, StringSplitOptions.RemoveEmptyEntries)
                 select country.ToUpper()).Distinct().ToList();
@@ -1949,7 +1949,7 @@ namespace ValdaVio{
 
         public static void t_gForpg(Dictionary<string, object> config)
         {
-            if (vcOP7NdA.xauEgBHr(config, b.a.d3S4nrrm(), out var appIdValue))
+            if (ConfigMap.xauEgBHr(config, b.a.d3S4nrrm(), out var appIdValue))
             {
                 string text = appIdValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1958,7 +1958,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.elO_8PRn(), out var appKeyValue))
+            if (ConfigMap.xauEgBHr(config, b.a.elO_8PRn(), out var appKeyValue))
             {
                 string text = appKeyValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1967,7 +1967,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.K7bJQnhg(), out var videoUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.K7bJQnhg(), out var videoUnitValue))
             {
                 string text = videoUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1976,7 +1976,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.Xgwkm_wU(), out var interUnitValue))
+            if (ConfigMap.xauEgBHr(config, b.a.Xgwkm_wU(), out var interUnitValue))
             {
                 string text = interUnitValue.ToString();
                 if (!string.IsNullOrEmpty(text))
@@ -1985,7 +1985,7 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.B60ejzh3(), out var numberValue))
+            if (ConfigMap.xauEgBHr(config, b.a.B60ejzh3(), out var numberValue))
             {
                 string text = numberValue.ToString();
                 if (int.TryParse(text, out int number))
@@ -1998,12 +1998,12 @@ namespace ValdaVio{
                 }
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnk(), out var enabledValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnk(), out var enabledValue))
             {
                 JKCR9STI = enabledValue.ToString().Equals(b.a.dnl());
             }
 
-            if (vcOP7NdA.xauEgBHr(config, b.a.dnm(), out var countriesValue))
+            if (ConfigMap.xauEgBHr(config, b.a.dnm(), out var countriesValue))
             {
                 allowedCountries = (from country in countriesValue.ToString().Replace(b.a.CifJzmNd(), b.a.dnn()).Split(new char[4] { ',', ';', '，', '；' }, StringSplitOptions.RemoveEmptyEntries)
                 select country.ToUpper()).Distinct().ToList();
