@@ -14,7 +14,7 @@ public class NamedValueList {
     /// matching child nodes gives an empty array instead.
     /// </summary>
     public NamedValueList(XmlNode node) {
-        Name = jKIPCSUz.rRo_Ti7D(node.SelectSingleNode(b.a.dgj()));
+        Name = XmlNodeReader.rRo_Ti7D(node.SelectSingleNode(b.a.dgj()));
         eBAJzGXz.DRLwe9Yc(b.a.yINr9RRo() + Name);
         XmlNodeList valueNodes = node.SelectNodes(b.a.gkjUpION());
         if (valueNodes != null) {

@@ -133,14 +133,14 @@ namespace ValdaVio
 			// and the log line below still runs.
 			if (xmlNode != null)
 			{
-				Text = jKIPCSUz.rRo_Ti7D(xmlNode);
-				Attribute1 = jKIPCSUz.VUpw8EUI(xmlNode, b.a.vqVuOH0B());
-				Attribute2 = jKIPCSUz.VUpw8EUI(xmlNode, b.a.g1_tySOK());
-				Attribute3 = jKIPCSUz.VUpw8EUI(xmlNode, b.a.aYcfLtuZ());
-				Attribute4 = jKIPCSUz.VUpw8EUI(xmlNode, b.a._8wR2IWK());
-				Attribute5 = jKIPCSUz.VUpw8EUI(xmlNode, b.a.xIj_wcOm());
-				Attribute6 = jKIPCSUz.VUpw8EUI(xmlNode, b.a.HGxg8rVh());
-				Attribute7 = jKIPCSUz.VUpw8EUI(xmlNode, b.a.XR0ywcTJ());
+				Text = XmlNodeReader.rRo_Ti7D(xmlNode);
+				Attribute1 = XmlNodeReader.VUpw8EUI(xmlNode, b.a.vqVuOH0B());
+				Attribute2 = XmlNodeReader.VUpw8EUI(xmlNode, b.a.g1_tySOK());
+				Attribute3 = XmlNodeReader.VUpw8EUI(xmlNode, b.a.aYcfLtuZ());
+				Attribute4 = XmlNodeReader.VUpw8EUI(xmlNode, b.a._8wR2IWK());
+				Attribute5 = XmlNodeReader.VUpw8EUI(xmlNode, b.a.xIj_wcOm());
+				Attribute6 = XmlNodeReader.VUpw8EUI(xmlNode, b.a.HGxg8rVh());
+				Attribute7 = XmlNodeReader.VUpw8EUI(xmlNode, b.a.XR0ywcTJ());
 			}
 			// Logs even when no child was found. In that case each null value joins the string as
 			// empty text, so only the separator labels show.

@@ -3,7 +3,7 @@ using System.Xml;
 namespace ValdaVio
 {
     /// <summary>Reads values from XML config nodes.</summary>
-    public static class jKIPCSUz
+    public static class XmlNodeReader
     {
         /// <summary>The node's text, or null when there is no node.</summary>
         public static string rRo_Ti7D(XmlNode node)
