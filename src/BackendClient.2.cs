@@ -553,14 +553,14 @@ namespace ValdaVio {
             // The secret's UTF-8 bytes are the key for encoding the body. They are kept on the
             // request so the response can be handled with the same bytes.
             request.o5gx0YSF = Encoding.UTF8.GetBytes(s8WFFGGk);
-            string encoded = w7FzUKN4.q4LF2HB7(request.o5gx0YSF, Encoding.UTF8.GetBytes(json));
+            string encoded = RequestEncoding.q4LF2HB7(request.o5gx0YSF, Encoding.UTF8.GetBytes(json));
             eBAJzGXz.DRLwe9Yc(b.a.J5NJIktf() + encoded);
             byte[] payload = Encoding.UTF8.GetBytes(encoded);
             byte[] tokenKey = Encoding.UTF8.GetBytes(kkJ6bk4x);
             // The token is made from app key, separator and secret, encoded under a fixed key. It
             // goes in the header after a fixed prefix.
             string credentials = tDr9TznZ + b.a.SDd9Kca8() + s8WFFGGk;
-            string token = w7FzUKN4.q4LF2HB7(tokenKey, Encoding.UTF8.GetBytes(credentials));
+            string token = RequestEncoding.q4LF2HB7(tokenKey, Encoding.UTF8.GetBytes(credentials));
             Dictionary<string, string> headers = new Dictionary<string, string> { { b.a.up5yJXLw(), b.a.M812AIJV() + token } };
             // The start time is stored on the request so the response handler can measure the
             // elapsed time.
@@ -613,12 +613,12 @@ namespace ValdaVio {
 
             string json = JsonConvert.SerializeObject(body);
             request.o5gx0YSF = Encoding.UTF8.GetBytes(s8WFFGGk);
-            string encoded = w7FzUKN4.q4LF2HB7(request.o5gx0YSF, Encoding.UTF8.GetBytes(json));
+            string encoded = RequestEncoding.q4LF2HB7(request.o5gx0YSF, Encoding.UTF8.GetBytes(json));
             eBAJzGXz.DRLwe9Yc(b.a.sQiw0ZWo() + encoded);
             byte[] payload = Encoding.UTF8.GetBytes(encoded);
             byte[] tokenKey = Encoding.UTF8.GetBytes(kkJ6bk4x);
             string credentials = tDr9TznZ + b.a.qSDsDy8g() + s8WFFGGk;
-            string token = w7FzUKN4.q4LF2HB7(tokenKey, Encoding.UTF8.GetBytes(credentials));
+            string token = RequestEncoding.q4LF2HB7(tokenKey, Encoding.UTF8.GetBytes(credentials));
             Dictionary<string, string> headers = new Dictionary<string, string> { { b.a.giHyJW0y(), b.a.F_h5rma4() + token } };
             request.Q8GLAeaA = Time.realtimeSinceStartup;
             HttpRequestTool.Instance.SendRequestJson(abl, HttpRequestTool.RequestType.POST_JSON, payload, request.kGeUwSai, request.B_6TlaQB, -3339f, headers);

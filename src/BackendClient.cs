@@ -162,7 +162,7 @@ namespace ValdaVio
             // The body is signed with the secret as the key, and the resulting sign string itself
             // becomes the POST payload. The JSON is never sent. It only appears in the error log.
             var key = System.Text.Encoding.UTF8.GetBytes(s8WFFGGk);
-            string sign = w7FzUKN4.q4LF2HB7(key, System.Text.Encoding.UTF8.GetBytes(json));
+            string sign = RequestEncoding.q4LF2HB7(key, System.Text.Encoding.UTF8.GetBytes(json));
             eBAJzGXz.DRLwe9Yc("<color>[FYC]</color>sign data " + sign);
 
             //需要加密的数据
@@ -173,7 +173,7 @@ namespace ValdaVio
             var baseString = tDr9TznZ + "_" + s8WFFGGk;
 
             //计算加密 
-            string signStr = w7FzUKN4.q4LF2HB7(key2, System.Text.Encoding.UTF8.GetBytes(baseString));
+            string signStr = RequestEncoding.q4LF2HB7(key2, System.Text.Encoding.UTF8.GetBytes(baseString));
             eBAJzGXz.DRLwe9Yc("<color>[FYC]</color>header data generated");
 
             //构建header
@@ -643,7 +643,7 @@ namespace ValdaVio
 
             var key = System.Text.Encoding.UTF8.GetBytes(s8WFFGGk);
 
-            string sign = w7FzUKN4.q4LF2HB7(key,
+            string sign = RequestEncoding.q4LF2HB7(key,
                 System.Text.Encoding.UTF8.GetBytes(json));
             eBAJzGXz.DRLwe9Yc("<color>[FYC]</color>sign data " + sign);
 
@@ -657,7 +657,7 @@ namespace ValdaVio
             var baseString = tDr9TznZ + "_" + s8WFFGGk;
 
             //计算加密
-            string signStr = w7FzUKN4.q4LF2HB7(key2,
+            string signStr = RequestEncoding.q4LF2HB7(key2,
                 System.Text.Encoding.UTF8.GetBytes(baseString));
             eBAJzGXz.DRLwe9Yc("<color>[FYC]</color>header data generated");
 

@@ -139,7 +139,7 @@ namespace Backend
             Console.WriteLine("[backend stand-in] " + method + " " + path + (action != null ? " action=" + action : "") + " -> " + status);
         }
 
-        /// <summary>The SDK's request encoding (w7FzUKN4.q4LF2HB7): XOR with the repeated key, then Base64.</summary>
+        /// <summary>The SDK's request encoding (RequestEncoding.q4LF2HB7): XOR with the repeated key, then Base64.</summary>
         public static string Encode(byte[] key, byte[] data) => Convert.ToBase64String(Xor(key, data));
 
         public static byte[] Decode(byte[] key, string text) => Xor(key, Convert.FromBase64String(text));

@@ -7,7 +7,7 @@ namespace ValdaVio
     /// and the result is Base64, so it is text-safe for an HTTP body and a header. The backend reverses it with the
     /// same key.
     /// </summary>
-    public static class w7FzUKN4
+    public static class RequestEncoding
     {
         public static string q4LF2HB7(byte[] key, byte[] data)
         {
