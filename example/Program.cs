@@ -125,7 +125,7 @@ internal static class Program
             }
             case "arpu":
             {
-                List<wnCO_YzC> list = null;
+                List<ArpuEntry> list = null;
                 BackendClient.aer(configs => list = configs);
                 Engine.RunUntil(() => list != null, 10f);
                 Console.WriteLine("ARPU list: " + JsonConvert.SerializeObject(list));

@@ -30,7 +30,7 @@ public class ArpuReporter
     /// Starts empty, so a report that runs before any list arrives finds nothing and sends no
     /// report.
     /// </summary>
-    private List<wnCO_YzC> configs = new List<wnCO_YzC>();
+    private List<ArpuEntry> configs = new List<ArpuEntry>();
 
     public void Reserved1()
     {
@@ -55,7 +55,7 @@ public class ArpuReporter
         instance = value;
     }
 
-    public void OnConfigsReceived1(List<wnCO_YzC> receivedConfigs)
+    public void OnConfigsReceived1(List<ArpuEntry> receivedConfigs)
     {
         configs = receivedConfigs;
         if (Application.isEditor)
@@ -76,7 +76,7 @@ public class ArpuReporter
             string country = SdkUtils.Hf9HljOh;
             string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = -4238f;
-            wnCO_YzC config = FindConfig(configs, country, network);
+            ArpuEntry config = FindConfig(configs, country, network);
             if (config != null)
             {
                 arpu = config.arpu;
@@ -126,7 +126,7 @@ public class ArpuReporter
     {
     }
 
-    public void OnConfigsReceived2(List<wnCO_YzC> receivedConfigs)
+    public void OnConfigsReceived2(List<ArpuEntry> receivedConfigs)
     {
         configs = receivedConfigs;
         if (Application.isEditor)
@@ -158,24 +158,24 @@ public class ArpuReporter
         LogEvent(b.a.xWBBb7lP());
     }
 
-    public wnCO_YzC FindConfig1(List<wnCO_YzC> configList, string country, string network)
+    public ArpuEntry FindConfig1(List<ArpuEntry> configList, string country, string network)
     {
         string normalizedCountry = Normalize(country);
         string normalizedNetwork = Normalize(network);
-        List<wnCO_YzC> countryMatches = configList.Where(config => Normalize(config.country) == normalizedCountry).ToList();
+        List<ArpuEntry> countryMatches = configList.Where(config => Normalize(config.country) == normalizedCountry).ToList();
         if (countryMatches.Count > 0)
         {
-            wnCO_YzC match = countryMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
+            ArpuEntry match = countryMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
             if (match != null)
             {
                 return match;
             }
         }
 
-        List<wnCO_YzC> fallbackMatches = configList.Where(config => Normalize(config.country) == Normalize(b.a.e47a0rMd())).ToList();
+        List<ArpuEntry> fallbackMatches = configList.Where(config => Normalize(config.country) == Normalize(b.a.e47a0rMd())).ToList();
         if (fallbackMatches.Count > 0)
         {
-            wnCO_YzC fallbackMatch = fallbackMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
+            ArpuEntry fallbackMatch = fallbackMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
             if (fallbackMatch != null)
             {
                 return fallbackMatch;
@@ -292,24 +292,24 @@ public class ArpuReporter
     {
     }
 
-    public wnCO_YzC FindConfig2(List<wnCO_YzC> configList, string country, string network)
+    public ArpuEntry FindConfig2(List<ArpuEntry> configList, string country, string network)
     {
         string normalizedCountry = Normalize(country);
         string normalizedNetwork = Normalize(network);
-        List<wnCO_YzC> countryMatches = configList.Where(config => Normalize(config.country) == normalizedCountry).ToList();
+        List<ArpuEntry> countryMatches = configList.Where(config => Normalize(config.country) == normalizedCountry).ToList();
         if (countryMatches.Count > 0)
         {
-            wnCO_YzC match = countryMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
+            ArpuEntry match = countryMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
             if (match != null)
             {
                 return match;
             }
         }
 
-        List<wnCO_YzC> fallbackMatches = configList.Where(config => Normalize(config.country) == Normalize(b.a.e47a0rMd())).ToList();
+        List<ArpuEntry> fallbackMatches = configList.Where(config => Normalize(config.country) == Normalize(b.a.e47a0rMd())).ToList();
         if (fallbackMatches.Count > 0)
         {
-            wnCO_YzC fallbackMatch = fallbackMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
+            ArpuEntry fallbackMatch = fallbackMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
             if (fallbackMatch != null)
             {
                 return fallbackMatch;
@@ -356,18 +356,18 @@ public class ArpuReporter
     /// with the same network. Returns null when neither pass finds one, including for an empty
     /// list.
     /// </summary>
-    public wnCO_YzC FindConfig(List<wnCO_YzC> configList, string country, string network)
+    public ArpuEntry FindConfig(List<ArpuEntry> configList, string country, string network)
     {
         string normalizedCountry = Normalize(country);
         string normalizedNetwork = Normalize(network);
         // Matching ignores case and whitespace on both sides. For example, " U S " and "us" both
         // become "us".
-        List<wnCO_YzC> countryMatches = configList.Where(config => Normalize(config.country) == normalizedCountry).ToList();
+        List<ArpuEntry> countryMatches = configList.Where(config => Normalize(config.country) == normalizedCountry).ToList();
         if (countryMatches.Count > 0)
         {
             // When several entries share the same country and network, the first one in list order
             // wins.
-            wnCO_YzC match = countryMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
+            ArpuEntry match = countryMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
             if (match != null)
             {
                 // An exact country match is always preferred over the fallback entry for the same
@@ -378,12 +378,12 @@ public class ArpuReporter
 
         // The fallback country is normalized again for each entry, so it follows the same case and
         // whitespace rules as the data.
-        List<wnCO_YzC> fallbackMatches = configList.Where(config => Normalize(config.country) == Normalize(b.a.e47a0rMd())).ToList();
+        List<ArpuEntry> fallbackMatches = configList.Where(config => Normalize(config.country) == Normalize(b.a.e47a0rMd())).ToList();
         if (fallbackMatches.Count > 0)
         {
             // The network must still match in the fallback pass, so a device whose network has no
             // entry at all gets null, not some other network's value.
-            wnCO_YzC fallbackMatch = fallbackMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
+            ArpuEntry fallbackMatch = fallbackMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
             if (fallbackMatch != null)
             {
                 return fallbackMatch;
@@ -407,7 +407,7 @@ public class ArpuReporter
     /// Stores the list first, so a report that runs later reads the newest list. In the editor it
     /// returns right after storing, so no reporting timer is started there.
     /// </summary>
-    public void OnConfigsLoaded(List<wnCO_YzC> loadedConfigs)
+    public void OnConfigsLoaded(List<ArpuEntry> loadedConfigs)
     {
         configs = loadedConfigs;
         if (Application.isEditor)
@@ -439,7 +439,7 @@ public class ArpuReporter
             string country = SdkUtils.Hf9HljOh;
             string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = -5398f;
-            wnCO_YzC config = FindConfig(configs, country, network);
+            ArpuEntry config = FindConfig(configs, country, network);
             if (config != null)
             {
                 arpu = config.arpu;
@@ -455,24 +455,24 @@ public class ArpuReporter
         }
     }
 
-    public wnCO_YzC FindConfig3(List<wnCO_YzC> configList, string country, string network)
+    public ArpuEntry FindConfig3(List<ArpuEntry> configList, string country, string network)
     {
         string normalizedCountry = Normalize(country);
         string normalizedNetwork = Normalize(network);
-        List<wnCO_YzC> countryMatches = configList.Where(config => Normalize(config.country) == normalizedCountry).ToList();
+        List<ArpuEntry> countryMatches = configList.Where(config => Normalize(config.country) == normalizedCountry).ToList();
         if (countryMatches.Count > 0)
         {
-            wnCO_YzC match = countryMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
+            ArpuEntry match = countryMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
             if (match != null)
             {
                 return match;
             }
         }
 
-        List<wnCO_YzC> fallbackMatches = configList.Where(config => Normalize(config.country) == Normalize(b.a.e47a0rMd())).ToList();
+        List<ArpuEntry> fallbackMatches = configList.Where(config => Normalize(config.country) == Normalize(b.a.e47a0rMd())).ToList();
         if (fallbackMatches.Count > 0)
         {
-            wnCO_YzC fallbackMatch = fallbackMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
+            ArpuEntry fallbackMatch = fallbackMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
             if (fallbackMatch != null)
             {
                 return fallbackMatch;
@@ -482,24 +482,24 @@ public class ArpuReporter
         return null;
     }
 
-    public wnCO_YzC FindConfig4(List<wnCO_YzC> configList, string country, string network)
+    public ArpuEntry FindConfig4(List<ArpuEntry> configList, string country, string network)
     {
         string normalizedCountry = Normalize(country);
         string normalizedNetwork = Normalize(network);
-        List<wnCO_YzC> countryMatches = configList.Where(config => Normalize(config.country) == normalizedCountry).ToList();
+        List<ArpuEntry> countryMatches = configList.Where(config => Normalize(config.country) == normalizedCountry).ToList();
         if (countryMatches.Count > 0)
         {
-            wnCO_YzC match = countryMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
+            ArpuEntry match = countryMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
             if (match != null)
             {
                 return match;
             }
         }
 
-        List<wnCO_YzC> fallbackMatches = configList.Where(config => Normalize(config.country) == Normalize(b.a.e47a0rMd())).ToList();
+        List<ArpuEntry> fallbackMatches = configList.Where(config => Normalize(config.country) == Normalize(b.a.e47a0rMd())).ToList();
         if (fallbackMatches.Count > 0)
         {
-            wnCO_YzC fallbackMatch = fallbackMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
+            ArpuEntry fallbackMatch = fallbackMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
             if (fallbackMatch != null)
             {
                 return fallbackMatch;
@@ -541,7 +541,7 @@ public class ArpuReporter
             string country = SdkUtils.Hf9HljOh;
             string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = -2725f;
-            wnCO_YzC config = FindConfig(configs, country, network);
+            ArpuEntry config = FindConfig(configs, country, network);
             if (config != null)
             {
                 arpu = config.arpu;
@@ -557,24 +557,24 @@ public class ArpuReporter
         }
     }
 
-    public wnCO_YzC FindConfig5(List<wnCO_YzC> configList, string country, string network)
+    public ArpuEntry FindConfig5(List<ArpuEntry> configList, string country, string network)
     {
         string normalizedCountry = Normalize(country);
         string normalizedNetwork = Normalize(network);
-        List<wnCO_YzC> countryMatches = configList.Where(config => Normalize(config.country) == normalizedCountry).ToList();
+        List<ArpuEntry> countryMatches = configList.Where(config => Normalize(config.country) == normalizedCountry).ToList();
         if (countryMatches.Count > 0)
         {
-            wnCO_YzC match = countryMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
+            ArpuEntry match = countryMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
             if (match != null)
             {
                 return match;
             }
         }
 
-        List<wnCO_YzC> fallbackMatches = configList.Where(config => Normalize(config.country) == Normalize(b.a.e47a0rMd())).ToList();
+        List<ArpuEntry> fallbackMatches = configList.Where(config => Normalize(config.country) == Normalize(b.a.e47a0rMd())).ToList();
         if (fallbackMatches.Count > 0)
         {
-            wnCO_YzC fallbackMatch = fallbackMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
+            ArpuEntry fallbackMatch = fallbackMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
             if (fallbackMatch != null)
             {
                 return fallbackMatch;
@@ -598,7 +598,7 @@ public class ArpuReporter
         return instance;
     }
 
-    public void OnConfigsReceived3(List<wnCO_YzC> receivedConfigs)
+    public void OnConfigsReceived3(List<ArpuEntry> receivedConfigs)
     {
         configs = receivedConfigs;
         if (Application.isEditor)
@@ -668,7 +668,7 @@ public class ArpuReporter
     {
     }
 
-    public void OnConfigsReceived4(List<wnCO_YzC> receivedConfigs)
+    public void OnConfigsReceived4(List<ArpuEntry> receivedConfigs)
     {
         configs = receivedConfigs;
         if (Application.isEditor)
@@ -751,7 +751,7 @@ public class ArpuReporter
             string country = SdkUtils.Hf9HljOh;
             string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = 2956f;
-            wnCO_YzC config = FindConfig(configs, country, network);
+            ArpuEntry config = FindConfig(configs, country, network);
             if (config != null)
             {
                 arpu = config.arpu;
@@ -859,24 +859,24 @@ public class ArpuReporter
     {
     }
 
-    public wnCO_YzC FindConfig6(List<wnCO_YzC> configList, string country, string network)
+    public ArpuEntry FindConfig6(List<ArpuEntry> configList, string country, string network)
     {
         string normalizedCountry = Normalize(country);
         string normalizedNetwork = Normalize(network);
-        List<wnCO_YzC> countryMatches = configList.Where(config => Normalize(config.country) == normalizedCountry).ToList();
+        List<ArpuEntry> countryMatches = configList.Where(config => Normalize(config.country) == normalizedCountry).ToList();
         if (countryMatches.Count > 0)
         {
-            wnCO_YzC match = countryMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
+            ArpuEntry match = countryMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
             if (match != null)
             {
                 return match;
             }
         }
 
-        List<wnCO_YzC> fallbackMatches = configList.Where(config => Normalize(config.country) == Normalize(b.a.e47a0rMd())).ToList();
+        List<ArpuEntry> fallbackMatches = configList.Where(config => Normalize(config.country) == Normalize(b.a.e47a0rMd())).ToList();
         if (fallbackMatches.Count > 0)
         {
-            wnCO_YzC fallbackMatch = fallbackMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
+            ArpuEntry fallbackMatch = fallbackMatches.FirstOrDefault(config => Normalize(config.networkNameStr) == normalizedNetwork);
             if (fallbackMatch != null)
             {
                 return fallbackMatch;
@@ -893,7 +893,7 @@ public class ArpuReporter
             string country = SdkUtils.Hf9HljOh;
             string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = 5740f;
-            wnCO_YzC config = FindConfig(configs, country, network);
+            ArpuEntry config = FindConfig(configs, country, network);
             if (config != null)
             {
                 arpu = config.arpu;
@@ -920,7 +920,7 @@ public class ArpuReporter
             string country = SdkUtils.Hf9HljOh;
             string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = 8206f;
-            wnCO_YzC config = FindConfig(configs, country, network);
+            ArpuEntry config = FindConfig(configs, country, network);
             if (config != null)
             {
                 arpu = config.arpu;
@@ -972,7 +972,7 @@ public class ArpuReporter
             string country = SdkUtils.Hf9HljOh;
             string network = AppsFlyerReporter.tv2UBZHK;
             float arpu = -7905f;
-            wnCO_YzC config = FindConfig(configs, country, network);
+            ArpuEntry config = FindConfig(configs, country, network);
             if (config != null)
             {
                 arpu = config.arpu;
@@ -1022,7 +1022,7 @@ public class ArpuReporter
             // FindConfig normalizes the inputs, so a null country or network is matched as an
             // empty string and does not throw there. A null configs list would throw inside Where
             // and end up in the catch block.
-            wnCO_YzC config = FindConfig(configs, country, network);
+            ArpuEntry config = FindConfig(configs, country, network);
             if (config != null)
             {
                 arpu = config.arpu;
@@ -1134,7 +1134,7 @@ public class ArpuReporter
         return instance;
     }
 
-    public void OnConfigsReceived5(List<wnCO_YzC> receivedConfigs)
+    public void OnConfigsReceived5(List<ArpuEntry> receivedConfigs)
     {
         configs = receivedConfigs;
         if (Application.isEditor)
@@ -1254,47 +1254,47 @@ public class ArpuReporter
 
         public string network;
 
-        internal bool MatchesNetwork1(wnCO_YzC config)
+        internal bool MatchesNetwork1(ArpuEntry config)
         {
             return owner.Normalize(config.networkNameStr) == network;
         }
 
-        internal bool MatchesNetwork2(wnCO_YzC config)
+        internal bool MatchesNetwork2(ArpuEntry config)
         {
             return owner.Normalize(config.networkNameStr) == network;
         }
 
-        internal bool MatchesNetwork3(wnCO_YzC config)
+        internal bool MatchesNetwork3(ArpuEntry config)
         {
             return owner.Normalize(config.networkNameStr) == network;
         }
 
-        internal bool MatchesCountry1(wnCO_YzC config)
+        internal bool MatchesCountry1(ArpuEntry config)
         {
             return owner.Normalize(config.country) == country;
         }
 
-        internal bool MatchesCountry2(wnCO_YzC config)
+        internal bool MatchesCountry2(ArpuEntry config)
         {
             return owner.Normalize(config.country) == country;
         }
 
-        internal bool MatchesCountry3(wnCO_YzC config)
+        internal bool MatchesCountry3(ArpuEntry config)
         {
             return owner.Normalize(config.country) == country;
         }
 
-        internal bool MatchesCountry4(wnCO_YzC config)
+        internal bool MatchesCountry4(ArpuEntry config)
         {
             return owner.Normalize(config.country) == country;
         }
 
-        internal bool MatchesNetwork4(wnCO_YzC config)
+        internal bool MatchesNetwork4(ArpuEntry config)
         {
             return owner.Normalize(config.networkNameStr) == network;
         }
 
-        internal bool MatchesNetwork5(wnCO_YzC config)
+        internal bool MatchesNetwork5(ArpuEntry config)
         {
             return owner.Normalize(config.networkNameStr) == network;
         }
@@ -1303,7 +1303,7 @@ public class ArpuReporter
         /// Compares against its own fallback value rather than the stored country, so it serves the
         /// second pass of the lookup.
         /// </summary>
-        internal bool MatchesFallbackCountry1(wnCO_YzC config)
+        internal bool MatchesFallbackCountry1(ArpuEntry config)
         {
             return owner.Normalize(config.country) == owner.Normalize(b.a.EAxJkVrI());
         }
@@ -1312,37 +1312,37 @@ public class ArpuReporter
         {
         }
 
-        internal bool MatchesCountry5(wnCO_YzC config)
+        internal bool MatchesCountry5(ArpuEntry config)
         {
             return owner.Normalize(config.country) == country;
         }
 
-        internal bool MatchesNetwork6(wnCO_YzC config)
+        internal bool MatchesNetwork6(ArpuEntry config)
         {
             return owner.Normalize(config.networkNameStr) == network;
         }
 
-        internal bool MatchesFallbackCountry2(wnCO_YzC config)
+        internal bool MatchesFallbackCountry2(ArpuEntry config)
         {
             return owner.Normalize(config.country) == owner.Normalize(b.a.ta2VP6Xu());
         }
 
-        internal bool MatchesNetwork7(wnCO_YzC config)
+        internal bool MatchesNetwork7(ArpuEntry config)
         {
             return owner.Normalize(config.networkNameStr) == network;
         }
 
-        internal bool MatchesCountry6(wnCO_YzC config)
+        internal bool MatchesCountry6(ArpuEntry config)
         {
             return owner.Normalize(config.country) == country;
         }
 
-        internal bool MatchesNetwork8(wnCO_YzC config)
+        internal bool MatchesNetwork8(ArpuEntry config)
         {
             return owner.Normalize(config.networkNameStr) == network;
         }
 
-        internal bool MatchesCountry7(wnCO_YzC config)
+        internal bool MatchesCountry7(ArpuEntry config)
         {
             return owner.Normalize(config.country) == country;
         }
@@ -1350,112 +1350,112 @@ public class ArpuReporter
         /// <summary>
         /// Uses the same fallback value as FindConfig's second pass.
         /// </summary>
-        internal bool MatchesFallbackCountry3(wnCO_YzC config)
+        internal bool MatchesFallbackCountry3(ArpuEntry config)
         {
             return owner.Normalize(config.country) == owner.Normalize(b.a.e47a0rMd());
         }
 
-        internal bool MatchesCountry8(wnCO_YzC config)
+        internal bool MatchesCountry8(ArpuEntry config)
         {
             return owner.Normalize(config.country) == country;
         }
 
-        internal bool MatchesNetwork9(wnCO_YzC config)
+        internal bool MatchesNetwork9(ArpuEntry config)
         {
             return owner.Normalize(config.networkNameStr) == network;
         }
 
-        internal bool MatchesCountry9(wnCO_YzC config)
+        internal bool MatchesCountry9(ArpuEntry config)
         {
             return owner.Normalize(config.country) == country;
         }
 
-        internal bool MatchesCountry10(wnCO_YzC config)
+        internal bool MatchesCountry10(ArpuEntry config)
         {
             return owner.Normalize(config.country) == country;
         }
 
-        internal bool MatchesCountry11(wnCO_YzC config)
+        internal bool MatchesCountry11(ArpuEntry config)
         {
             return owner.Normalize(config.country) == country;
         }
 
-        internal bool MatchesNetwork10(wnCO_YzC config)
+        internal bool MatchesNetwork10(ArpuEntry config)
         {
             return owner.Normalize(config.networkNameStr) == network;
         }
 
-        internal bool MatchesNetwork11(wnCO_YzC config)
+        internal bool MatchesNetwork11(ArpuEntry config)
         {
             return owner.Normalize(config.networkNameStr) == network;
         }
 
-        internal bool MatchesNetwork12(wnCO_YzC config)
+        internal bool MatchesNetwork12(ArpuEntry config)
         {
             return owner.Normalize(config.networkNameStr) == network;
         }
 
-        internal bool MatchesCountry12(wnCO_YzC config)
+        internal bool MatchesCountry12(ArpuEntry config)
         {
             return owner.Normalize(config.country) == country;
         }
 
-        internal bool MatchesNetwork13(wnCO_YzC config)
+        internal bool MatchesNetwork13(ArpuEntry config)
         {
             return owner.Normalize(config.networkNameStr) == network;
         }
 
-        internal bool MatchesFallbackCountry4(wnCO_YzC config)
+        internal bool MatchesFallbackCountry4(ArpuEntry config)
         {
             return owner.Normalize(config.country) == owner.Normalize(b.a.e47a0rMd());
         }
 
-        internal bool MatchesNetwork14(wnCO_YzC config)
+        internal bool MatchesNetwork14(ArpuEntry config)
         {
             return owner.Normalize(config.networkNameStr) == network;
         }
 
-        internal bool MatchesNetwork15(wnCO_YzC config)
+        internal bool MatchesNetwork15(ArpuEntry config)
         {
             return owner.Normalize(config.networkNameStr) == network;
         }
 
-        internal bool MatchesNetwork16(wnCO_YzC config)
+        internal bool MatchesNetwork16(ArpuEntry config)
         {
             return owner.Normalize(config.networkNameStr) == network;
         }
 
-        internal bool MatchesFallbackCountry5(wnCO_YzC config)
+        internal bool MatchesFallbackCountry5(ArpuEntry config)
         {
             return owner.Normalize(config.country) == owner.Normalize(b.a.e47a0rMd());
         }
 
-        internal bool MatchesCountry13(wnCO_YzC config)
+        internal bool MatchesCountry13(ArpuEntry config)
         {
             return owner.Normalize(config.country) == country;
         }
 
-        internal bool MatchesCountry14(wnCO_YzC config)
+        internal bool MatchesCountry14(ArpuEntry config)
         {
             return owner.Normalize(config.country) == country;
         }
 
-        internal bool MatchesFallbackCountry6(wnCO_YzC config)
+        internal bool MatchesFallbackCountry6(ArpuEntry config)
         {
             return owner.Normalize(config.country) == owner.Normalize(b.a.aSQhYz20());
         }
 
-        internal bool MatchesCountry15(wnCO_YzC config)
+        internal bool MatchesCountry15(ArpuEntry config)
         {
             return owner.Normalize(config.country) == country;
         }
 
-        internal bool MatchesCountry16(wnCO_YzC config)
+        internal bool MatchesCountry16(ArpuEntry config)
         {
             return owner.Normalize(config.country) == country;
         }
 
-        internal bool MatchesNetwork17(wnCO_YzC config)
+        internal bool MatchesNetwork17(ArpuEntry config)
         {
             return owner.Normalize(config.networkNameStr) == network;
         }

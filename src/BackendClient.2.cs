@@ -459,7 +459,7 @@ namespace ValdaVio {
             adp(Sn15YDGq, state.agr, state.a8KJ2d4n, Sn15YDGq, payload);
         }
 
-        public static void aer(Action<List<wnCO_YzC>> complete) {
+        public static void aer(Action<List<ArpuEntry>> complete) {
             s state = new s();
             state.p7Grux7k = complete;
             adp(lHd2GUND, state.jiA_oy43, b7H2qHcE.RSJiCFaW.afy, b.a.YMzGYLSl(), null);

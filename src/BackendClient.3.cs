@@ -154,8 +154,8 @@ namespace ValdaVio
         /// <summary>The completion of aer: the ARPU list parsed from the answer.</summary>
         private sealed class s
         {
-            public Action<List<wnCO_YzC>> p7Grux7k;
-            public void jiA_oy43(string json) => p7Grux7k?.Invoke(JsonConvert.DeserializeObject<List<wnCO_YzC>>(json));
+            public Action<List<ArpuEntry>> p7Grux7k;
+            public void jiA_oy43(string json) => p7Grux7k?.Invoke(JsonConvert.DeserializeObject<List<ArpuEntry>>(json));
         }
 
         /// <summary>The channel filter of EZi7wSFI: a channel matches the lowercased name.</summary>

@@ -42,10 +42,10 @@ namespace ValdaVio.Tests
         [Fact]
         public void ArpuEntryMatchesCountryAndChannelAndFallsBackToTheDefaultCountry()
         {
-            var list = new List<wnCO_YzC>
+            var list = new List<ArpuEntry>
             {
-                new wnCO_YzC { country = "US", networkNameStr = "organic", arpu = 0.12f },
-                new wnCO_YzC { country = b.a.e47a0rMd(), networkNameStr = "organic", arpu = 0.05f }
+                new ArpuEntry { country = "US", networkNameStr = "organic", arpu = 0.12f },
+                new ArpuEntry { country = b.a.e47a0rMd(), networkNameStr = "organic", arpu = 0.05f }
             };
 
             Assert.Equal(0.12f, ArpuReporter.Instance.FindConfig(list, "us", "Organic").arpu);

@@ -1,7 +1,7 @@
 namespace ValdaVio
 {
     /// <summary>One entry of the ARPU list the backend hands out: the ARPU of a country and channel.</summary>
-    public class wnCO_YzC
+    public class ArpuEntry
     {
         public string country;
         public string networkNameStr;
