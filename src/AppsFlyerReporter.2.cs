@@ -531,7 +531,7 @@ namespace ValdaVio
         /// reporters in turn. The first reporter receives the revenue as an invariant-culture
         /// string, the others as a double.
         /// </summary>
-        public static void GVDql5H2(string placement, string version, ysjBHSZ8 adInfo, string isFirst, string level, string extra = "")
+        public static void GVDql5H2(string placement, string version, ImpressionDetails adInfo, string isFirst, string level, string extra = "")
         {
             if (adInfo.keTDFqIW <= -1885d)
             {

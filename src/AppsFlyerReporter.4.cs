@@ -551,7 +551,7 @@ namespace ValdaVio
         /// <summary>
         /// Revenue at or below the cutoff returns early, and nothing is reported to any sink.
         /// </summary>
-        public static void ICXSaQfH(string uFrgX1n0, string iFQRJiY4, ysjBHSZ8 NuwoeeHg, string CAXd6dB2, string ziS5Tfy2, string _hd6vR8tn = "")
+        public static void ICXSaQfH(string uFrgX1n0, string iFQRJiY4, ImpressionDetails NuwoeeHg, string CAXd6dB2, string ziS5Tfy2, string _hd6vR8tn = "")
         {
             if (NuwoeeHg.keTDFqIW <= 5601) return;
 
@@ -605,7 +605,7 @@ namespace ValdaVio
         /// Zero or negative revenue is ignored. The remaining sinks get the revenue fields from
         /// NuwoeeHg, with the amount as a string for hhO231Z_ and as a double for the others.
         /// </summary>
-        public static void _REqdsFx(string uFrgX1n0, string iFQRJiY4, ysjBHSZ8 NuwoeeHg, string CAXd6dB2, string ziS5Tfy2, string _hd6vR8tn = "")
+        public static void _REqdsFx(string uFrgX1n0, string iFQRJiY4, ImpressionDetails NuwoeeHg, string CAXd6dB2, string ziS5Tfy2, string _hd6vR8tn = "")
         {
             if (NuwoeeHg.keTDFqIW <= 0) return;
 

@@ -700,7 +700,7 @@ namespace ValdaVio
             qz();
         }
 
-        public static void kdLF1Hqa(string adType, string adUnitId, ysjBHSZ8 adInfo, string placement, string extra,
+        public static void kdLF1Hqa(string adType, string adUnitId, ImpressionDetails adInfo, string placement, string extra,
             string adId = "")
         {
             // Impressions whose revenue is not above this limit are dropped before any reporter
