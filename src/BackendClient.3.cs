@@ -21,7 +21,7 @@ namespace ValdaVio
         public static event Action<Dictionary<string, object>> w_atGcaX;
 
         /// <summary>Raised with the server's policy when it is applied.</summary>
-        public static Action<RueYQDhD> BfJXFxQI;
+        public static Action<MediationPolicy> BfJXFxQI;
 
         private static Action Fwp4pCnP;
         private static Action B2aFYeOM;
@@ -48,7 +48,7 @@ namespace ValdaVio
         {
             eBAJzGXz.DRLwe9Yc("<color>[FYC]</color>SDK config: " + json);
             _46NvqTn = JsonConvert.DeserializeObject<Dictionary<string, object>>(json) ?? new Dictionary<string, object>();
-            abq = JsonConvert.DeserializeObject<RueYQDhD>(json) ?? new RueYQDhD();
+            abq = JsonConvert.DeserializeObject<MediationPolicy>(json) ?? new MediationPolicy();
             gKJioOI7(json);
             w_atGcaX?.Invoke(_46NvqTn);
             IB6OUxXL();

@@ -29,7 +29,7 @@ namespace ValdaVio
         private static Dictionary<string, object> _46NvqTn = new Dictionary<string, object>();
         private static readonly string PIoSPcuO = "zzsdk";
         private static readonly string gLqfLG_9 = "OpenTrackChannel";
-        private static RueYQDhD abq = new RueYQDhD();
+        private static MediationPolicy abq = new MediationPolicy();
         private static bool abr = false;
         private static readonly string Sn15YDGq = "enableTask";
         private static readonly string xNmLrsyJ = "check_com_abdde";

@@ -323,7 +323,7 @@ namespace ValdaVio
 			/// null and null != 0 is true, while hasChannels is false. Example: auto-init 1 with 0
 			/// channels starts it; auto-init 1 with 2 channels does not; auto-init 0 never does.
 			/// </summary>
-			internal void WfU9PyMH(RueYQDhD config)
+			internal void WfU9PyMH(MediationPolicy config)
 			{
 				// Both checks are needed: a null list and an empty list both count as no channels.
 				bool hasChannels = config?.Channels != null && config?.Channels.Count > 0;

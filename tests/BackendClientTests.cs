@@ -12,7 +12,7 @@ namespace ValdaVio.Tests
         {
             using var backend = StartBackend(("zzsdk.json",
                 "{\"code\":0,\"data\":{\"Channels\":[\"play\"],\"MustAfCallback\":1,\"MeditationAutoInit\":0,\"Jc0tGnqb\":\"pb3HkWNN\"}}"));
-            RueYQDhD applied = null;
+            MediationPolicy applied = null;
             BackendClient.BfJXFxQI += policy => applied = policy;
 
             BackendClient.pBtuZ0vl();
