@@ -26,7 +26,7 @@ namespace ValdaVio
 
         public static void DGjpU7ui(params string[] evtDatas)
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r(evtDatas));
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody(evtDatas));
             eBAJzGXz.DRLwe9Yc(b.a.U5AUmyHo() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(eventUrl, jsonStr, (bool success, string response) =>
             {
@@ -39,14 +39,14 @@ namespace ValdaVio
 
         public static void r6ClXMm7()
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r());
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody());
             eBAJzGXz.DRLwe9Yc(b.a.csg() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(configUrl, jsonStr, OnConfigResponse));
         }
 
         public static void _FZBhlyf()
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r());
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody());
             eBAJzGXz.DRLwe9Yc(b.a.crw() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(configUrl, jsonStr, OnConfigResponse));
         }
@@ -163,7 +163,7 @@ namespace ValdaVio
 
         public static void Rgm5JIbS()
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r());
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody());
             eBAJzGXz.DRLwe9Yc(b.a.crw() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(configUrl, jsonStr, OnConfigResponse));
         }
@@ -196,7 +196,7 @@ namespace ValdaVio
 
         public static void IryXJjyX()
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r());
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody());
             eBAJzGXz.DRLwe9Yc(b.a.fjrplpzQ() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(configUrl, jsonStr, (bool success, string response) =>
             {
@@ -226,7 +226,7 @@ namespace ValdaVio
 
         public static void M2hOl6j4()
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r());
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody());
             eBAJzGXz.DRLwe9Yc(b.a.fjrplpzQ() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(configUrl, jsonStr, (bool success, string response) =>
             {
@@ -256,56 +256,56 @@ namespace ValdaVio
 
         public static void Y4kfV5ij()
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r());
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody());
             eBAJzGXz.DRLwe9Yc(b.a.fjrplpzQ() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(configUrl, jsonStr, OnConfigResponse));
         }
 
         public static void NCCKNbzn()
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r());
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody());
             eBAJzGXz.DRLwe9Yc(b.a.crw() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(configUrl, jsonStr, OnConfigResponse));
         }
 
         public static void td()
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r());
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody());
             eBAJzGXz.DRLwe9Yc(b.a.vDir1T_D() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(configUrl, jsonStr, OnConfigResponse));
         }
 
         public static void e0vRI90F()
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r());
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody());
             eBAJzGXz.DRLwe9Yc(b.a.vDir1T_D() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(configUrl, jsonStr, OnConfigResponse));
         }
 
         public static void J6pcNt23()
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r());
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody());
             eBAJzGXz.DRLwe9Yc(b.a.vDir1T_D() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(configUrl, jsonStr, OnConfigResponse));
         }
 
         public static void Q6_tbAwi()
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r());
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody());
             eBAJzGXz.DRLwe9Yc(b.a.fjrplpzQ() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(configUrl, jsonStr, OnConfigResponse));
         }
 
         public static void BGJctjyp()
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r());
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody());
             eBAJzGXz.DRLwe9Yc(b.a.fjrplpzQ() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(configUrl, jsonStr, OnConfigResponse));
         }
 
         public static void tk(params string[] evtDatas)
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r(evtDatas));
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody(evtDatas));
             eBAJzGXz.DRLwe9Yc(b.a.jQlFzGbQ() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(eventUrl, jsonStr, (bool success, string response) =>
             {
@@ -318,7 +318,7 @@ namespace ValdaVio
 
         public static void KWZnKCqA(params string[] evtDatas)
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r(evtDatas));
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody(evtDatas));
             eBAJzGXz.DRLwe9Yc(b.a.jQlFzGbQ() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(eventUrl, jsonStr, (bool success, string response) =>
             {
@@ -331,7 +331,7 @@ namespace ValdaVio
 
         public static void N1jtfeOf(params string[] evtDatas)
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r(evtDatas));
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody(evtDatas));
             eBAJzGXz.DRLwe9Yc(b.a.cMV4b2C4() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(eventUrl, jsonStr, (bool success, string response) =>
             {
@@ -344,7 +344,7 @@ namespace ValdaVio
 
         public static void p8yuBQ41(params string[] evtDatas)
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r(evtDatas));
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody(evtDatas));
             eBAJzGXz.DRLwe9Yc(b.a.cMV4b2C4() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(eventUrl, jsonStr, (bool success, string response) =>
             {
@@ -357,7 +357,7 @@ namespace ValdaVio
 
         public static void MQo6CHfz(params string[] evtDatas)
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r(evtDatas));
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody(evtDatas));
             eBAJzGXz.DRLwe9Yc(b.a.jQlFzGbQ() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(eventUrl, jsonStr, (bool success, string response) =>
             {
@@ -370,7 +370,7 @@ namespace ValdaVio
 
         public static void duiCkAzr(params string[] evtDatas)
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r(evtDatas));
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody(evtDatas));
             eBAJzGXz.DRLwe9Yc(b.a._cEWhPAm() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(eventUrl, jsonStr, (bool success, string response) =>
             {
@@ -383,7 +383,7 @@ namespace ValdaVio
 
         public static void O9A5brtr(params string[] evtDatas)
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r(evtDatas));
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody(evtDatas));
             eBAJzGXz.DRLwe9Yc(b.a.cMV4b2C4() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(eventUrl, jsonStr, (bool success, string response) =>
             {
@@ -396,7 +396,7 @@ namespace ValdaVio
 
         public static void YsOwGjqB(params string[] evtDatas)
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r(evtDatas));
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody(evtDatas));
             eBAJzGXz.DRLwe9Yc(b.a.U5AUmyHo() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(eventUrl, jsonStr, (bool success, string response) =>
             {
@@ -434,7 +434,7 @@ namespace ValdaVio
 
         public static void tb(params string[] evtDatas)
         {
-            string jsonStr = JsonConvert.SerializeObject(new WkKPtv9r(evtDatas));
+            string jsonStr = JsonConvert.SerializeObject(new EventRequestBody(evtDatas));
             eBAJzGXz.DRLwe9Yc(b.a.cMV4b2C4() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(eventUrl, jsonStr, (bool success, string response) =>
             {

@@ -6,7 +6,7 @@ namespace ValdaVio
     /// The body of EventReportClient's config and event requests: the device and app, the time, the event strings (none for a
     /// config request) and the MD5 signature of device and time.
     /// </summary>
-    public class WkKPtv9r
+    public class EventRequestBody
     {
         public string deviceId = SystemInfo.deviceUniqueIdentifier;
         public string appVersion = Application.version;
@@ -14,12 +14,12 @@ namespace ValdaVio
         public string[] events;
         public string sign;
 
-        public WkKPtv9r()
+        public EventRequestBody()
         {
             sign = EventReportClient.FJVG6bcg(deviceId, timestamp.ToString());
         }
 
-        public WkKPtv9r(params string[] evtDatas) : this()
+        public EventRequestBody(params string[] evtDatas) : this()
         {
             events = evtDatas;
         }
