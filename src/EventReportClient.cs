@@ -59,7 +59,7 @@ namespace ValdaVio
 
         public static void FtYWqPMX(string first, string second, string third, string fourth)
         {
-            string jsonStr = JsonConvert.SerializeObject(new sZAhVfY1(first, second, third, fourth));
+            string jsonStr = JsonConvert.SerializeObject(new ReportRequestBody(first, second, third, fourth));
             eBAJzGXz.DRLwe9Yc(b.a.Vv7Q8Hji() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(reportUrl, jsonStr, (bool success, string response) =>
             {
@@ -72,7 +72,7 @@ namespace ValdaVio
 
         public static void Q1QWjTsv(string first, string second, string third, string fourth)
         {
-            string jsonStr = JsonConvert.SerializeObject(new sZAhVfY1(first, second, third, fourth));
+            string jsonStr = JsonConvert.SerializeObject(new ReportRequestBody(first, second, third, fourth));
             eBAJzGXz.DRLwe9Yc(b.a.rPNwwGdT() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(reportUrl, jsonStr, (bool success, string response) =>
             {
@@ -86,7 +86,7 @@ namespace ValdaVio
 
         public static void qEocnkSx(string first, string second, string third, string fourth)
         {
-            string jsonStr = JsonConvert.SerializeObject(new sZAhVfY1(first, second, third, fourth));
+            string jsonStr = JsonConvert.SerializeObject(new ReportRequestBody(first, second, third, fourth));
             eBAJzGXz.DRLwe9Yc(b.a.GDAyTx2A() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(reportUrl, jsonStr, (bool success, string response) =>
             {
@@ -170,7 +170,7 @@ namespace ValdaVio
 
         public static void sz(string first, string second, string third, string fourth)
         {
-            string jsonStr = JsonConvert.SerializeObject(new sZAhVfY1(first, second, third, fourth));
+            string jsonStr = JsonConvert.SerializeObject(new ReportRequestBody(first, second, third, fourth));
             eBAJzGXz.DRLwe9Yc(b.a.csk() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(reportUrl, jsonStr, (bool success, string response) =>
             {
@@ -183,7 +183,7 @@ namespace ValdaVio
 
         public static void ZncR8mwZ(string first, string second, string third, string fourth)
         {
-            string jsonStr = JsonConvert.SerializeObject(new sZAhVfY1(first, second, third, fourth));
+            string jsonStr = JsonConvert.SerializeObject(new ReportRequestBody(first, second, third, fourth));
             eBAJzGXz.DRLwe9Yc(b.a.ZNKhsZj1() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(reportUrl, jsonStr, (bool success, string response) =>
             {
@@ -447,7 +447,7 @@ namespace ValdaVio
 
         public static void tc(string first, string second, string third, string fourth)
         {
-            string jsonStr = JsonConvert.SerializeObject(new sZAhVfY1(first, second, third, fourth));
+            string jsonStr = JsonConvert.SerializeObject(new ReportRequestBody(first, second, third, fourth));
             eBAJzGXz.DRLwe9Yc(b.a.GDAyTx2A() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(reportUrl, jsonStr, (bool success, string response) =>
             {
@@ -461,7 +461,7 @@ namespace ValdaVio
 
         public static void GXZZE0hn(string first, string second, string third, string fourth)
         {
-            string jsonStr = JsonConvert.SerializeObject(new sZAhVfY1(first, second, third, fourth));
+            string jsonStr = JsonConvert.SerializeObject(new ReportRequestBody(first, second, third, fourth));
             eBAJzGXz.DRLwe9Yc(b.a.GDAyTx2A() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(reportUrl, jsonStr, (bool success, string response) =>
             {
@@ -475,7 +475,7 @@ namespace ValdaVio
 
         public static void vLVpxL1v(string first, string second, string third, string fourth)
         {
-            string jsonStr = JsonConvert.SerializeObject(new sZAhVfY1(first, second, third, fourth));
+            string jsonStr = JsonConvert.SerializeObject(new ReportRequestBody(first, second, third, fourth));
             eBAJzGXz.DRLwe9Yc(b.a.GDAyTx2A() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(reportUrl, jsonStr, (bool success, string response) =>
             {
@@ -489,7 +489,7 @@ namespace ValdaVio
 
         public static void c4RwnVln(string first, string second, string third, string fourth)
         {
-            string jsonStr = JsonConvert.SerializeObject(new sZAhVfY1(first, second, third, fourth));
+            string jsonStr = JsonConvert.SerializeObject(new ReportRequestBody(first, second, third, fourth));
             eBAJzGXz.DRLwe9Yc(b.a.GDAyTx2A() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(reportUrl, jsonStr, (bool success, string response) =>
             {
@@ -502,7 +502,7 @@ namespace ValdaVio
 
         public static void QL16UJuw(string first, string second, string third, string fourth)
         {
-            string jsonStr = JsonConvert.SerializeObject(new sZAhVfY1(first, second, third, fourth));
+            string jsonStr = JsonConvert.SerializeObject(new ReportRequestBody(first, second, third, fourth));
             eBAJzGXz.DRLwe9Yc(b.a.csk() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(reportUrl, jsonStr, (bool success, string response) =>
             {
@@ -515,7 +515,7 @@ namespace ValdaVio
 
         public static void R5OTFb9H(string first, string second, string third, string fourth)
         {
-            string jsonStr = JsonConvert.SerializeObject(new sZAhVfY1(first, second, third, fourth));
+            string jsonStr = JsonConvert.SerializeObject(new ReportRequestBody(first, second, third, fourth));
             eBAJzGXz.DRLwe9Yc(b.a.csk() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(reportUrl, jsonStr, (bool success, string response) =>
             {
@@ -528,7 +528,7 @@ namespace ValdaVio
 
         public static void inayj8mE(string first, string second, string third, string fourth)
         {
-            string jsonStr = JsonConvert.SerializeObject(new sZAhVfY1(first, second, third, fourth));
+            string jsonStr = JsonConvert.SerializeObject(new ReportRequestBody(first, second, third, fourth));
             eBAJzGXz.DRLwe9Yc(b.a.rPNwwGdT() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(reportUrl, jsonStr, (bool success, string response) =>
             {
@@ -541,7 +541,7 @@ namespace ValdaVio
 
         public static void tg(string first, string second, string third, string fourth)
         {
-            string jsonStr = JsonConvert.SerializeObject(new sZAhVfY1(first, second, third, fourth));
+            string jsonStr = JsonConvert.SerializeObject(new ReportRequestBody(first, second, third, fourth));
             eBAJzGXz.DRLwe9Yc(b.a.rPNwwGdT() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(reportUrl, jsonStr, (bool success, string response) =>
             {
@@ -554,7 +554,7 @@ namespace ValdaVio
 
         public static void dWhP94z3(string first, string second, string third, string fourth)
         {
-            string jsonStr = JsonConvert.SerializeObject(new sZAhVfY1(first, second, third, fourth));
+            string jsonStr = JsonConvert.SerializeObject(new ReportRequestBody(first, second, third, fourth));
             eBAJzGXz.DRLwe9Yc(b.a.rPNwwGdT() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(reportUrl, jsonStr, (bool success, string response) =>
             {
@@ -567,7 +567,7 @@ namespace ValdaVio
 
         public static void Vpo5o9FP(string first, string second, string third, string fourth)
         {
-            string jsonStr = JsonConvert.SerializeObject(new sZAhVfY1(first, second, third, fourth));
+            string jsonStr = JsonConvert.SerializeObject(new ReportRequestBody(first, second, third, fourth));
             eBAJzGXz.DRLwe9Yc(b.a.ZNKhsZj1() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(reportUrl, jsonStr, (bool success, string response) =>
             {
@@ -580,7 +580,7 @@ namespace ValdaVio
 
         public static void te(string first, string second, string third, string fourth)
         {
-            string jsonStr = JsonConvert.SerializeObject(new sZAhVfY1(first, second, third, fourth));
+            string jsonStr = JsonConvert.SerializeObject(new ReportRequestBody(first, second, third, fourth));
             eBAJzGXz.DRLwe9Yc(b.a.ZNKhsZj1() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(reportUrl, jsonStr, (bool success, string response) =>
             {
@@ -593,7 +593,7 @@ namespace ValdaVio
 
         public static void dFt1RX6F(string first, string second, string third, string fourth)
         {
-            string jsonStr = JsonConvert.SerializeObject(new sZAhVfY1(first, second, third, fourth));
+            string jsonStr = JsonConvert.SerializeObject(new ReportRequestBody(first, second, third, fourth));
             eBAJzGXz.DRLwe9Yc(b.a.ZNKhsZj1() + jsonStr);
             IEnumeratorTool.c1Zi66Lf(PostJson(reportUrl, jsonStr, (bool success, string response) =>
             {

@@ -1,7 +1,7 @@
 namespace ValdaVio
 {
     /// <summary>The body of EventReportClient's report requests: four values and the MD5 signature of the first two.</summary>
-    public class sZAhVfY1
+    public class ReportRequestBody
     {
         public string first;
         public string second;
@@ -9,7 +9,7 @@ namespace ValdaVio
         public string fourth;
         public string sign;
 
-        public sZAhVfY1(string first, string second, string third, string fourth)
+        public ReportRequestBody(string first, string second, string third, string fourth)
         {
             this.first = first;
             this.second = second;
