@@ -13,37 +13,37 @@ namespace ValdaVio
 		/// </summary>
 		public static void f48JfggO(this object source)
 		{
-			_hIqk6rb.fK0uGkzT.bpe(source);
+			EventBus.fK0uGkzT.bpe(source);
 		}
 
 		public static void NBcTlG8V(this object source)
 		{
-			_hIqk6rb.fK0uGkzT.bpe(source);
+			EventBus.fK0uGkzT.bpe(source);
 		}
 
 		public static void UWGrC1VH(this object source)
 		{
-			_hIqk6rb.fK0uGkzT.bpe(source);
+			EventBus.fK0uGkzT.bpe(source);
 		}
 
 		public static void GXNtQK6K(this object source)
 		{
-			_hIqk6rb.fK0uGkzT.bpe(source);
+			EventBus.fK0uGkzT.bpe(source);
 		}
 
 		public static void jP5VhAvW<T>(this object source, Action<T> callback) where T : QHwFZIpT
 		{
-			_hIqk6rb.fK0uGkzT.UM2x2yzY<T>(callback, source);
+			EventBus.fK0uGkzT.UM2x2yzY<T>(callback, source);
 		}
 
 		public static void bqb(this object source)
 		{
-			_hIqk6rb.fK0uGkzT.bpe(source);
+			EventBus.fK0uGkzT.bpe(source);
 		}
 
 		public static void mvuNu_lX(this object source)
 		{
-			_hIqk6rb.fK0uGkzT.bpe(source);
+			EventBus.fK0uGkzT.bpe(source);
 		}
 
 		public static void gzQqn39X<T>(this T component) where T : QHwFZIpT
@@ -51,17 +51,17 @@ namespace ValdaVio
 			// The helper must exist before registering, so that the manager starts receiving
 			// per-frame updates.
 			EventSystemHelper.rRGTVxSQ();
-			_hIqk6rb.fK0uGkzT.zSN7GGzX<T>(component);
+			EventBus.fK0uGkzT.zSN7GGzX<T>(component);
 		}
 
 		public static void rnhmVRvQ(this object source)
 		{
-			_hIqk6rb.fK0uGkzT.bpe(source);
+			EventBus.fK0uGkzT.bpe(source);
 		}
 
 		public static void WddFMQYC(this object source)
 		{
-			_hIqk6rb.fK0uGkzT.bpe(source);
+			EventBus.fK0uGkzT.bpe(source);
 		}
 
 		/// <summary>
@@ -72,39 +72,39 @@ namespace ValdaVio
 			// Same ordering as above: create the helper first, then hand over callback, code and
 			// source.
 			EventSystemHelper.rRGTVxSQ();
-			_hIqk6rb.fK0uGkzT.gneKcKiP<T>(callback, code, source);
+			EventBus.fK0uGkzT.gneKcKiP<T>(callback, code, source);
 		}
 
 		public static void IkFUER5C(this object source)
 		{
-			_hIqk6rb.fK0uGkzT.bpe(source);
+			EventBus.fK0uGkzT.bpe(source);
 		}
 
 		public static void bqc(this object source)
 		{
-			_hIqk6rb.fK0uGkzT.bpe(source);
+			EventBus.fK0uGkzT.bpe(source);
 		}
 
 		public static void bqd<T>(this T component) where T : QHwFZIpT
 		{
 			EventSystemHelper.rRGTVxSQ();
-			_hIqk6rb.fK0uGkzT.nogXvXQq<T>(component);
+			EventBus.fK0uGkzT.nogXvXQq<T>(component);
 		}
 
 		public static void yCbgdU3c(this object source)
 		{
-			_hIqk6rb.fK0uGkzT.bpe(source);
+			EventBus.fK0uGkzT.bpe(source);
 		}
 
 		public static void qtCpLT_l(this object source)
 		{
-			_hIqk6rb.fK0uGkzT.bpe(source);
+			EventBus.fK0uGkzT.bpe(source);
 		}
 
 		public static void KbGRDK0N<T>(this object source, Action<T> callback, int code = 0) where T : QHwFZIpT
 		{
 			EventSystemHelper.rRGTVxSQ();
-			_hIqk6rb.fK0uGkzT.fOS6VLu9<T>(callback, code, source);
+			EventBus.fK0uGkzT.fOS6VLu9<T>(callback, code, source);
 		}
 	}
 
@@ -152,7 +152,7 @@ namespace ValdaVio
 		{
 			// Runs once per frame for as long as the helper lives, driving the manager's per-frame
 			// work.
-			_hIqk6rb.fK0uGkzT.LA2v3Oiy();
+			EventBus.fK0uGkzT.LA2v3Oiy();
 		}
 
 		public static void yJQ2Vveg()

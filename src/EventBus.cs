@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace ValdaVio
 {
-    /// <summary>The base of the events that travel on the event bus _hIqk6rb.</summary>
+    /// <summary>The base of the events that travel on the event bus EventBus.</summary>
     public class QHwFZIpT
     {
     }
@@ -14,9 +14,9 @@ namespace ValdaVio
     /// first); a published event is queued and delivered to the handlers of its type when EventSystemHelper pumps the
     /// bus on the next frame. Unsubscribing a source drops all of its handlers.
     /// </summary>
-    public class _hIqk6rb
+    public class EventBus
     {
-        public static readonly _hIqk6rb fK0uGkzT = new _hIqk6rb();
+        public static readonly EventBus fK0uGkzT = new EventBus();
 
         private sealed class Handler
         {
