@@ -5,7 +5,7 @@ using System.Linq;
 namespace ValdaVio
 {
     /// <summary>The base of the events that travel on the event bus EventBus.</summary>
-    public class QHwFZIpT
+    public class BusEvent
     {
     }
 
@@ -27,14 +27,14 @@ namespace ValdaVio
         }
 
         private readonly List<Handler> handlers = new List<Handler>();
-        private readonly Queue<QHwFZIpT> pending = new Queue<QHwFZIpT>();
+        private readonly Queue<BusEvent> pending = new Queue<BusEvent>();
 
-        public void UM2x2yzY<T>(Action<T> callback, object source) where T : QHwFZIpT
+        public void UM2x2yzY<T>(Action<T> callback, object source) where T : BusEvent
         {
             gneKcKiP(callback, 0, source);
         }
 
-        public void gneKcKiP<T>(Action<T> callback, int code, object source) where T : QHwFZIpT
+        public void gneKcKiP<T>(Action<T> callback, int code, object source) where T : BusEvent
         {
             lock (handlers)
             {
@@ -42,12 +42,12 @@ namespace ValdaVio
             }
         }
 
-        public void fOS6VLu9<T>(Action<T> callback, int code, object source) where T : QHwFZIpT
+        public void fOS6VLu9<T>(Action<T> callback, int code, object source) where T : BusEvent
         {
             gneKcKiP(callback, code, source);
         }
 
-        public void zSN7GGzX<T>(T e) where T : QHwFZIpT
+        public void zSN7GGzX<T>(T e) where T : BusEvent
         {
             lock (pending)
             {
@@ -55,7 +55,7 @@ namespace ValdaVio
             }
         }
 
-        public void nogXvXQq<T>(T e) where T : QHwFZIpT
+        public void nogXvXQq<T>(T e) where T : BusEvent
         {
             zSN7GGzX(e);
         }
@@ -73,7 +73,7 @@ namespace ValdaVio
         {
             while (true)
             {
-                QHwFZIpT e;
+                BusEvent e;
                 lock (pending)
                 {
                     if (pending.Count == 0)

@@ -31,7 +31,7 @@ namespace ValdaVio
 			EventBus.fK0uGkzT.bpe(source);
 		}
 
-		public static void jP5VhAvW<T>(this object source, Action<T> callback) where T : QHwFZIpT
+		public static void jP5VhAvW<T>(this object source, Action<T> callback) where T : BusEvent
 		{
 			EventBus.fK0uGkzT.UM2x2yzY<T>(callback, source);
 		}
@@ -46,7 +46,7 @@ namespace ValdaVio
 			EventBus.fK0uGkzT.bpe(source);
 		}
 
-		public static void gzQqn39X<T>(this T component) where T : QHwFZIpT
+		public static void gzQqn39X<T>(this T component) where T : BusEvent
 		{
 			// The helper must exist before registering, so that the manager starts receiving
 			// per-frame updates.
@@ -67,7 +67,7 @@ namespace ValdaVio
 		/// <summary>
 		/// The code parameter defaults to 0 and is passed through to the manager unchanged.
 		/// </summary>
-		public static void KG1Y_I9o<T>(this object source, Action<T> callback, int code = 0) where T : QHwFZIpT
+		public static void KG1Y_I9o<T>(this object source, Action<T> callback, int code = 0) where T : BusEvent
 		{
 			// Same ordering as above: create the helper first, then hand over callback, code and
 			// source.
@@ -85,7 +85,7 @@ namespace ValdaVio
 			EventBus.fK0uGkzT.bpe(source);
 		}
 
-		public static void bqd<T>(this T component) where T : QHwFZIpT
+		public static void bqd<T>(this T component) where T : BusEvent
 		{
 			EventSystemHelper.rRGTVxSQ();
 			EventBus.fK0uGkzT.nogXvXQq<T>(component);
@@ -101,7 +101,7 @@ namespace ValdaVio
 			EventBus.fK0uGkzT.bpe(source);
 		}
 
-		public static void KbGRDK0N<T>(this object source, Action<T> callback, int code = 0) where T : QHwFZIpT
+		public static void KbGRDK0N<T>(this object source, Action<T> callback, int code = 0) where T : BusEvent
 		{
 			EventSystemHelper.rRGTVxSQ();
 			EventBus.fK0uGkzT.fOS6VLu9<T>(callback, code, source);

@@ -10,7 +10,7 @@ namespace ValdaVio.Tests
 {
     public class RuntimeTests : PlayerTest
     {
-        private class Ping : QHwFZIpT
+        private class Ping : BusEvent
         {
         }
 
