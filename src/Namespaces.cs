@@ -1,4 +1,4 @@
-// Namespaces the files import (BackendClient.2.cs, AppsFlyerReporter.6.cs) from which nothing in the first commit takes a type.
+// Namespaces the files import (BackendClient.Requests.cs, AppsFlyerReporter.PlainNames.cs) from which nothing in the first commit takes a type.
 namespace CommonLib
 {
 }

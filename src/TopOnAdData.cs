@@ -3,7 +3,7 @@ using Newtonsoft.Json;
 using OPS.Obfuscator.Attribute;
 
 namespace ValdaVio {
-#if TOPON_DUPLICATES // TopOnAdData.5.cs carries the class's attributes
+#if TOPON_DUPLICATES // TopOnAdData.PublicFields.cs carries the class's attributes
     [DoNotObfuscateClassAttribute]
     [Serializable]
 #endif
@@ -42,7 +42,7 @@ namespace ValdaVio {
 
         private string scenarioId;
 
-#if TOPON_DUPLICATES // repeats the field TopOnAdData.5.cs declares (the copy kept: ScenarioRewardName uses it)
+#if TOPON_DUPLICATES // repeats the field TopOnAdData.PublicFields.cs declares (the copy kept: ScenarioRewardName uses it)
         private string scenarioRewardName;
 #endif
 
@@ -62,7 +62,7 @@ namespace ValdaVio {
         private int adSourceIndex;
         private string precision;
         private int isHeaderBidding;
-#if TOPON_DUPLICATES // repeats the field TopOnAdData.5.cs declares (the copy kept)
+#if TOPON_DUPLICATES // repeats the field TopOnAdData.PublicFields.cs declares (the copy kept)
         private ExtInfo extInfo;
 #endif
 
@@ -97,7 +97,7 @@ namespace ValdaVio {
             return ecpm;
         }
 
-#if TOPON_DUPLICATES // repeats SetNetworkFirmId of TopOnAdData.6.cs (the copy kept)
+#if TOPON_DUPLICATES // repeats SetNetworkFirmId of TopOnAdData.Price.cs (the copy kept)
         public void SetNetworkFirmId(int value) {
             networkFirmId = value;
         }
@@ -119,7 +119,7 @@ namespace ValdaVio {
             country = value;
         }
 
-#if TOPON_DUPLICATES // repeat SetNetworkPlacementId and SetPlacementId of TopOnAdData.6.cs (the copies kept)
+#if TOPON_DUPLICATES // repeat SetNetworkPlacementId and SetPlacementId of TopOnAdData.Price.cs (the copies kept)
         public void SetNetworkPlacementId(string value) {
             networkPlacementId = value;
         }

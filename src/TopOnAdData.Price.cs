@@ -291,7 +291,7 @@ namespace ValdaVio
             m_SegmentId = value;
         }
 
-#if TOPON_DUPLICATES // repeats GetNetworkName of TopOnAdData.2.cs (the copy kept: it reads the JSON network_name)
+#if TOPON_DUPLICATES // repeats GetNetworkName of TopOnAdData.Network.cs (the copy kept: it reads the JSON network_name)
         [NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         [NotObfuscatedCause("Because of some type skipping settings.")]
         public string GetNetworkName()

@@ -6,7 +6,7 @@ namespace ValdaVio
     /// </summary>
     public partial class TopOnAdData
     {
-        // Fields of TopOnAdData.2.cs, .4.cs, .7.cs, .8.cs and ccnBPqxY.cs.
+        // Fields of TopOnAdData.Network.cs, .Bidding.cs, .Format.cs, .Revenue.cs and ccnBPqxY.cs.
         private double bso;
         private double bsp;
         private string bsq;
@@ -40,7 +40,7 @@ namespace ValdaVio
         private string bts;
         private int btt;
 
-        // Fields of TopOnAdData.6.cs.
+        // Fields of TopOnAdData.Price.cs.
         private double m_ADRevenue;
         private double m_ADSourcePriceFina;
         private string m_AdFormate;

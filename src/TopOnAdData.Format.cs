@@ -4,7 +4,7 @@ using OPS.Obfuscator.Attribute;
 
 namespace ValdaVio
 {
-#if TOPON_DUPLICATES // TopOnAdData.5.cs carries the class's attributes
+#if TOPON_DUPLICATES // TopOnAdData.PublicFields.cs carries the class's attributes
 	[Serializable]
 	[DoNotObfuscateClass]
 #endif

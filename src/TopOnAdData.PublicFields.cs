@@ -115,7 +115,7 @@ namespace ValdaVio
             secondText = value;
         }
 
-#if TOPON_DUPLICATES // repeats GetExtInfo of TopOnAdData.2.cs (the copy kept)
+#if TOPON_DUPLICATES // repeats GetExtInfo of TopOnAdData.Network.cs (the copy kept)
         /// <summary>
         /// Returns the stored reference without copying, so changes made through it change this
         /// record's extInfo.
@@ -146,7 +146,7 @@ namespace ValdaVio
             return extInfo;
         }
 
-#if TOPON_DUPLICATES // repeats SetExtInfo of TopOnAdData.2.cs (the copy kept)
+#if TOPON_DUPLICATES // repeats SetExtInfo of TopOnAdData.Network.cs (the copy kept)
         /// <summary>
         /// Stores the caller's reference as is, so the caller and this record then share one
         /// ExtInfo instance.

@@ -7,7 +7,7 @@ namespace ValdaVio
 {
     public partial class MobileData
     {
-        /// <summary>The fields and constructor of the compiled GET coroutine whose MoveNext is in MobileData.5.cs.</summary>
+        /// <summary>The fields and constructor of the compiled GET coroutine whose MoveNext is in MobileData.RemoteValue.cs.</summary>
         private sealed partial class Detpwn_6
         {
             private int px;
@@ -20,7 +20,7 @@ namespace ValdaVio
             }
         }
 
-        /// <summary>The compiled form of the coroutine pw (MobileData.4.cs) that RoutineA–D hand out.</summary>
+        /// <summary>The compiled form of the coroutine pw (MobileData.LocalAddress.cs) that RoutineA–D hand out.</summary>
         private sealed class aq_AIql1 : IEnumerator<object>
         {
             private readonly IEnumerator routine = pw();
