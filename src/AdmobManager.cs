@@ -16,7 +16,7 @@ namespace ValdaVio
         /// Stored only until the SDK init callback runs. OnAdmobInitialized* invokes it once and
         /// then clears it, so a later init callback cannot deliver ads twice.
         /// </summary>
-        private static System.Action<zeya1eeh, qHiO_0Gh, pNaOl1dH> adsReadyCallback;
+        private static System.Action<zeya1eeh, qHiO_0Gh, AdmobRewardedUnit> adsReadyCallback;
         private static float initStartTime;
 
         private const string SplashAdTag = "txx_admob_splash";
@@ -149,7 +149,7 @@ namespace ValdaVio
         /// The checks below run before isInitialized is set. A call rejected for store, country or
         /// empty IDs can therefore be retried after ApplyConfig changes those settings.
         /// </summary>
-        public static void InitAdmob(System.Action<zeya1eeh, qHiO_0Gh, pNaOl1dH> onAdsReady)
+        public static void InitAdmob(System.Action<zeya1eeh, qHiO_0Gh, AdmobRewardedUnit> onAdsReady)
         {
             // A second call never starts the SDK again. It only builds the interstitial and
             // rewarded ads once, guarded by isFullscreenAdsLoaded, and hands them to this caller
@@ -179,10 +179,10 @@ namespace ValdaVio
                         interAd.tLdwzm_7 += () => { ReportAdRevenue(interAd.xiinF3j4()); };
                     }
 
-                    pNaOl1dH rewardedAd = null;
+                    AdmobRewardedUnit rewardedAd = null;
                     if (!string.IsNullOrEmpty(info.cch))
                     {
-                        rewardedAd = new pNaOl1dH();
+                        rewardedAd = new AdmobRewardedUnit();
                         rewardedAd.aXswM2lx(info);
                         rewardedAd.__n706a25fce3823401b9fb3f56();
                         rewardedAd.yeXbjV5X += () => { ReportAdRevenue(rewardedAd.xiinF3j4()); };
@@ -666,10 +666,10 @@ namespace ValdaVio
                 interAd.tLdwzm_7 += () => { ReportAdRevenue(interAd.xiinF3j4()); };
             }
 
-            pNaOl1dH rewardedAd = null;
+            AdmobRewardedUnit rewardedAd = null;
             if (!string.IsNullOrEmpty(info.cch))
             {
-                rewardedAd = new pNaOl1dH();
+                rewardedAd = new AdmobRewardedUnit();
                 rewardedAd.aXswM2lx(info);
                 rewardedAd.__n706a25fce3823401b9fb3f56();
                 rewardedAd.yeXbjV5X += () => { ReportAdRevenue(rewardedAd.xiinF3j4()); };
@@ -730,10 +730,10 @@ namespace ValdaVio
                 interAd.tLdwzm_7 += () => { ReportAdRevenue(interAd.xiinF3j4()); };
             }
 
-            pNaOl1dH rewardedAd = null;
+            AdmobRewardedUnit rewardedAd = null;
             if (!string.IsNullOrEmpty(info.cch))
             {
-                rewardedAd = new pNaOl1dH();
+                rewardedAd = new AdmobRewardedUnit();
                 rewardedAd.aXswM2lx(info);
                 rewardedAd.__n706a25fce3823401b9fb3f56();
                 rewardedAd.yeXbjV5X += () => { ReportAdRevenue(rewardedAd.xiinF3j4()); };
@@ -781,10 +781,10 @@ namespace ValdaVio
                 interAd.tLdwzm_7 += () => { ReportAdRevenue(interAd.xiinF3j4()); };
             }
 
-            pNaOl1dH rewardedAd = null;
+            AdmobRewardedUnit rewardedAd = null;
             if (!string.IsNullOrEmpty(info.cch))
             {
-                rewardedAd = new pNaOl1dH();
+                rewardedAd = new AdmobRewardedUnit();
                 rewardedAd.aXswM2lx(info);
                 rewardedAd.__n706a25fce3823401b9fb3f56();
                 rewardedAd.yeXbjV5X += () => { ReportAdRevenue(rewardedAd.xiinF3j4()); };
@@ -827,10 +827,10 @@ namespace ValdaVio
                 interAd.tLdwzm_7 += () => { ReportAdRevenue(interAd.xiinF3j4()); };
             }
 
-            pNaOl1dH rewardedAd = null;
+            AdmobRewardedUnit rewardedAd = null;
             if (!string.IsNullOrEmpty(info.cch))
             {
-                rewardedAd = new pNaOl1dH();
+                rewardedAd = new AdmobRewardedUnit();
                 rewardedAd.aXswM2lx(info);
                 rewardedAd.__n706a25fce3823401b9fb3f56();
                 rewardedAd.yeXbjV5X += () => { ReportAdRevenue(rewardedAd.xiinF3j4()); };
@@ -878,10 +878,10 @@ namespace ValdaVio
                 interAd.tLdwzm_7 += () => { ReportAdRevenue(interAd.xiinF3j4()); };
             }
 
-            pNaOl1dH rewardedAd = null;
+            AdmobRewardedUnit rewardedAd = null;
             if (!string.IsNullOrEmpty(info.cch))
             {
-                rewardedAd = new pNaOl1dH();
+                rewardedAd = new AdmobRewardedUnit();
                 rewardedAd.aXswM2lx(info);
                 rewardedAd.__n706a25fce3823401b9fb3f56();
                 rewardedAd.yeXbjV5X += () => { ReportAdRevenue(rewardedAd.xiinF3j4()); };

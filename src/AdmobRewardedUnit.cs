@@ -8,7 +8,7 @@ namespace ValdaVio
     /// The AdMob rewarded unit (built by AdmobManager from the config's cch). Loading, retry, reload and reports are
     /// AdmobUnit's; yeXbjV5X is raised when the shown ad's revenue is paid.
     /// </summary>
-    public class pNaOl1dH : AdmobUnit<RewardedAd>, aa, x
+    public class AdmobRewardedUnit : AdmobUnit<RewardedAd>, aa, x
     {
         /// <summary>Raised when the shown ad's revenue is paid, after the ad info took the paid value.</summary>
         public Action yeXbjV5X;
