@@ -16,7 +16,7 @@ namespace ValdaVio
         /// Stored only until the SDK init callback runs. OnAdmobInitialized* invokes it once and
         /// then clears it, so a later init callback cannot deliver ads twice.
         /// </summary>
-        private static System.Action<zeya1eeh, qHiO_0Gh, AdmobRewardedUnit> adsReadyCallback;
+        private static System.Action<zeya1eeh, AdmobInterstitialUnit, AdmobRewardedUnit> adsReadyCallback;
         private static float initStartTime;
 
         private const string SplashAdTag = "txx_admob_splash";
@@ -149,7 +149,7 @@ namespace ValdaVio
         /// The checks below run before isInitialized is set. A call rejected for store, country or
         /// empty IDs can therefore be retried after ApplyConfig changes those settings.
         /// </summary>
-        public static void InitAdmob(System.Action<zeya1eeh, qHiO_0Gh, AdmobRewardedUnit> onAdsReady)
+        public static void InitAdmob(System.Action<zeya1eeh, AdmobInterstitialUnit, AdmobRewardedUnit> onAdsReady)
         {
             // A second call never starts the SDK again. It only builds the interstitial and
             // rewarded ads once, guarded by isFullscreenAdsLoaded, and hands them to this caller
@@ -170,10 +170,10 @@ namespace ValdaVio
                         pz5zvuwV = SDKConfig.AdmobSplashUnitId,
                     };
 
-                    qHiO_0Gh interAd = null;
+                    AdmobInterstitialUnit interAd = null;
                     if (!string.IsNullOrEmpty(info.MmPCBLIj))
                     {
-                        interAd = new qHiO_0Gh();
+                        interAd = new AdmobInterstitialUnit();
                         interAd.aXswM2lx(info);
                         interAd.__n706a25fce3823401b9fb3f56();
                         interAd.tLdwzm_7 += () => { ReportAdRevenue(interAd.xiinF3j4()); };
@@ -655,10 +655,10 @@ namespace ValdaVio
                 openAd.__n706a25fce3823401b9fb3f56();
             }
 
-            qHiO_0Gh interAd = null;
+            AdmobInterstitialUnit interAd = null;
             if (!string.IsNullOrEmpty(info.MmPCBLIj))
             {
-                interAd = new qHiO_0Gh();
+                interAd = new AdmobInterstitialUnit();
                 interAd.aXswM2lx(info);
                 interAd.__n706a25fce3823401b9fb3f56();
                 // The revenue handler is attached after the load call. The lambda reads the ad's
@@ -721,10 +721,10 @@ namespace ValdaVio
                 openAd.__n706a25fce3823401b9fb3f56();
             }
 
-            qHiO_0Gh interAd = null;
+            AdmobInterstitialUnit interAd = null;
             if (!string.IsNullOrEmpty(info.MmPCBLIj))
             {
-                interAd = new qHiO_0Gh();
+                interAd = new AdmobInterstitialUnit();
                 interAd.aXswM2lx(info);
                 interAd.__n706a25fce3823401b9fb3f56();
                 interAd.tLdwzm_7 += () => { ReportAdRevenue(interAd.xiinF3j4()); };
@@ -772,10 +772,10 @@ namespace ValdaVio
                 openAd.__n706a25fce3823401b9fb3f56();
             }
 
-            qHiO_0Gh interAd = null;
+            AdmobInterstitialUnit interAd = null;
             if (!string.IsNullOrEmpty(info.MmPCBLIj))
             {
-                interAd = new qHiO_0Gh();
+                interAd = new AdmobInterstitialUnit();
                 interAd.aXswM2lx(info);
                 interAd.__n706a25fce3823401b9fb3f56();
                 interAd.tLdwzm_7 += () => { ReportAdRevenue(interAd.xiinF3j4()); };
@@ -818,10 +818,10 @@ namespace ValdaVio
                 openAd.__n706a25fce3823401b9fb3f56();
             }
 
-            qHiO_0Gh interAd = null;
+            AdmobInterstitialUnit interAd = null;
             if (!string.IsNullOrEmpty(info.MmPCBLIj))
             {
-                interAd = new qHiO_0Gh();
+                interAd = new AdmobInterstitialUnit();
                 interAd.aXswM2lx(info);
                 interAd.__n706a25fce3823401b9fb3f56();
                 interAd.tLdwzm_7 += () => { ReportAdRevenue(interAd.xiinF3j4()); };
@@ -869,10 +869,10 @@ namespace ValdaVio
                 openAd.__n706a25fce3823401b9fb3f56();
             }
 
-            qHiO_0Gh interAd = null;
+            AdmobInterstitialUnit interAd = null;
             if (!string.IsNullOrEmpty(info.MmPCBLIj))
             {
-                interAd = new qHiO_0Gh();
+                interAd = new AdmobInterstitialUnit();
                 interAd.aXswM2lx(info);
                 interAd.__n706a25fce3823401b9fb3f56();
                 interAd.tLdwzm_7 += () => { ReportAdRevenue(interAd.xiinF3j4()); };

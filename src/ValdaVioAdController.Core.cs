@@ -79,7 +79,7 @@ namespace ValdaVio
         /// <summary>Shows a ready AdMob interstitial only.</summary>
         public static void ShowAdmobInter(string adId, Action hide)
         {
-            ShowInter(Iv43Tt41.OfType<qHiO_0Gh>(), adId, hide);
+            ShowInter(Iv43Tt41.OfType<AdmobInterstitialUnit>(), adId, hide);
         }
 
         private static void ShowInter(IEnumerable<badiMLDk> units, string adId, Action hide)

@@ -22,7 +22,7 @@ namespace ValdaVio
 			/// Routes each adapter type to its own list and skips nulls. Any subset may be null;
 			/// with all three null, nothing changes.
 			/// </summary>
-			internal void YyFqCZGd(zeya1eeh firstAdapter, qHiO_0Gh secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void YyFqCZGd(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -51,7 +51,7 @@ namespace ValdaVio
 			/// <summary>
 			/// Same routing as YyFqCZGd: nulls are skipped and each type goes to its own list.
 			/// </summary>
-			internal void Vc6BCDzU(zeya1eeh firstAdapter, qHiO_0Gh secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void Vc6BCDzU(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -75,7 +75,7 @@ namespace ValdaVio
 				ValdaVioAdController.Iv43Tt41.Add(adapter);
 			}
 
-			internal void HiGoPRkc(zeya1eeh firstAdapter, qHiO_0Gh secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void HiGoPRkc(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -190,7 +190,7 @@ namespace ValdaVio
 				ValdaVioAdController.Iv43Tt41.Add(adapter);
 			}
 
-			internal void T6xBaR1_(zeya1eeh firstAdapter, qHiO_0Gh secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void T6xBaR1_(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -206,7 +206,7 @@ namespace ValdaVio
 				}
 			}
 
-			internal void p_85toHA(zeya1eeh firstAdapter, qHiO_0Gh secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void p_85toHA(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -268,7 +268,7 @@ namespace ValdaVio
 				ValdaVioAdController.jH2163e0.AddRange(secondAdapters);
 			}
 
-			internal void V_l_smHA(zeya1eeh firstAdapter, qHiO_0Gh secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void V_l_smHA(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -296,7 +296,7 @@ namespace ValdaVio
 				}
 			}
 
-			internal void WlDPe37F(zeya1eeh firstAdapter, qHiO_0Gh secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void WlDPe37F(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -381,7 +381,7 @@ namespace ValdaVio
 				ValdaVioAdController.jH2163e0.AddRange(secondAdapters);
 			}
 
-			internal void ajm(zeya1eeh firstAdapter, qHiO_0Gh secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void ajm(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -484,7 +484,7 @@ namespace ValdaVio
 				ValdaVioAdController.jH2163e0.AddRange(secondAdapters);
 			}
 
-			internal void jqQ4xvAe(zeya1eeh firstAdapter, qHiO_0Gh secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void jqQ4xvAe(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -500,7 +500,7 @@ namespace ValdaVio
 				}
 			}
 
-			internal void YrMSLej3(zeya1eeh firstAdapter, qHiO_0Gh secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void YrMSLej3(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{

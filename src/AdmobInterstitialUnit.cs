@@ -7,7 +7,7 @@ namespace ValdaVio
     /// The AdMob interstitial unit (built by AdmobManager from the config's MmPCBLIj). Loading, retry, reload and
     /// reports are AdmobUnit's; tLdwzm_7 is raised when the shown ad's revenue is paid.
     /// </summary>
-    public class qHiO_0Gh : AdmobUnit<InterstitialAd>, badiMLDk, x
+    public class AdmobInterstitialUnit : AdmobUnit<InterstitialAd>, badiMLDk, x
     {
         /// <summary>Raised when the shown ad's revenue is paid, after the ad info took the paid value.</summary>
         public Action tLdwzm_7;
