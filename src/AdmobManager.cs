@@ -16,7 +16,7 @@ namespace ValdaVio
         /// Stored only until the SDK init callback runs. OnAdmobInitialized* invokes it once and
         /// then clears it, so a later init callback cannot deliver ads twice.
         /// </summary>
-        private static System.Action<zeya1eeh, AdmobInterstitialUnit, AdmobRewardedUnit> adsReadyCallback;
+        private static System.Action<AdmobAppOpenUnit, AdmobInterstitialUnit, AdmobRewardedUnit> adsReadyCallback;
         private static float initStartTime;
 
         private const string SplashAdTag = "txx_admob_splash";
@@ -149,7 +149,7 @@ namespace ValdaVio
         /// The checks below run before isInitialized is set. A call rejected for store, country or
         /// empty IDs can therefore be retried after ApplyConfig changes those settings.
         /// </summary>
-        public static void InitAdmob(System.Action<zeya1eeh, AdmobInterstitialUnit, AdmobRewardedUnit> onAdsReady)
+        public static void InitAdmob(System.Action<AdmobAppOpenUnit, AdmobInterstitialUnit, AdmobRewardedUnit> onAdsReady)
         {
             // A second call never starts the SDK again. It only builds the interstitial and
             // rewarded ads once, guarded by isFullscreenAdsLoaded, and hands them to this caller
@@ -241,7 +241,7 @@ namespace ValdaVio
         /// adsReadyCallback. Its init callback only logs and sends an event, so interstitial and
         /// rewarded ads are not created here.
         /// </summary>
-        public static void InitWithSplashAd(System.Action<zeya1eeh> onSplashAdCreated)
+        public static void InitWithSplashAd(System.Action<AdmobAppOpenUnit> onSplashAdCreated)
         {
             // Requires a splash unit ID. The interstitial and rewarded IDs may be empty, since
             // only the open ad is built.
@@ -274,23 +274,23 @@ namespace ValdaVio
 
             // The open ad is created and its load started straight away, before the SDK init
             // callback has arrived. The caller receives it synchronously.
-            zeya1eeh openAd = new zeya1eeh();
+            AdmobAppOpenUnit openAd = new AdmobAppOpenUnit();
             openAd.aXswM2lx(info);
             openAd.__n706a25fce3823401b9fb3f56();
             if (onSplashAdCreated != null) onSplashAdCreated.Invoke(openAd);
         }
 
-        public static void InitWithSplashAd2(System.Action<zeya1eeh> onSplashAdCreated)
+        public static void InitWithSplashAd2(System.Action<AdmobAppOpenUnit> onSplashAdCreated)
         {
             InitWithSplashAd(onSplashAdCreated);
         }
 
-        public static void InitWithSplashAd3(System.Action<zeya1eeh> onSplashAdCreated)
+        public static void InitWithSplashAd3(System.Action<AdmobAppOpenUnit> onSplashAdCreated)
         {
             InitWithSplashAd(onSplashAdCreated);
         }
 
-        public static void InitWithSplashAd4(System.Action<zeya1eeh> onSplashAdCreated)
+        public static void InitWithSplashAd4(System.Action<AdmobAppOpenUnit> onSplashAdCreated)
         {
             InitWithSplashAd(onSplashAdCreated);
         }
@@ -326,7 +326,7 @@ namespace ValdaVio
         /// <summary>
         /// Same flow as InitWithSplashAd, differing only in log text.
         /// </summary>
-        public static void InitWithSplashAd5(System.Action<zeya1eeh> onSplashAdCreated)
+        public static void InitWithSplashAd5(System.Action<AdmobAppOpenUnit> onSplashAdCreated)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -352,13 +352,13 @@ namespace ValdaVio
                 pz5zvuwV = SDKConfig.AdmobSplashUnitId,
             };
 
-            zeya1eeh openAd = new zeya1eeh();
+            AdmobAppOpenUnit openAd = new AdmobAppOpenUnit();
             openAd.aXswM2lx(info);
             openAd.__n706a25fce3823401b9fb3f56();
             if (onSplashAdCreated != null) onSplashAdCreated.Invoke(openAd);
         }
 
-        public static void InitWithSplashAd6(System.Action<zeya1eeh> onSplashAdCreated)
+        public static void InitWithSplashAd6(System.Action<AdmobAppOpenUnit> onSplashAdCreated)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -383,13 +383,13 @@ namespace ValdaVio
                 cch = SDKConfig.AdmobVideoUnitId,
                 pz5zvuwV = SDKConfig.AdmobSplashUnitId,
             };
-            zeya1eeh openAd = new zeya1eeh();
+            AdmobAppOpenUnit openAd = new AdmobAppOpenUnit();
             openAd.aXswM2lx(info);
             openAd.__n706a25fce3823401b9fb3f56();
             if (onSplashAdCreated != null) onSplashAdCreated.Invoke(openAd);
         }
 
-        public static void InitWithSplashAd7(System.Action<zeya1eeh> onSplashAdCreated)
+        public static void InitWithSplashAd7(System.Action<AdmobAppOpenUnit> onSplashAdCreated)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -415,23 +415,23 @@ namespace ValdaVio
                 pz5zvuwV = SDKConfig.AdmobSplashUnitId,
             };
 
-            zeya1eeh openAd = new zeya1eeh();
+            AdmobAppOpenUnit openAd = new AdmobAppOpenUnit();
             openAd.aXswM2lx(info);
             openAd.__n706a25fce3823401b9fb3f56();
             if (onSplashAdCreated != null) onSplashAdCreated.Invoke(openAd);
         }
 
-        public static void InitWithSplashAd8(System.Action<zeya1eeh> onSplashAdCreated)
+        public static void InitWithSplashAd8(System.Action<AdmobAppOpenUnit> onSplashAdCreated)
         {
             InitWithSplashAd5(onSplashAdCreated);
         }
 
-        public static void InitWithSplashAd9(System.Action<zeya1eeh> onSplashAdCreated)
+        public static void InitWithSplashAd9(System.Action<AdmobAppOpenUnit> onSplashAdCreated)
         {
             InitWithSplashAd5(onSplashAdCreated);
         }
 
-        public static void InitWithSplashAd10(System.Action<zeya1eeh> onSplashAdCreated)
+        public static void InitWithSplashAd10(System.Action<AdmobAppOpenUnit> onSplashAdCreated)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -457,18 +457,18 @@ namespace ValdaVio
                 cch = SDKConfig.AdmobVideoUnitId,
                 pz5zvuwV = SDKConfig.AdmobSplashUnitId,
             };
-            zeya1eeh openAd = new zeya1eeh();
+            AdmobAppOpenUnit openAd = new AdmobAppOpenUnit();
             openAd.aXswM2lx(info);
             openAd.__n706a25fce3823401b9fb3f56();
             if (onSplashAdCreated != null) onSplashAdCreated.Invoke(openAd);
         }
 
-        public static void InitWithSplashAd11(System.Action<zeya1eeh> onSplashAdCreated)
+        public static void InitWithSplashAd11(System.Action<AdmobAppOpenUnit> onSplashAdCreated)
         {
             InitWithSplashAd10(onSplashAdCreated);
         }
 
-        public static void InitWithSplashAd12(System.Action<zeya1eeh> onSplashAdCreated)
+        public static void InitWithSplashAd12(System.Action<AdmobAppOpenUnit> onSplashAdCreated)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -494,13 +494,13 @@ namespace ValdaVio
                 cch = SDKConfig.AdmobVideoUnitId,
                 pz5zvuwV = SDKConfig.AdmobSplashUnitId,
             };
-            zeya1eeh openAd = new zeya1eeh();
+            AdmobAppOpenUnit openAd = new AdmobAppOpenUnit();
             openAd.aXswM2lx(info);
             openAd.__n706a25fce3823401b9fb3f56();
             if (onSplashAdCreated != null) onSplashAdCreated.Invoke(openAd);
         }
 
-        public static void InitWithSplashAd13(System.Action<zeya1eeh> onSplashAdCreated)
+        public static void InitWithSplashAd13(System.Action<AdmobAppOpenUnit> onSplashAdCreated)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -526,18 +526,18 @@ namespace ValdaVio
                 cch = SDKConfig.AdmobVideoUnitId,
                 pz5zvuwV = SDKConfig.AdmobSplashUnitId,
             };
-            zeya1eeh openAd = new zeya1eeh();
+            AdmobAppOpenUnit openAd = new AdmobAppOpenUnit();
             openAd.aXswM2lx(info);
             openAd.__n706a25fce3823401b9fb3f56();
             if (onSplashAdCreated != null) onSplashAdCreated.Invoke(openAd);
         }
 
-        public static void InitWithSplashAd14(System.Action<zeya1eeh> onSplashAdCreated)
+        public static void InitWithSplashAd14(System.Action<AdmobAppOpenUnit> onSplashAdCreated)
         {
             InitWithSplashAd12(onSplashAdCreated);
         }
 
-        public static void InitWithSplashAd15(System.Action<zeya1eeh> onSplashAdCreated)
+        public static void InitWithSplashAd15(System.Action<AdmobAppOpenUnit> onSplashAdCreated)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -563,7 +563,7 @@ namespace ValdaVio
                 cch = SDKConfig.AdmobVideoUnitId,
                 pz5zvuwV = SDKConfig.AdmobSplashUnitId,
             };
-            zeya1eeh openAd = new zeya1eeh();
+            AdmobAppOpenUnit openAd = new AdmobAppOpenUnit();
             openAd.aXswM2lx(info);
             openAd.__n706a25fce3823401b9fb3f56();
             if (onSplashAdCreated != null) onSplashAdCreated.Invoke(openAd);
@@ -647,10 +647,10 @@ namespace ValdaVio
 
             // Each ad is built only when its unit ID is non-empty. Otherwise its slot stays null
             // in the callback.
-            zeya1eeh openAd = null;
+            AdmobAppOpenUnit openAd = null;
             if (!string.IsNullOrEmpty(info.pz5zvuwV))
             {
-                openAd = new zeya1eeh();
+                openAd = new AdmobAppOpenUnit();
                 openAd.aXswM2lx(info);
                 openAd.__n706a25fce3823401b9fb3f56();
             }
@@ -713,10 +713,10 @@ namespace ValdaVio
                 pz5zvuwV = SDKConfig.AdmobSplashUnitId,
             };
 
-            zeya1eeh openAd = null;
+            AdmobAppOpenUnit openAd = null;
             if (!string.IsNullOrEmpty(info.pz5zvuwV))
             {
-                openAd = new zeya1eeh();
+                openAd = new AdmobAppOpenUnit();
                 openAd.aXswM2lx(info);
                 openAd.__n706a25fce3823401b9fb3f56();
             }
@@ -764,10 +764,10 @@ namespace ValdaVio
                 pz5zvuwV = SDKConfig.AdmobSplashUnitId,
             };
 
-            zeya1eeh openAd = null;
+            AdmobAppOpenUnit openAd = null;
             if (!string.IsNullOrEmpty(info.pz5zvuwV))
             {
-                openAd = new zeya1eeh();
+                openAd = new AdmobAppOpenUnit();
                 openAd.aXswM2lx(info);
                 openAd.__n706a25fce3823401b9fb3f56();
             }
@@ -810,10 +810,10 @@ namespace ValdaVio
                 pz5zvuwV = SDKConfig.AdmobSplashUnitId,
             };
 
-            zeya1eeh openAd = null;
+            AdmobAppOpenUnit openAd = null;
             if (!string.IsNullOrEmpty(info.pz5zvuwV))
             {
-                openAd = new zeya1eeh();
+                openAd = new AdmobAppOpenUnit();
                 openAd.aXswM2lx(info);
                 openAd.__n706a25fce3823401b9fb3f56();
             }
@@ -861,10 +861,10 @@ namespace ValdaVio
                 pz5zvuwV = SDKConfig.AdmobSplashUnitId,
             };
 
-            zeya1eeh openAd = null;
+            AdmobAppOpenUnit openAd = null;
             if (!string.IsNullOrEmpty(info.pz5zvuwV))
             {
-                openAd = new zeya1eeh();
+                openAd = new AdmobAppOpenUnit();
                 openAd.aXswM2lx(info);
                 openAd.__n706a25fce3823401b9fb3f56();
             }

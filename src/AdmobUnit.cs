@@ -6,7 +6,7 @@ using UnityEngine;
 namespace ValdaVio
 {
     /// <summary>
-    /// What the three AdMob units (zeya1eeh, AdmobInterstitialUnit, AdmobRewardedUnit) share: the config and ad info, set-up that loads, a
+    /// What the three AdMob units (AdmobAppOpenUnit, AdmobInterstitialUnit, AdmobRewardedUnit) share: the config and ad info, set-up that loads, a
     /// failed load retried after 2^min(6, failures) seconds, a close that reloads, ready, price, and each step reported
     /// through AdEventReporter and the impression through AppsFlyerReporter.RmTRy8So. Each unit gives its ad kind's calls.
     /// </summary>

@@ -22,7 +22,7 @@ namespace ValdaVio
 			/// Routes each adapter type to its own list and skips nulls. Any subset may be null;
 			/// with all three null, nothing changes.
 			/// </summary>
-			internal void YyFqCZGd(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void YyFqCZGd(AdmobAppOpenUnit firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -51,7 +51,7 @@ namespace ValdaVio
 			/// <summary>
 			/// Same routing as YyFqCZGd: nulls are skipped and each type goes to its own list.
 			/// </summary>
-			internal void Vc6BCDzU(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void Vc6BCDzU(AdmobAppOpenUnit firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -75,7 +75,7 @@ namespace ValdaVio
 				ValdaVioAdController.Iv43Tt41.Add(adapter);
 			}
 
-			internal void HiGoPRkc(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void HiGoPRkc(AdmobAppOpenUnit firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -190,7 +190,7 @@ namespace ValdaVio
 				ValdaVioAdController.Iv43Tt41.Add(adapter);
 			}
 
-			internal void T6xBaR1_(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void T6xBaR1_(AdmobAppOpenUnit firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -206,7 +206,7 @@ namespace ValdaVio
 				}
 			}
 
-			internal void p_85toHA(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void p_85toHA(AdmobAppOpenUnit firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -268,7 +268,7 @@ namespace ValdaVio
 				ValdaVioAdController.jH2163e0.AddRange(secondAdapters);
 			}
 
-			internal void V_l_smHA(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void V_l_smHA(AdmobAppOpenUnit firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -296,7 +296,7 @@ namespace ValdaVio
 				}
 			}
 
-			internal void WlDPe37F(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void WlDPe37F(AdmobAppOpenUnit firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -336,7 +336,7 @@ namespace ValdaVio
 			/// <summary>
 			/// Only the first-list adapter is registered here. A null adapter is ignored.
 			/// </summary>
-			internal void PhcJzbvd(zeya1eeh adapter)
+			internal void PhcJzbvd(AdmobAppOpenUnit adapter)
 			{
 				if (adapter != null)
 				{
@@ -381,7 +381,7 @@ namespace ValdaVio
 				ValdaVioAdController.jH2163e0.AddRange(secondAdapters);
 			}
 
-			internal void ajm(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void ajm(AdmobAppOpenUnit firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -484,7 +484,7 @@ namespace ValdaVio
 				ValdaVioAdController.jH2163e0.AddRange(secondAdapters);
 			}
 
-			internal void jqQ4xvAe(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void jqQ4xvAe(AdmobAppOpenUnit firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{
@@ -500,7 +500,7 @@ namespace ValdaVio
 				}
 			}
 
-			internal void YrMSLej3(zeya1eeh firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
+			internal void YrMSLej3(AdmobAppOpenUnit firstAdapter, AdmobInterstitialUnit secondAdapter, AdmobRewardedUnit thirdAdapter)
 			{
 				if (firstAdapter != null)
 				{

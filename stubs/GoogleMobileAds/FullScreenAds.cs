@@ -1,5 +1,5 @@
 // Stand-in for Google Mobile Ads' Unity SDK (GoogleMobileAds.Api), its full-screen ads: app-open, interstitial and
-// rewarded, as far as the project's AdMob units (zeya1eeh, AdmobInterstitialUnit, AdmobRewardedUnit) call them. A plain ad service, not a
+// rewarded, as far as the project's AdMob units (AdmobAppOpenUnit, AdmobInterstitialUnit, AdmobRewardedUnit) call them. A plain ad service, not a
 // rebuild of the network. Load(unitId, request, callback) asks StandIns.AdService: a frame later the callback gets
 // the loaded ad, or a LoadAdError while the unit is marked failing. GetPrice() is this stand-in's own: the price the
 // service loaded the ad at (the units rank ready ads by it). An ad shows once: Show() of a loaded ad raises, each a

@@ -7,7 +7,7 @@ namespace ValdaVio
     /// The AdMob app-open unit, the controller's splash (built by AdmobManager from the config's pz5zvuwV). Loading,
     /// retry, reload and reports are AdmobUnit's. AdmobManager subscribes no revenue event here.
     /// </summary>
-    public class zeya1eeh : AdmobUnit<AppOpenAd>, z, x
+    public class AdmobAppOpenUnit : AdmobUnit<AppOpenAd>, z, x
     {
         public override string __n904ba0520386b85f72a1f450()
         {
