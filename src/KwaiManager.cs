@@ -94,7 +94,7 @@ namespace ValdaVio {
 			{
 				interBasePrice = value;
 				if (!RnS_UT0u) return;
-				foreach (UdigzHcK unit in zp0AA6XY)
+				foreach (KwaiInterstitialUnit unit in zp0AA6XY)
 				{
 					if (unit.Nkuyc3Y8()) continue;
 					unit.asj(value);
@@ -154,7 +154,7 @@ namespace ValdaVio {
 							AdUnitConfig interConfig = new AdUnitConfig(){ MmPCBLIj = interUnitId };
 							// The value comes from the slot index, e.g. slot 2 gives 2 * -93 =
 							// -186; slot 0 always gives 0.
-							interHolder.Ad = new UdigzHcK(){ ukexiRzt = interIndex * -93 };
+							interHolder.Ad = new KwaiInterstitialUnit(){ ukexiRzt = interIndex * -93 };
 							// The config is applied before the next call on the unit, so that call
 							// sees the unit id.
 							interHolder.Ad.aXswM2lx(interConfig);
@@ -218,7 +218,7 @@ namespace ValdaVio {
 							InterAdHolder interHolder = new InterAdHolder();
 							AdUnitConfig interConfig = new AdUnitConfig(){ MmPCBLIj = interUnitId };
 							// Reinit uses a different factor: slot 2 gives 2 * -98 = -196.
-							interHolder.Ad = new UdigzHcK(){ ukexiRzt = interIndex * -98 };
+							interHolder.Ad = new KwaiInterstitialUnit(){ ukexiRzt = interIndex * -98 };
 							interHolder.Ad.aXswM2lx(interConfig);
 							interHolder.Ad.__n706a25fce3823401b9fb3f56();
 							if (interIndex == 0)
@@ -258,7 +258,7 @@ namespace ValdaVio {
 
 		/// 插屏广告状态刷新
 		private sealed class InterAdHolder {
-			public UdigzHcK Ad;
+			public KwaiInterstitialUnit Ad;
 
 			internal void UpdateStatus1()
 			{
@@ -327,7 +327,7 @@ namespace ValdaVio {
 		}
 
 		private sealed class UnitAdHolder {
-			public UdigzHcK Ad;
+			public KwaiInterstitialUnit Ad;
 
 			internal void UpdateStatus1()
 			{

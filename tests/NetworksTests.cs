@@ -58,7 +58,7 @@ namespace ValdaVio.Tests
         public void KwaiFloorIsTheMultiplierTimesTheBasePriceAndItReloadsAfterCloseOnlyAtAPositivePrice()
         {
             AdService.SetPrice("kwai-probe", 1.0);
-            var probe = new UdigzHcK();
+            var probe = new KwaiInterstitialUnit();
             probe.aXswM2lx(new AdUnitConfig { MmPCBLIj = "kwai-probe", cci = 0.6 });
             probe.__n706a25fce3823401b9fb3f56();
             probe.asj(2.0);
@@ -70,8 +70,8 @@ namespace ValdaVio.Tests
             Engine.RunFrames(3);
             Assert.True(probe.Nkuyc3Y8());
 
-            UdigzHcK inter = null;
-            KwaiManager.Init((inters, videos) => inter = (UdigzHcK)inters[0]);
+            KwaiInterstitialUnit inter = null;
+            KwaiManager.Init((inters, videos) => inter = (KwaiInterstitialUnit)inters[0]);
             KwaiManager.p5VKaH_4(AdEventReporter.ElC9BU87.sq.ToString(), 0);
             Engine.RunUntil(() => inter != null && inter.Nkuyc3Y8(), 5f);
             inter.tpe7n1DA(() => { });

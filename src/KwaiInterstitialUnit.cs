@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace ValdaVio
 {
-    public class UdigzHcK : MainThreadDispatcherBase, badiMLDk, x, IKwaiAdListener
+    public class KwaiInterstitialUnit : MainThreadDispatcherBase, badiMLDk, x, IKwaiAdListener
     {
         private static string positionName = b.a.dAdiSgMM();
         public Action gs2H0Cyz;
