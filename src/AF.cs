@@ -98,7 +98,7 @@ namespace ValdaVio
             }
             // TryAdd keeps any value the caller already set under these keys. Shared values only
             // fill gaps and never overwrite, and a duplicate key does not throw.
-            dict.TryAdd(b.a.r7N1AyC5(), d1WS2R4C.Be1LhSCp);
+            dict.TryAdd(b.a.r7N1AyC5(), AppIdentity.Be1LhSCp);
             dict.TryAdd(b.a.cnq(), SdkUtils.XhwGuMuA());
             dict.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
 
@@ -150,7 +150,7 @@ namespace ValdaVio
             {
                 dict = new Dictionary<string, string>();
             }
-            dict.TryAdd(b.a.r7N1AyC5(), d1WS2R4C.Be1LhSCp);
+            dict.TryAdd(b.a.r7N1AyC5(), AppIdentity.Be1LhSCp);
             dict.TryAdd(b.a.cnq(), SdkUtils.XhwGuMuA());
             dict.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
 

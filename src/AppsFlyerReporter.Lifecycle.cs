@@ -126,7 +126,7 @@ namespace ValdaVio
             }
             // TryAdd leaves any value the caller already set for these keys untouched, and unlike
             // Add it does not throw on a duplicate.
-            values.TryAdd(b.a.ZCqOoDAl(), d1WS2R4C.Be1LhSCp);
+            values.TryAdd(b.a.ZCqOoDAl(), AppIdentity.Be1LhSCp);
             values.TryAdd(b.a.cnu(), SdkUtils.XhwGuMuA());
             values.TryAdd(b.a.GAvrWg3r(), BackendClient.piX5U2ZH);
             // The event is logged before it is handed to AppsFlyer, so the log shows the exact
@@ -164,7 +164,7 @@ namespace ValdaVio
             {
                 values = new Dictionary<string, string>();
             }
-            values.TryAdd(b.a.r7N1AyC5(), d1WS2R4C.Be1LhSCp);
+            values.TryAdd(b.a.r7N1AyC5(), AppIdentity.Be1LhSCp);
             values.TryAdd(b.a.cnq(), SdkUtils.XhwGuMuA());
             values.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
             eBAJzGXz.DRLwe9Yc(LogPrefixes.tcfLLzOL + b.a.qN04FSiC() + eventName + b.a.tdNX3ZlW() + Newtonsoft.Json.JsonConvert.SerializeObject(values));
@@ -180,7 +180,7 @@ namespace ValdaVio
             {
                 values = new Dictionary<string, string>();
             }
-            values.TryAdd(b.a.cph(), d1WS2R4C.Be1LhSCp);
+            values.TryAdd(b.a.cph(), AppIdentity.Be1LhSCp);
             values.TryAdd(b.a.c3rSJIxV(), SdkUtils.XhwGuMuA());
             values.TryAdd(b.a.u88yjA16(), BackendClient.piX5U2ZH);
             eBAJzGXz.DRLwe9Yc(LogPrefixes.tcfLLzOL + b.a.GMatzYr2() + eventName + b.a.cpi() + Newtonsoft.Json.JsonConvert.SerializeObject(values));

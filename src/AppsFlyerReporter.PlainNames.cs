@@ -418,7 +418,7 @@ namespace ValdaVio
             // TryAdd leaves any key the caller already set untouched, so caller values win over
             // these identity values. When the caller passes a dictionary, that same instance gains
             // these keys.
-            parameters.TryAdd("afUid", d1WS2R4C.Be1LhSCp);
+            parameters.TryAdd("afUid", AppIdentity.Be1LhSCp);
             parameters.TryAdd("tntId", SdkUtils.XhwGuMuA());
             parameters.TryAdd("quotaUid", BackendClient.piX5U2ZH);
             // The log line is written before the send, so it shows the exact parameters, identity

@@ -206,7 +206,7 @@ namespace ValdaVio
             {
                 parameters = new Dictionary<string, string>();
             }
-            parameters.TryAdd(b.a.cph(), d1WS2R4C.Be1LhSCp);
+            parameters.TryAdd(b.a.cph(), AppIdentity.Be1LhSCp);
             parameters.TryAdd(b.a.c3rSJIxV(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.u88yjA16(), BackendClient.piX5U2ZH);
 
@@ -371,7 +371,7 @@ namespace ValdaVio
             {
                 parameters = new Dictionary<string, string>();
             }
-            parameters.TryAdd(b.a.ZCqOoDAl(), d1WS2R4C.Be1LhSCp);
+            parameters.TryAdd(b.a.ZCqOoDAl(), AppIdentity.Be1LhSCp);
             parameters.TryAdd(b.a.cnu(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.GAvrWg3r(), BackendClient.piX5U2ZH);
 
@@ -595,7 +595,7 @@ namespace ValdaVio
             {
                 parameters = new Dictionary<string, string>();
             }
-            parameters.TryAdd(b.a.cph(), d1WS2R4C.Be1LhSCp);
+            parameters.TryAdd(b.a.cph(), AppIdentity.Be1LhSCp);
             parameters.TryAdd(b.a.c3rSJIxV(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.u88yjA16(), BackendClient.piX5U2ZH);
 

@@ -142,7 +142,7 @@ namespace ValdaVio
             XOVAIKor ??= new Dictionary<string, string>();
             // TryAdd leaves existing keys alone, so a value the caller already supplied under one
             // of these three keys wins over the default.
-            XOVAIKor.TryAdd(b.a.r7N1AyC5(), d1WS2R4C.Be1LhSCp);
+            XOVAIKor.TryAdd(b.a.r7N1AyC5(), AppIdentity.Be1LhSCp);
             XOVAIKor.TryAdd(b.a.cnq(),SdkUtils.XhwGuMuA());
             XOVAIKor.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
             // The event name and the final parameter set are logged before sending, so the log
@@ -664,7 +664,7 @@ namespace ValdaVio
         static void qx(string QfNojRCq, Dictionary<string, string> z9D84kma)
         {
             z9D84kma ??= new Dictionary<string, string>();
-            z9D84kma.TryAdd(b.a.h9YqILLd(), d1WS2R4C.Be1LhSCp);
+            z9D84kma.TryAdd(b.a.h9YqILLd(), AppIdentity.Be1LhSCp);
             z9D84kma.TryAdd(b.a.coq(),SdkUtils.XhwGuMuA());
             z9D84kma.TryAdd(b.a.cor(), BackendClient.piX5U2ZH);
 

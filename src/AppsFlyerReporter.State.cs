@@ -108,7 +108,7 @@ namespace ValdaVio
 
             // TryAdd keeps any value the caller already put under these keys, so caller values win
             // over the shared identifiers. The caller's own dictionary is modified.
-            parameters.TryAdd(b.a.ZCqOoDAl(), d1WS2R4C.Be1LhSCp);
+            parameters.TryAdd(b.a.ZCqOoDAl(), AppIdentity.Be1LhSCp);
             parameters.TryAdd(b.a.cnu(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.GAvrWg3r(), BackendClient.piX5U2ZH);
 
@@ -150,7 +150,7 @@ namespace ValdaVio
             }
 
             // Same enrichment rule as H9BVNanz: existing caller values take precedence.
-            parameters.TryAdd(b.a.r7N1AyC5(), d1WS2R4C.Be1LhSCp);
+            parameters.TryAdd(b.a.r7N1AyC5(), AppIdentity.Be1LhSCp);
             parameters.TryAdd(b.a.cnq(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.iBGqZ6PX(), BackendClient.piX5U2ZH);
 
@@ -271,7 +271,7 @@ namespace ValdaVio
                 parameters = new Dictionary<string, string>();
             }
 
-            parameters.TryAdd(b.a.cph(), d1WS2R4C.Be1LhSCp);
+            parameters.TryAdd(b.a.cph(), AppIdentity.Be1LhSCp);
             parameters.TryAdd(b.a.c3rSJIxV(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.u88yjA16(), BackendClient.piX5U2ZH);
 
@@ -344,7 +344,7 @@ namespace ValdaVio
                 parameters = new Dictionary<string, string>();
             }
 
-            parameters.TryAdd(b.a.h9YqILLd(), d1WS2R4C.Be1LhSCp);
+            parameters.TryAdd(b.a.h9YqILLd(), AppIdentity.Be1LhSCp);
             parameters.TryAdd(b.a.coq(), SdkUtils.XhwGuMuA());
             parameters.TryAdd(b.a.cor(), BackendClient.piX5U2ZH);
 

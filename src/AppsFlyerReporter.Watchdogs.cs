@@ -471,7 +471,7 @@ namespace ValdaVio
             // TryAdd keeps any value the caller already supplied under these keys. The defaults
             // fill in only the missing ones.
             properties.TryAdd(b.a.ZCqOoDAl(),
-                d1WS2R4C.Be1LhSCp);
+                AppIdentity.Be1LhSCp);
             properties.TryAdd(b.a.cnu(),
                 SdkUtils.XhwGuMuA());
             properties.TryAdd(b.a.GAvrWg3r(),

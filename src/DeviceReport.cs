@@ -21,8 +21,8 @@ namespace ValdaVio
             // throws ArgumentException instead of overwriting.
             Dictionary<string, object> data = new Dictionary<string, object>
             {
-                { b.a.Gh7NUaOw(), d1WS2R4C.Qpba7IsW },
-                { b.a.yjI6ZreI(), d1WS2R4C.db0pw9St },
+                { b.a.Gh7NUaOw(), AppIdentity.Qpba7IsW },
+                { b.a.yjI6ZreI(), AppIdentity.db0pw9St },
                 { b.a.cYkyiFzA(), EventReportClient.j_tJ0BGK() },
                 { b.a.hlHwx5zb(), Application.version },
                 { b.a.P9gnKIS_(), b.a.jf5NrgaD() },
@@ -43,8 +43,8 @@ namespace ValdaVio
         {
             Dictionary<string, object> data = new Dictionary<string, object>
             {
-                { b.a.nCfHhdKl(), d1WS2R4C.Qpba7IsW },
-                { b.a.f7MBegA6(), d1WS2R4C.db0pw9St },
+                { b.a.nCfHhdKl(), AppIdentity.Qpba7IsW },
+                { b.a.f7MBegA6(), AppIdentity.db0pw9St },
                 { b.a.ckk(), EventReportClient.j_tJ0BGK() },
                 { b.a.ckl(), Application.version },
                 { b.a.c5WBik_h(), b.a.SRTcWGi6() },
@@ -65,8 +65,8 @@ namespace ValdaVio
             // return distinct strings, or the initializer throws.
             Dictionary<string, object> data = new Dictionary<string, object>
             {
-                { b.a.NLV4Sez3(), d1WS2R4C.Qpba7IsW },
-                { b.a.cki(), d1WS2R4C.db0pw9St },
+                { b.a.NLV4Sez3(), AppIdentity.Qpba7IsW },
+                { b.a.cki(), AppIdentity.db0pw9St },
                 { b.a.sy4Kzi44(), EventReportClient.j_tJ0BGK() },
                 { b.a.fI5xYNvv(), Application.version },
                 { b.a.ckj(), b.a.cht() },
@@ -84,8 +84,8 @@ namespace ValdaVio
         {
             Dictionary<string, object> data = new Dictionary<string, object>
             {
-                { b.a.NLV4Sez3(), d1WS2R4C.Qpba7IsW },
-                { b.a.cki(), d1WS2R4C.db0pw9St },
+                { b.a.NLV4Sez3(), AppIdentity.Qpba7IsW },
+                { b.a.cki(), AppIdentity.db0pw9St },
                 { b.a.sy4Kzi44(), EventReportClient.j_tJ0BGK() },
                 { b.a.fI5xYNvv(), Application.version },
                 { b.a.ckj(), b.a.cht() },
@@ -100,8 +100,8 @@ namespace ValdaVio
         {
             Dictionary<string, object> data = new Dictionary<string, object>
             {
-                { b.a.NLV4Sez3(), d1WS2R4C.Qpba7IsW },
-                { b.a.cki(), d1WS2R4C.db0pw9St },
+                { b.a.NLV4Sez3(), AppIdentity.Qpba7IsW },
+                { b.a.cki(), AppIdentity.db0pw9St },
                 { b.a.sy4Kzi44(), EventReportClient.j_tJ0BGK() },
                 { b.a.fI5xYNvv(), Application.version },
                 { b.a.ckj(), b.a.cht() },
@@ -122,8 +122,8 @@ namespace ValdaVio
             // this class.
             Dictionary<string, object> data = new Dictionary<string, object>
             {
-                { b.a.Gh7NUaOw(), d1WS2R4C.Qpba7IsW },
-                { b.a.yjI6ZreI(), d1WS2R4C.db0pw9St },
+                { b.a.Gh7NUaOw(), AppIdentity.Qpba7IsW },
+                { b.a.yjI6ZreI(), AppIdentity.db0pw9St },
                 { b.a.cYkyiFzA(), EventReportClient.j_tJ0BGK() },
                 { b.a.hlHwx5zb(), Application.version },
                 { b.a.P9gnKIS_(), b.a.jf5NrgaD() },
@@ -138,8 +138,8 @@ namespace ValdaVio
         {
             Dictionary<string, object> data = new Dictionary<string, object>
             {
-                { b.a.NLV4Sez3(), d1WS2R4C.Qpba7IsW },
-                { b.a.cki(), d1WS2R4C.db0pw9St },
+                { b.a.NLV4Sez3(), AppIdentity.Qpba7IsW },
+                { b.a.cki(), AppIdentity.db0pw9St },
                 { b.a.sy4Kzi44(), EventReportClient.j_tJ0BGK() },
                 { b.a.fI5xYNvv(), Application.version },
                 { b.a.ckj(), b.a.cht() },
@@ -158,8 +158,8 @@ namespace ValdaVio
         {
             Dictionary<string, object> data = new Dictionary<string, object>
             {
-                { b.a.nCfHhdKl(), d1WS2R4C.Qpba7IsW },
-                { b.a.f7MBegA6(), d1WS2R4C.db0pw9St },
+                { b.a.nCfHhdKl(), AppIdentity.Qpba7IsW },
+                { b.a.f7MBegA6(), AppIdentity.db0pw9St },
                 { b.a.ckk(), EventReportClient.j_tJ0BGK() },
                 { b.a.ckl(), Application.version },
                 { b.a.c5WBik_h(), b.a.SRTcWGi6() },

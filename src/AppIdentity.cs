@@ -3,7 +3,7 @@ using UnityEngine;
 namespace ValdaVio
 {
     /// <summary>The app's identity values that the SDK adds to its events and reports.</summary>
-    public static class d1WS2R4C
+    public static class AppIdentity
     {
         /// <summary>The app's key on the SDK's backend, the first identity key of every event.</summary>
         public static string Be1LhSCp => SDKConfig.AppKey;
