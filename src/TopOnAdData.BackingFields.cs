@@ -6,7 +6,7 @@ namespace ValdaVio
     /// </summary>
     public partial class TopOnAdData
     {
-        // Fields of TopOnAdData.Network.cs, .Bidding.cs, .Format.cs, .Revenue.cs and ccnBPqxY.cs.
+        // Fields of TopOnAdData.Network.cs, .Bidding.cs, .Format.cs, .Revenue.cs and .ExtInfo.cs.
         private double bso;
         private double bsp;
         private string bsq;
