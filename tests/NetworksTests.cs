@@ -100,7 +100,7 @@ namespace ValdaVio.Tests
         }
 
         [Fact]
-        public void TopOnStartIsRefusedWhenSwitchedOffOrTheCountryIsNotAllowed()
+        public void TopOnStartIsRefusedWhenSwitchedOffOrTheCountryIsNotAllowedOrTheKeyIsMissing()
         {
             Restart(typeof(ToponManager), "isInitStarted");
             int handed = 0;
@@ -113,6 +113,12 @@ namespace ValdaVio.Tests
             Assert.Contains(logs, l => l.Contains(b.a.AimcwWjM()));
 
             ToponManager.LdRIiUfW(new Dictionary<string, object> { { b.a.dnm(), "us,gb" } });
+            string key = SDKConfig.Instance.toponAppkey;
+            SDKConfig.Instance.toponAppkey = "";
+            ToponManager.bys((inter, video) => handed++);
+            SDKConfig.Instance.toponAppkey = key;
+            Assert.Contains(logs, l => l.Contains(b.a.kzDbQsPT()));
+
             ToponManager.bys((inter, video) => handed++);
             Assert.True(Engine.RunUntil(() => handed == 1, 5f));
         }
