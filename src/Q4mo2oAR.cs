@@ -79,6 +79,7 @@ namespace ValdaVio
                 // A new show id is drawn only inside the create branch, so every later show reuses
                 // the id from the first creation until this branch runs again.
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             // This show call runs on every call, whether or not the creation branch ran.
@@ -128,6 +129,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -155,6 +157,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -173,7 +176,7 @@ namespace ValdaVio
 
         /// <summary>
         /// After this call the slot reports not loaded, and stays that way until the load callback
-        /// fires again.
+        /// fires again; the next show creates the banner anew.
         /// </summary>
         public void OvGWfk1h()
         {
@@ -181,6 +184,7 @@ namespace ValdaVio
             // keeps its previous value.
             MaxSdkBridge.a5elVA4k(this.adConfig.Mj22n9OW);
             this.isLoaded = false;
+            this.isCreated = false;
             eBAJzGXz.DRLwe9Yc(b.a.x71660a7()+ this.adConfig.Mj22n9OW);
         }
 
@@ -319,6 +323,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -366,6 +371,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -415,6 +421,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -457,6 +464,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -489,6 +497,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -579,6 +588,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -620,6 +630,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -674,6 +685,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -752,6 +764,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -805,6 +818,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -818,6 +832,7 @@ namespace ValdaVio
         {
             MaxSdkBridge.a5elVA4k(this.adConfig.Mj22n9OW);
             this.isLoaded = false;
+            this.isCreated = false;
             eBAJzGXz.DRLwe9Yc(b.a.x71660a7()+ this.adConfig.Mj22n9OW);
         }
 
@@ -915,6 +930,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -947,6 +963,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -990,6 +1007,7 @@ namespace ValdaVio
         {
             MaxSdkBridge.a5elVA4k(this.adConfig.Mj22n9OW);
             this.isLoaded = false;
+            this.isCreated = false;
             eBAJzGXz.DRLwe9Yc(b.a.x71660a7()+ this.adConfig.Mj22n9OW);
         }
 
@@ -1014,6 +1032,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -1076,6 +1095,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -1118,6 +1138,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -1175,6 +1196,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -1260,6 +1282,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);
@@ -1297,6 +1320,7 @@ namespace ValdaVio
                 MaxSdkBridge.XVr9yNZH(adConfig.Mj22n9OW, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkBridge.QJvpggDB(adConfig.Mj22n9OW);
                 showId = SdkUtils.XhwGuMuA();
+                isCreated = true;
             }
 
             MaxSdkBridge.aux(adConfig.Mj22n9OW);

@@ -140,5 +140,22 @@ namespace ValdaVio.Tests
             Assert.True(Engine.RunUntil(() => handed == 1, 5f));
             Assert.True(AdmobManager.HasRevenueLevel());
         }
+
+        [Fact]
+        public void TheMaxBannerIsCreatedOnceForItsShowsAndAgainAfterItIsDestroyed()
+        {
+            var banner = new Q4mo2oAR();
+            banner.tkO7D5N8(new AdUnitConfig { Mj22n9OW = "max-banner" });
+            banner.avv(MaxSdkBase.BannerPosition.BottomCenter);
+            string showId = banner.avg();
+            banner.avv(MaxSdkBase.BannerPosition.BottomCenter);
+            Assert.Equal(showId, banner.avg());
+            Assert.Single(AdService.Notices, n => n.Contains("create banner max-banner"));
+
+            banner.OvGWfk1h();
+            banner.avv(MaxSdkBase.BannerPosition.BottomCenter);
+            Assert.NotEqual(showId, banner.avg());
+            Assert.Equal(2, AdService.Notices.Count(n => n.Contains("create banner max-banner")));
+        }
     }
 }
