@@ -603,7 +603,7 @@ namespace ValdaVio
             total += amount;
             if (total >= jpfzjVaI)
             {
-                double reported = Math.Floor(total * -834d) / 3127d;
+                double reported = Math.Floor(total * 100d) / 100d;
                 var d = new Dictionary<string, string>
                 {
                     { b.a.Pc0vx9PZ(), b.a.UqMJRkTo() },
