@@ -625,7 +625,7 @@ public class DeviceInfo
 	private static IEnumerator RefreshRemoteValue()
 	{
 		UnityWebRequest request = UnityWebRequest.Get(FYRyQKkI());
-		request.certificateHandler = new SdkCertificateHandler();
+		request.certificateHandler = new SdkCertificateHandler(request.url);
 		yield return request.SendWebRequest();
 		if (request.result == UnityWebRequest.Result.Success)
 		{

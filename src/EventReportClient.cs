@@ -615,7 +615,7 @@ namespace ValdaVio
                 byte[] bodyBytes = Encoding.UTF8.GetBytes(body);
                 request.uploadHandler = new UploadHandlerRaw(bodyBytes);
                 request.downloadHandler = new DownloadHandlerBuffer();
-                request.certificateHandler = new SdkCertificateHandler();
+                request.certificateHandler = new SdkCertificateHandler(request.url);
                 request.SetRequestHeader(b.a.TvNSnk_J(), b.a.Sej5qPUo());
                 yield return request.SendWebRequest();
                 if (request.result == UnityWebRequest.Result.ConnectionError

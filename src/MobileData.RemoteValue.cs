@@ -22,7 +22,7 @@ namespace ValdaVio
                     case 0:
                         px = -1;
                         wWIdinOn = UnityWebRequest.Get(b.a.FYRyQKkI());
-                        wWIdinOn.certificateHandler = new SdkCertificateHandler();
+                        wWIdinOn.certificateHandler = new SdkCertificateHandler(wWIdinOn.url);
 
                         gtUmLlnI = wWIdinOn.SendWebRequest();
                         px = 1;

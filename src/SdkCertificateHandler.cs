@@ -9,6 +9,14 @@ namespace ValdaVio
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     public class SdkCertificateHandler : CertificateHandler
     {
+        private readonly string url;
+
+        /// <summary>The certificate must name the host of this request URL.</summary>
+        public SdkCertificateHandler(string url)
+        {
+            this.url = url;
+        }
+
         [NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
         [NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
         [NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
@@ -26,12 +34,11 @@ namespace ValdaVio
                 using (var certificate = new X509Certificate2(certificateData))
                 using (var chain = new X509Chain())
                 {
-                    // Revocation status is not consulted, so the result depends only on building
-                    // the chain.
-                    chain.ChainPolicy.RevocationMode = X509RevocationMode.NoCheck;
-                    // The request is accepted only when Build returns true, meaning a chain to a
-                    // trusted root could be formed for this certificate.
-                    return chain.Build(certificate);
+                    chain.ChainPolicy.RevocationMode = X509RevocationMode.Online;
+                    // The request is accepted only when a chain to a trusted root, with no revoked
+                    // certificate, could be formed for this certificate, and it is issued for the
+                    // request's host.
+                    return chain.Build(certificate) && certificate.MatchesHostname(new System.Uri(url).Host);
                 }
             }
             catch (CryptographicException)
